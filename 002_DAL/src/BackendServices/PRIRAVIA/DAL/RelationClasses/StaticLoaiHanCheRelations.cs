@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using PRIRAVIA.DAL.FactoryClasses;
+using PRIRAVIA.DAL.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace PRIRAVIA.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: LoaiHanChe. </summary>
+	public class LoaiHanCheRelations
+	{
+		/// <summary>CTor</summary>
+		public LoaiHanCheRelations()
+		{
+		}
+
+		/// <summary>Gets all relations of the LoaiHanCheEntity as a list of IEntityRelation objects.</summary>
+		/// <returns>a list of IEntityRelation objects</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.HanCheEntityUsingLoaiHanCheId);
+			return toReturn;
+		}
+		
+		/// <summary>Returns a new IEntityRelation object, between LoaiHanCheEntity and HanCheEntity over the 1:n relation they have, using the relation between the fields: LoaiHanChe.LoaiHanCheId - HanChe.LoaiHanCheId</summary>
+		public virtual IEntityRelation HanCheEntityUsingLoaiHanCheId
+		{
+			get
+			{
+				IEntityRelation relation = new EntityRelation(RelationType.OneToMany, "HanChe", true);
+				relation.AddEntityFieldPair(PRIRAVIA.DAL.HelperClasses.LoaiHanCheFields.LoaiHanCheId, PRIRAVIA.DAL.HelperClasses.HanCheFields.LoaiHanCheId);
+
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiHanCheEntity", true);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HanCheEntity", false);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns the IEntityRelation object to traverse from the passed in EntityName to the TargetPerEntityName. </summary>
+		/// <param name="subTypeEntityName">Name of the entity to get the subtype relation for</param>
+		/// <returns>The relation object to use</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			switch(subTypeEntityName)
+			{
+				default:
+					return null;
+			}
+		}
+		/// <summary>Returns the IEntityRelation object to traverse from the passed in EntityName to the parent type, specified by the relation.EntityFactory name.</summary>
+		/// <returns>The relation object to use</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

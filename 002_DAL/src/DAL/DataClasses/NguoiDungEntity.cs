@@ -1,0 +1,35 @@
+namespace PRIRAVIA.DAL
+{
+	public enum NguoiDungFieldIndex : int
+	{
+		NguoiDungId = 0,
+		LoaiCoQuanCapId = 1,
+		PhongId = 2,
+		ChucVuId = 3,
+		TenDangNhap = 4,
+		MatKhau = 5,
+		HoTenNguoiDung = 6,
+		GioiTinh = 7,
+		SoDienThoai = 8,
+		DiaChiEmail = 9,
+		DiaChi = 10,
+		AnhBieuTuong = 11,
+		Khoa = 12,
+		PhaiThayDoiMatKhau = 13,
+		VaiTro = 14,
+		LaQuanTriHeThong = 15,
+		LaNhanVienTiepNhan = 16,
+		LaNguoiDan = 17,
+		QuyenTruyNhap = 18,
+		GhiChu = 19,
+		Uid = 20,
+		Oid = 21,
+		NguoiSuaId = 22,
+		NgayChinhSua = 23,
+		TrangThai = 24,
+		DonViChinhSua = 25,
+		LaNhanVienCapTinh = 26,
+		ChiCoQuyenDongBo = 27,
+		AmountOfFields = 28,
+	}
+}

@@ -1,0 +1,37 @@
+namespace PRIRAVIA.DAL
+{
+	public enum NhaFieldIndex : int
+	{
+		NhaId = 0,
+		ChungCuId = 1,
+		LoaiKetCauId = 2,
+		LoaiCongNangNhaCongTrinhId = 3,
+		LoaiCapNhaId = 4,
+		SoNha = 5,
+		DienTichSan = 6,
+		DienTichSanPhu = 7,
+		DienTichXayDung = 8,
+		DienTichSuDung = 9,
+		DienTichSoHuuRieng = 10,
+		DienTichSoHuuChung = 11,
+		KetCauChiTiet = 12,
+		SoTang = 13,
+		NamXayDung = 14,
+		NhaRiengLe = 15,
+		HinhThanhTrongTuongLai = 16,
+		NgayHinhThanh = 17,
+		ThoiHanSoHuu = 18,
+		NguonGocHinhThanh = 19,
+		MoTa = 20,
+		DiaChi = 21,
+		XaId = 22,
+		Uid = 23,
+		Oid = 24,
+		NguoiSuaId = 25,
+		NgayChinhSua = 26,
+		TrangThai = 27,
+		SaoLuuId = 28,
+		DonViChinhSua = 29,
+		AmountOfFields = 30,
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using PRIRAVIA.DAL;
+using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL.FactoryClasses;
+using PRIRAVIA.DAL.RelationClasses;
+using PRIRAVIA.DAL.EntityClasses;
+
+namespace PRIRAVIA.DAL.FactoryClasses
+{
+	/// <summary>Factory class for the creation of CauHinhBienDongEntity objects.</summary>
+	[Serializable()]
+	public class CauHinhBienDongEntityFactory : EntityFactoryBase2
+	{
+		/// <summary> CTor</summary>
+		public CauHinhBienDongEntityFactory():base("CauHinhBienDongEntity", EntityType.CauHinhBienDongEntity)
+		{
+
+		}
+		/// <summary>Creates a new, empty CauHinhBienDongEntity object.</summary>
+		/// <returns>A new, empty CauHinhBienDongEntity object.</returns>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new CauHinhBienDongEntity();
+			return toReturn;
+		}
+
+		/// <summary> Creates a new, empty CauHinhBienDongEntity object, using the IEntityFields implementing object passed in.</summary>
+		/// <param name="fields">Object implementing IEntityFields which contains the field list to use for this new entity.</param>
+		/// <returns>A new, empty CauHinhBienDongEntity object.</returns>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new CauHinhBienDongEntity(fields);
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new typed entity collection object which is capable of holding CauHinhBienDongEntity objects.</summary>
+		/// <returns>A new typed entity collection which can hold CauHinhBienDongEntity objects.</returns>	
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new EntityCollection<CauHinhBienDongEntity>(this);
+		}
+	}
+}

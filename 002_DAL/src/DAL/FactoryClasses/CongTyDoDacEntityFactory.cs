@@ -1,0 +1,44 @@
+using System;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using PRIRAVIA.DAL;
+using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL.FactoryClasses;
+using PRIRAVIA.DAL.RelationClasses;
+using PRIRAVIA.DAL.EntityClasses;
+
+namespace PRIRAVIA.DAL.FactoryClasses
+{
+	/// <summary>Factory class for the creation of CongTyDoDacEntity objects.</summary>
+	[Serializable()]
+	public class CongTyDoDacEntityFactory : EntityFactoryBase2
+	{
+		/// <summary> CTor</summary>
+		public CongTyDoDacEntityFactory():base("CongTyDoDacEntity", EntityType.CongTyDoDacEntity)
+		{
+
+		}
+		/// <summary>Creates a new, empty CongTyDoDacEntity object.</summary>
+		/// <returns>A new, empty CongTyDoDacEntity object.</returns>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new CongTyDoDacEntity();
+			return toReturn;
+		}
+
+		/// <summary> Creates a new, empty CongTyDoDacEntity object, using the IEntityFields implementing object passed in.</summary>
+		/// <param name="fields">Object implementing IEntityFields which contains the field list to use for this new entity.</param>
+		/// <returns>A new, empty CongTyDoDacEntity object.</returns>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new CongTyDoDacEntity(fields);
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new typed entity collection object which is capable of holding CongTyDoDacEntity objects.</summary>
+		/// <returns>A new typed entity collection which can hold CongTyDoDacEntity objects.</returns>	
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new EntityCollection<CongTyDoDacEntity>(this);
+		}
+	}
+}

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using PRIRAVIA.DAL;
+using PRIRAVIA.DAL.FactoryClasses;
+using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL.EntityClasses;
+
+namespace PRIRAVIA.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: NhaSauBienDong. </summary>
+	public class NhaSauBienDongRelations
+	{
+		/// <summary>CTor</summary>
+		public NhaSauBienDongRelations()
+		{
+		}
+		
+		/// <summary>Gets all relations of the NhaSauBienDongEntity as a list of IEntityRelation objects.</summary>
+		/// <returns>a list of IEntityRelation objects</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.BienDongEntityUsingBienDongId);
+			toReturn.Add(this.NhaEntityUsingNhaId);
+
+			return toReturn;
+		}
+
+		#region Class Property Declarations
+		/// <summary>Returns a new IEntityRelation object, between NhaSauBienDongEntity and BienDongEntity over the m:1 relation they have, using the relation between the fields: NhaSauBienDong.BienDongId - BienDong.BienDongId</summary>
+		public virtual IEntityRelation BienDongEntityUsingBienDongId
+		{
+			get
+			{
+				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne, "BienDong", false);
+				relation.AddEntityFieldPair(BienDongFields.BienDongId, NhaSauBienDongFields.BienDongId);
+
+				// inheritance info, traversing RPs across hierarchies. First go from PkSide to the Entity in which the relation is actually defined, then from that Entity to the FkSide
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaSauBienDongEntity", true);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between NhaSauBienDongEntity and NhaEntity over the m:1 relation they have, using the relation between the fields: NhaSauBienDong.NhaId - Nha.NhaId</summary>
+		public virtual IEntityRelation NhaEntityUsingNhaId
+		{
+			get
+			{
+				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne, "Nha", false);
+				relation.AddEntityFieldPair(NhaFields.NhaId, NhaSauBienDongFields.NhaId);
+
+				// inheritance info, traversing RPs across hierarchies. First go from PkSide to the Entity in which the relation is actually defined, then from that Entity to the FkSide
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaSauBienDongEntity", true);
+				return relation;
+			}
+		}
+		#endregion
+		
+		#region Custom Relation Code
+
+		#region TypeDefiners
+
+		/// <summary>Returns the relation object based on the relation name</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity.</param>
+		/// <returns>The relation object based on the relation name</returns>
+		/// <remarks>For hierarchical relationship types</remarks>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Returns the relation object which represents the relationship with the super type entity</summary>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+		#endregion
+
+		#endregion
+	}
+}

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using PRIRAVIA.DAL;
+using PRIRAVIA.DAL.FactoryClasses;
+using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL.EntityClasses;
+
+namespace PRIRAVIA.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: NhomNguoiDung. </summary>
+	public class NhomNguoiDungRelations
+	{
+		/// <summary>CTor</summary>
+		public NhomNguoiDungRelations()
+		{
+		}
+		
+		/// <summary>Gets all relations of the NhomNguoiDungEntity as a list of IEntityRelation objects.</summary>
+		/// <returns>a list of IEntityRelation objects</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.DangKyNhomEntityUsingNhomNguoiDungId);
+			toReturn.Add(this.PhanQuyenNhomNguoiDungEntityUsingNhomNguoiDungId);
+
+			return toReturn;
+		}
+
+		#region Class Property Declarations
+		/// <summary>Returns a new IEntityRelation object, between NhomNguoiDungEntity and DangKyNhomEntity over the 1:n relation they have, using the relation between the fields: NhomNguoiDung.NhomNguoiDungId - DangKyNhom.NhomNguoiDungId</summary>
+		public virtual IEntityRelation DangKyNhomEntityUsingNhomNguoiDungId
+		{
+			get
+			{
+				IEntityRelation relation = new EntityRelation(RelationType.OneToMany, "DangKyNhom", true);
+				relation.AddEntityFieldPair(NhomNguoiDungFields.NhomNguoiDungId, DangKyNhomFields.NhomNguoiDungId);
+
+				// inheritance info, traversing RPs across hierarchies. First go from PkSide to the Entity in which the relation is actually defined, then from that Entity to the FkSide
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhomNguoiDungEntity", true);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhomEntity", false);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between NhomNguoiDungEntity and PhanQuyenNhomNguoiDungEntity over the 1:n relation they have, using the relation between the fields: NhomNguoiDung.NhomNguoiDungId - PhanQuyenNhomNguoiDung.NhomNguoiDungId</summary>
+		public virtual IEntityRelation PhanQuyenNhomNguoiDungEntityUsingNhomNguoiDungId
+		{
+			get
+			{
+				IEntityRelation relation = new EntityRelation(RelationType.OneToMany, "PhanQuyenNhomNguoiDung", true);
+				relation.AddEntityFieldPair(NhomNguoiDungFields.NhomNguoiDungId, PhanQuyenNhomNguoiDungFields.NhomNguoiDungId);
+
+				// inheritance info, traversing RPs across hierarchies. First go from PkSide to the Entity in which the relation is actually defined, then from that Entity to the FkSide
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhomNguoiDungEntity", true);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhanQuyenNhomNguoiDungEntity", false);
+				return relation;
+			}
+		}
+		#endregion
+		
+		#region Custom Relation Code
+
+		#region TypeDefiners
+
+		/// <summary>Returns the relation object based on the relation name</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity.</param>
+		/// <returns>The relation object based on the relation name</returns>
+		/// <remarks>For hierarchical relationship types</remarks>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Returns the relation object which represents the relationship with the super type entity</summary>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+		#endregion
+
+		#endregion
+	}
+}

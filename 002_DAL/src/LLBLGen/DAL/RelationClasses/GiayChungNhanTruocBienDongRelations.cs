@@ -1,0 +1,72 @@
+namespace PRIRAVIA.DAL.RelationClasses
+{
+	using System.Collections.Generic;
+	using PRIRAVIA.DAL;
+	using PRIRAVIA.DAL.FactoryClasses;
+	using PRIRAVIA.DAL.HelperClasses;
+	using PRIRAVIA.DAL.EntityClasses;
+	using SD.LLBLGen.Pro.ORMSupportClasses;
+
+	/// <summary>Constants container class for referring to all relations the GiayChungNhanTruocBienDong entity has in a typesafe manner.<br/><br/></summary>
+	public class GiayChungNhanTruocBienDongRelations
+	{
+		/// <summary>CTor</summary>
+		public GiayChungNhanTruocBienDongRelations()
+		{
+		}
+
+		/// <summary>Gets all relations of the GiayChungNhanTruocBienDongEntity as a list of IEntityRelation objects.</summary>
+		/// <returns>a list of IEntityRelation objects</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.BienDongEntityUsingBienDongId);
+			toReturn.Add(this.GiayChungNhanEntityUsingGiayChungNhanId);
+			return toReturn;
+		}
+		
+
+		/// <summary>Returns a new IEntityRelation object, between GiayChungNhanTruocBienDongEntity and BienDongEntity over the m:1 relation they have.</summary>
+		/// <returns>A new IEntityRelation object.</returns>
+		public virtual IEntityRelation BienDongEntityUsingBienDongId
+		{
+			get	
+			{ 
+				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne, "BienDong", false);
+				relation.AddEntityFieldPair(BienDongFields.BienDongId, GiayChungNhanTruocBienDongFields.BienDongId);	
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanTruocBienDongEntity", true);
+				return relation;
+			}
+		}
+		
+		/// <summary>Returns a new IEntityRelation object, between GiayChungNhanTruocBienDongEntity and GiayChungNhanEntity over the m:1 relation they have.</summary>
+		/// <returns>A new IEntityRelation object.</returns>
+		public virtual IEntityRelation GiayChungNhanEntityUsingGiayChungNhanId
+		{
+			get	
+			{ 
+				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne, "GiayChungNhan", false);
+				relation.AddEntityFieldPair(GiayChungNhanFields.GiayChungNhanId, GiayChungNhanTruocBienDongFields.GiayChungNhanId);	
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanTruocBienDongEntity", true);
+				return relation;
+			}
+		}
+
+		/// <summary>Gets the relation object to obtain the relation present in the fk side entity specified, to its subtype specified. If there's no
+		/// relation to the subtype, null is returned. If there is one, it's returned as a new EntityRelation object.</summary>
+		/// <returns>Filled EntityRelation instance, or null if no relation is present.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the relation to the supertype of this entity, or null if there is none.</summary>
+		/// <returns>Filled EntityRelation instance, or null if no relation is present.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

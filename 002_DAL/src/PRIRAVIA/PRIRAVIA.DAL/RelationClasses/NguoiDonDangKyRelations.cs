@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using PRIRAVIA.DAL;
+using PRIRAVIA.DAL.FactoryClasses;
+using PRIRAVIA.DAL.HelperClasses;
+
+namespace PRIRAVIA.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: NguoiDonDangKy. </summary>
+	public class NguoiDonDangKyRelations
+	{
+		/// <summary>CTor</summary>
+		public NguoiDonDangKyRelations()
+		{
+		}
+
+		/// <summary>Gets all relations of the NguoiDonDangKyEntity as a list of IEntityRelation objects.</summary>
+		/// <returns>a list of IEntityRelation objects</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.DonDangKyEntityUsingDonDangKyId);
+			toReturn.Add(this.NguoiEntityUsingNguoiId);
+			return toReturn;
+		}
+
+		#region Class Property Declarations
+		/// <summary>Returns a new IEntityRelation object, between NguoiDonDangKyEntity and DonDangKyEntity over the m:1 relation they have, using the relation between the fields:
+		/// NguoiDonDangKy.DonDangKyId - DonDangKy.DonDangKyId
+		/// </summary>
+		public virtual IEntityRelation DonDangKyEntityUsingDonDangKyId
+		{
+			get
+			{
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "DonDangKy", false);
+				relation.AddEntityFieldPair<EntityField2>(DonDangKyFields.DonDangKyId, NguoiDonDangKyFields.DonDangKyId);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDonDangKyEntity", true);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between NguoiDonDangKyEntity and NguoiEntity over the m:1 relation they have, using the relation between the fields:
+		/// NguoiDonDangKy.NguoiId - Nguoi.NguoiId
+		/// </summary>
+		public virtual IEntityRelation NguoiEntityUsingNguoiId
+		{
+			get
+			{
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Nguoi", false);
+				relation.AddEntityFieldPair<EntityField2>(NguoiFields.NguoiId, NguoiDonDangKyFields.NguoiId);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiEntity", false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDonDangKyEntity", true);
+				return relation;
+			}
+		}
+		#endregion
+
+		#region Custom Relation code
+		/// <summary>Gets the sub type relation for the entity with the name specified, related to this entity. </summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity.</param>
+		/// <returns>the filled in IEntityRelation instance, with the one side set to this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation for this entity, which points with its primary key to the primary key of the super type entity.</summary>
+		/// <returns>the related IEntityRelation object, or null if this entity isn't a sub type</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,66 @@
+namespace PRIRAVIA.DAL.RelationClasses
+{
+	using System.Collections.Generic;
+
+	using SD.LLBLGen.Pro.ORMSupportClasses;
+	using PRIRAVIA.DAL;
+	using PRIRAVIA.DAL.HelperClasses;
+		
+
+	/// <summary>Implements the relations factory for the entity: GiayToPhapLyKemTheo. </summary>
+	public class GiayToPhapLyKemTheoRelations
+	{
+		/// <summary>CTor</summary>
+		public GiayToPhapLyKemTheoRelations()
+		{
+		}
+		
+		/// <summary>Gets all relations of the GiayToPhapLyKemTheoEntity as a List of IEntityRelation objects.</summary>
+		/// <returns>List of IEntityRelation objects</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.GiayChungNhanEntityUsingGiayChungNhanId);
+			return toReturn;
+		}
+
+
+		/// <summary>Gets a SubType relation for when the current entity is used as a supertype in an inheritance hierarchy.</summary>
+		/// <returns>IEntityRelation if there's a subtype relation for the current entity, otherwise null.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			IEntityRelation toReturn = null;
+			switch(subTypeEntityName)
+			{
+				default:
+					toReturn = null;
+					break;
+			}
+			return toReturn;
+		}
+
+		/// <summary>Gets the SuperType relation for when the current entity is used as a subtype in an inheritance hierarchy.</summary>
+		/// <returns>IEntityRelation if there's a supertype relation for the current entity, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			IEntityRelation toReturn = null;
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between GiayToPhapLyKemTheoEntity and GiayChungNhanEntity over the m:1 relation they have, using the relation between the fields:
+		/// GiayToPhapLyKemTheo.GiayChungNhanId - GiayChungNhan.GiayChungNhanId
+		/// </summary>
+		public virtual IEntityRelation GiayChungNhanEntityUsingGiayChungNhanId
+		{
+			get
+			{
+				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne, "GiayChungNhan", false);
+				relation.AddEntityFieldPair(GiayChungNhanFields.GiayChungNhanId, GiayToPhapLyKemTheoFields.GiayChungNhanId);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayToPhapLyKemTheoEntity", true);
+				return relation;
+			}
+		}
+	
+	}
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+namespace PRIRAVIA.DAL.RelationClasses
+{
+    /// <summary>Implements the relations factory for the entity: LienKetTrangThaiMau. </summary>
+    public class LienKetTrangThaiMauRelations
+    {
+        /// <summary>CTor</summary>
+        public LienKetTrangThaiMauRelations()
+        {
+        }
+
+        /// <summary>Gets all relations of the LienKetTrangThaiMauEntity as a list of IEntityRelation objects.</summary>
+        /// <returns>a list of IEntityRelation objects</returns>
+        public virtual List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation> GetAllRelations()
+        {
+            List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation> toReturn = new List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation>();
+            toReturn.Add(this.TrangThaiMauEntityUsingTrangThaiDauId);
+            return toReturn;
+        }
+
+        #region Class Property Declarations
+        /// <summary>Returns a new IEntityRelation object, between LienKetTrangThaiMauEntity and TrangThaiMauEntity over the m:1 relation they have, using the relation between the fields: TrangThaiMau.TrangThaiMauId - LienKetTrangThaiMau.TrangThaiDauId</summary>
+        public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation TrangThaiMauEntityUsingTrangThaiDauId
+        {
+            get
+            {
+                SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "TrangThaiMau", false);
+                relation.AddEntityFieldPair(PRIRAVIA.DAL.HelperClasses.TrangThaiMauFields.TrangThaiMauId, PRIRAVIA.DAL.HelperClasses.LienKetTrangThaiMauFields.TrangThaiDauId);
+                relation.InheritanceInfoPkSideEntity = PRIRAVIA.DAL.HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", false);
+                relation.InheritanceInfoFkSideEntity = PRIRAVIA.DAL.HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetTrangThaiMauEntity", true);
+                return relation;
+            }
+        }
+        #endregion
+
+        /// <summary>Returns the IEntityRelation for the sub-type relation with the name passed, if found. If not found, it will return null</summary>
+        /// <param name="subTypeEntityName">Name of the entity in the inheritance hierarchy for which the relation is to be returned</param>
+        /// <returns>IEntityRelation if succeeded or null otherwise</returns>
+        public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+        {
+            return null;
+        }
+        
+
+        /// <summary>Returns the IEntityRelation for the super-type/parent relation of this entity, if applicable. If this entity doesn't have a super-type, it will return null</summary>
+        /// <returns>IEntityRelation if this entity has a super type / parent or null otherwise</returns>
+        public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation GetSuperTypeRelation()
+        {
+            return null;
+        }
+}
+
+}

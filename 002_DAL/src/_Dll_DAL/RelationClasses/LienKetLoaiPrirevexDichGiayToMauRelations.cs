@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+
+using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL.FactoryClasses;
+
+namespace PRIRAVIA.DAL.RelationClasses
+{
+	/// <summary>
+	/// Implements the relations factory for the entity: LienKetLoaiPrirevexDichGiayToMau. </summary>
+	public class LienKetLoaiPrirevexDichGiayToMauRelations
+	{
+		/// <summary>CTor</summary>
+		public LienKetLoaiPrirevexDichGiayToMauRelations()
+		{
+		}
+
+		/// <summary>Gets all relations of the LienKetLoaiPrirevexDichGiayToMauEntity as a list of IEntityRelation objects.</summary>
+		/// <returns>a list of IEntityRelation objects</returns>
+		public virtual List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation> GetAllRelations()
+		{
+			List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation> toReturn = new List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation>();
+			toReturn.Add(this.GiayToMauEntityUsingGiayToMauId);
+			toReturn.Add(this.LoaiPrirevexDichEntityUsingLoaiPrirevexDichId);
+		
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetLoaiPrirevexDichGiayToMauEntity and GiayToMauEntity over the 1:1 relation they have, using the relation between the fields: LienKetLoaiPrirevexDichGiayToMau.GiayToMauId - GiayToMau.GiayToMauId</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation GiayToMauEntityUsingGiayToMauId
+		{
+			get
+			{
+				IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "GiayToMau", false);
+				relation.AddEntityFieldPair(GiayToMauFields.GiayToMauId, LienKetLoaiPrirevexDichGiayToMauFields.GiayToMauId);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayToMauEntity", false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetLoaiPrirevexDichGiayToMauEntity", true);
+				return relation;
+			}
+		}
+		
+		/// <summary>Returns a new IEntityRelation object, between LienKetLoaiPrirevexDichGiayToMauEntity and LoaiPrirevexDichEntity over the 1:1 relation they have, using the relation between the fields: LienKetLoaiPrirevexDichGiayToMau.LoaiPrirevexDichId - LoaiPrirevexDich.LoaiPrirevexDichId</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation LoaiPrirevexDichEntityUsingLoaiPrirevexDichId
+		{
+			get
+			{
+				IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "LoaiPrirevexDich", false);
+				relation.AddEntityFieldPair(LoaiPrirevexDichFields.LoaiPrirevexDichId, LienKetLoaiPrirevexDichGiayToMauFields.LoaiPrirevexDichId);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiPrirevexDichEntity", false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetLoaiPrirevexDichGiayToMauEntity", true);
+				return relation;
+			}
+		}
+
+		/// <summary>Returns the IEntityRelation object for the passed in subTypeEntityName which represents the relation the subtype specified has with its supertype. Will return null if the subtype doesn't have a supertype, or if it isn't known</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity name.</param>
+		/// <returns>
+		/// IEntityRelation which represents the relation the subtype has with its supertype or null if the entity hasn't got a supertype or if it is unknown
+		/// </returns>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			switch(subTypeEntityName)
+			{
+				default:
+					return null;
+			}
+		}
+
+		/// <summary>Returns the IEntityRelation object which represents the relation this entity has with its supertype. Will return null if the entity doesn't have a supertype</summary>
+		/// <returns>
+		/// IEntityRelation which represents the relation the subtype has with its supertype or null if the entity hasn't got a supertype or if it is unknown
+		/// </returns>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Data;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using PRIRAVIA.DAL.EntityClasses;
+using PRIRAVIA.DAL.RelationClasses;
+using PRIRAVIA.DAL.FactoryClasses;
+using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL.DatabaseSpecific;
+
+namespace PRIRAVIA.DAL.DatabaseSpecific
+{
+	/// <summary>Implements the core of the PersistenceInfoProvider for the database PRIRAVIA.</summary>
+	internal partial class PersistenceInfoProviderCore : PersistenceInfoProviderBase
+	{
+		/// <summary>Initializes the PersistenceInfoProvider for the TypedView 'QryNhaGiayChungNhanTypedView'.</summary>
+		private void InitQryNhaGiayChungNhanTypedViewMappings()
+		{
+			this.AddElementMapping("QryNhaGiayChungNhanTypedView", @"PRIRAVIA", @"dbo", "qryNhaGiayChungNhan", 111);	
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "ThuaDatId", @"thuaDatId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.ThuaDatId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NhaId", @"nhaId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.NhaId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoHieuToBanDo", @"soHieuToBanDo", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.SoHieuToBanDo);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoThuTuThua", @"soThuTuThua", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.SoThuTuThua);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "ChungCuId", @"chungCuId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.ChungCuId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NhaRiengLe", @"nhaRiengLe", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.NhaRiengLe);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "TenDuong", @"tenDuong", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.TenDuong);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoNha", @"soNha", false, SqlDbType.NVarChar, 250, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.SoNha);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DienTichSan", @"dienTichSan", false, SqlDbType.Float, 0, 0, 38, false, string.Empty, null, typeof(System.Double), (int)QryNhaGiayChungNhanFieldIndex.DienTichSan);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DienTichSanPhu", @"dienTichSanPhu", false, SqlDbType.Float, 0, 0, 38, false, string.Empty, null, typeof(System.Double), (int)QryNhaGiayChungNhanFieldIndex.DienTichSanPhu);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DienTichXayDung", @"dienTichXayDung", false, SqlDbType.Float, 0, 0, 38, false, string.Empty, null, typeof(System.Double), (int)QryNhaGiayChungNhanFieldIndex.DienTichXayDung);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DienTichSuDung", @"dienTichSuDung", false, SqlDbType.Float, 0, 0, 38, false, string.Empty, null, typeof(System.Double), (int)QryNhaGiayChungNhanFieldIndex.DienTichSuDung);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DienTichSoHuuRieng", @"dienTichSoHuuRieng", false, SqlDbType.Float, 0, 0, 38, false, string.Empty, null, typeof(System.Double), (int)QryNhaGiayChungNhanFieldIndex.DienTichSoHuuRieng);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DienTichSoHuuChung", @"dienTichSoHuuChung", false, SqlDbType.Float, 0, 0, 38, false, string.Empty, null, typeof(System.Double), (int)QryNhaGiayChungNhanFieldIndex.DienTichSoHuuChung);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "KetCauChiTiet", @"ketCauChiTiet", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.KetCauChiTiet);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NamXayDung", @"namXayDung", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.NamXayDung);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoTang", @"soTang", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.SoTang);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "HinhThanhTrongTuongLai", @"hinhThanhTrongTuongLai", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.HinhThanhTrongTuongLai);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayHinhThanh", @"ngayHinhThanh", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.NgayHinhThanh);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "ThoiHanSoHuu", @"thoiHanSoHuu", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.ThoiHanSoHuu);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NguonGocHinhThanh", @"nguonGocHinhThanh", false, SqlDbType.NVarChar, int.MaxValue, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.NguonGocHinhThanh);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "LoaiCapNhaId", @"loaiCapNhaId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.LoaiCapNhaId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "LoaiCongNangNhaCongTrinhId", @"loaiCongNangNhaCongTrinhId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.LoaiCongNangNhaCongTrinhId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "LoaiKetCauId", @"loaiKetCauId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.LoaiKetCauId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DangKyNhaId", @"dangKyNhaId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.DangKyNhaId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DonDangKyId", @"donDangKyId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.DonDangKyId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DongSuDung", @"dongSuDung", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.DongSuDung);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayDangKy", @"ngayDangKy", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayDangKy);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DaDangKy", @"daDangKy", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.DaDangKy);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DuDieuKien", @"duDieuKien", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.DuDieuKien);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "LyDoKhongDuDieuKien", @"lyDoKhongDuDieuKien", false, SqlDbType.NVarChar, 250, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.LyDoKhongDuDieuKien);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayHetHanSoHuu", @"ngayHetHanSoHuu", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayHetHanSoHuu);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "ThoiHanSoHuuChoPhep", @"thoiHanSoHuuChoPhep", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.ThoiHanSoHuuChoPhep);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "VelnorixTichId11", @"velnorixTichID11", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.VelnorixTichId11);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "HoTen", @"hoTen", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.HoTen);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "HoDem", @"hoDem", false, SqlDbType.NVarChar, 120, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.HoDem);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "Ten", @"ten", false, SqlDbType.NVarChar, 120, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.Ten);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NamSinh", @"namSinh", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.NamSinh);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NamMat", @"namMat", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.NamMat);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "BSex", @"bSex", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.BSex);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DaChet", @"daChet", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.DaChet);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "TenDanToc", @"tenDanToc", false, SqlDbType.NVarChar, 100, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.TenDanToc);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "HoGiaDinh", @"hoGiaDinh", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.HoGiaDinh);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DiaChi", @"diaChi", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.DiaChi);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "InHoOngBa", @"inHoOngBa", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.InHoOngBa);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "ThongTinBoSungId", @"thongTinBoSungId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.ThongTinBoSungId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "LoaiGiayTo", @"loaiGiayTo", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.LoaiGiayTo);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoGiayTo", @"soGiayTo", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.SoGiayTo);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayCap", @"ngayCap", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayCap);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayHetHan", @"ngayHetHan", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayHetHan);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NoiCap", @"noiCap", false, SqlDbType.NVarChar, 250, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.NoiCap);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "GhiChu", @"ghiChu", false, SqlDbType.NVarChar, 250, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.GhiChu);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "HoTen2", @"hoTen2", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.HoTen2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "HoDem2", @"hoDem2", false, SqlDbType.NVarChar, 120, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.HoDem2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "Ten2", @"ten2", false, SqlDbType.NVarChar, 120, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.Ten2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NamSinh2", @"namSinh2", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.NamSinh2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NamMat2", @"namMat2", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.NamMat2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "GioiTinh2", @"gioiTinh2", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.GioiTinh2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DaChet2", @"daChet2", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.DaChet2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "TenDanToc2", @"tenDanToc2", false, SqlDbType.NVarChar, 100, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.TenDanToc2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DiaChi2", @"diaChi2", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.DiaChi2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "VelnorixTichId21", @"velnorixTichID21", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.VelnorixTichId21);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "ThongTinBoSungId2", @"thongTinBoSungId2", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.ThongTinBoSungId2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "LoaiGiayTo2", @"loaiGiayTo2", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.LoaiGiayTo2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoGiayTo2", @"soGiayTo2", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.SoGiayTo2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayCap2", @"ngayCap2", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayCap2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayHetHan2", @"ngayHetHan2", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayHetHan2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NoiCap2", @"noiCap2", false, SqlDbType.NVarChar, 250, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.NoiCap2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "GiayChungNhanId", @"giayChungNhanId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.GiayChungNhanId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "XaId", @"xaID", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.XaId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "HinhThucSoHuu", @"hinhThucSoHuu", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.HinhThucSoHuu);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "TinhTrangGiayChungNhan", @"tinhTrangGiayChungNhan", false, SqlDbType.TinyInt, 0, 0, 3, false, string.Empty, null, typeof(System.Byte), (int)QryNhaGiayChungNhanFieldIndex.TinhTrangGiayChungNhan);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "CoInMaVach", @"coInMaVach", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.CoInMaVach);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "MaVach", @"maVach", false, SqlDbType.NVarChar, 30, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.MaVach);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "AnhMaVach", @"anhMaVach", false, SqlDbType.Image, int.MaxValue, 0, 0, false, string.Empty, null, typeof(System.Byte[]), (int)QryNhaGiayChungNhanFieldIndex.AnhMaVach);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoHieuGiayChungNhan", @"soHieuGiayChungNhan", false, SqlDbType.NVarChar, 20, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.SoHieuGiayChungNhan);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "CanCuPhapLy", @"canCuPhapLy", false, SqlDbType.NVarChar, int.MaxValue, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.CanCuPhapLy);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DonViCap", @"donViCap", false, SqlDbType.TinyInt, 0, 0, 3, false, string.Empty, null, typeof(System.Byte), (int)QryNhaGiayChungNhanFieldIndex.DonViCap);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoPhatHanh", @"soPhatHanh", false, SqlDbType.NVarChar, 20, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.SoPhatHanh);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoVaoSo", @"soVaoSo", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.SoVaoSo);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayVaoSo", @"ngayVaoSo", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayVaoSo);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayTra", @"ngayTra", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayTra);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "CoQuanCap", @"coQuanCap", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.CoQuanCap);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "TenNguoiKy", @"tenNguoiKy", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.TenNguoiKy);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "UyQuyenKy", @"uyQuyenKy", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.UyQuyenKy);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoHoSoGoc", @"soHoSoGoc", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.SoHoSoGoc);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoHoSoGocCu", @"soHoSoGocCu", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.SoHoSoGocCu);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "ThoiHan", @"thoiHan", false, SqlDbType.NVarChar, 120, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.ThoiHan);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayBatDau", @"ngayBatDau", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayBatDau);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "GhiChuTrang1", @"ghiChuTrang1", false, SqlDbType.NVarChar, int.MaxValue, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.GhiChuTrang1);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "GhiChuTrang2", @"ghiChuTrang2", false, SqlDbType.NVarChar, int.MaxValue, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.GhiChuTrang2);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "GhiChuTrang4", @"ghiChuTrang4", false, SqlDbType.NVarChar, int.MaxValue, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.GhiChuTrang4);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "GhiChuTrang3", @"ghiChuTrang3", false, SqlDbType.NVarChar, int.MaxValue, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.GhiChuTrang3);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "ThayDoiTrongQuaTrinhSuDung", @"thayDoiTrongQuaTrinhSuDung", false, SqlDbType.NVarChar, int.MaxValue, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.ThayDoiTrongQuaTrinhSuDung);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "LoaiGiayChungNhanId", @"loaiGiayChungNhanId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.LoaiGiayChungNhanId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "TenLoai", @"tenLoai", false, SqlDbType.NVarChar, 150, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.TenLoai);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DotCapGiayId", @"dotCapGiayId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.DotCapGiayId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "QuyetDinhId", @"quyetDinhId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.QuyetDinhId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NguoiId", @"nguoiId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.NguoiId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DuongId", @"duongId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.DuongId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "Uid", @"uid", false, SqlDbType.UniqueIdentifier, 0, 0, 0, false, string.Empty, null, typeof(System.Guid), (int)QryNhaGiayChungNhanFieldIndex.Uid);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "Oid", @"oid", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.Oid);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NguoiSuaId", @"nguoiSuaId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.NguoiSuaId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "NgayChinhSua", @"ngayChinhSua", false, SqlDbType.DateTime, 0, 0, 0, false, string.Empty, null, typeof(System.DateTime), (int)QryNhaGiayChungNhanFieldIndex.NgayChinhSua);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "TrangThai", @"trangThai", false, SqlDbType.Bit, 0, 0, 0, false, string.Empty, null, typeof(System.Boolean), (int)QryNhaGiayChungNhanFieldIndex.TrangThai);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "TenLoaiKetCau", @"tenLoaiKetCau", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.TenLoaiKetCau);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "KyHieuLoaiKetCau", @"kyHieuLoaiKetCau", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.KyHieuLoaiKetCau);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "TenLoaiCapNha", @"tenLoaiCapNha", false, SqlDbType.NVarChar, 255, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.TenLoaiCapNha);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "KyHieuLoaiCapNha", @"kyHieuLoaiCapNha", false, SqlDbType.NVarChar, 50, 0, 0, false, string.Empty, null, typeof(System.String), (int)QryNhaGiayChungNhanFieldIndex.KyHieuLoaiCapNha);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "DiaChiId", @"diaChiId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.DiaChiId);
+			this.AddElementFieldMapping("QryNhaGiayChungNhanTypedView", "SoVaoSoGiayChungNhanId", @"soVaoSoGiayChungNhanId", false, SqlDbType.Int, 0, 0, 10, false, string.Empty, null, typeof(System.Int32), (int)QryNhaGiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId);
+		}
+	}
+}
