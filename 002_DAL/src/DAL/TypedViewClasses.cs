@@ -9,7 +9,6 @@ namespace PRIRAVIA.DAL.TypedViewClasses
 	using PRIRAVIA.DAL.HelperClasses ;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-	using PRIRAVIA.DAL.DaoClasses;		
 
 
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using FieldIndex = PRIRAVIA.DAL.TrangThaiFieldIndex;
-using RelationConstants = PRIRAVIA.DAL.RelationClasses.StaticTrangThaiRelations;
 using PRIRAVIA.DAL.RelationClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;

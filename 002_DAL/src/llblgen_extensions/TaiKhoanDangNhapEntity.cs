@@ -79,7 +79,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathLopTruyCap
 		{
 			get { return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new FactoryClasses.MyLopTruyCapEntityFactory())),
-				(IEntityRelation)TaiKhoanDangNhapEntity.Relations.LopTruyCapEntityUsingTaiKhoanDangNhapId, (int)PRIRAVIA.DAL.EntityType.MyTaiKhoanDangNhapEntity, (int)PRIRAVIA.DAL.EntityType.MyLopTruyCapEntity, 0, null, null, null, null, "LopTruyCap", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);	}
+				(IEntityRelation)TaiKhoanDangNhapEntity.Relations.LopTruyCapEntityUsingTaiKhoanDangNhapId, (int)PRIRAVIA.DAL.EntityType.TaiKhoanDangNhapEntity, (int)PRIRAVIA.DAL.EntityType.LopTruyCapEntity, 0, null, null, null, null, "LopTruyCap", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);	}
 		}
 
 		/// <summary>
@@ -88,7 +88,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathMayChu
 		{
 			get { return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new FactoryClasses.MyMayChuEntityFactory())),
-				(IEntityRelation)TaiKhoanDangNhapEntity.Relations.MayChuEntityUsingMayChuId, (int)PRIRAVIA.DAL.EntityType.MyTaiKhoanDangNhapEntity, (int)PRIRAVIA.DAL.EntityType.MyMayChuEntity, 0, null, null, null, null, "MayChu", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);	}
+				(IEntityRelation)TaiKhoanDangNhapEntity.Relations.MayChuEntityUsingMayChuId, (int)PRIRAVIA.DAL.EntityType.TaiKhoanDangNhapEntity, (int)PRIRAVIA.DAL.EntityType.MayChuEntity, 0, null, null, null, null, "MayChu", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);	}
 		}
 
 		/// <summary>

@@ -3,7 +3,6 @@ namespace PRIRAVIA.DAL.HelperClasses {
     using PRIRAVIA.DAL.FactoryClasses;
     using PRIRAVIA.DAL.RelationClasses;
     using PRIRAVIA.DAL.HelperClasses;
-    using PRIRAVIA.DAL.CollectionClasses;
     using SD.LLBLGen.Pro.ORMSupportClasses;
     
     

@@ -117,7 +117,7 @@ namespace PRIRAVIA.DAL.HelperClasses
 		private void InitSoDoThuaDatEntityInfos()		{
 			base.AddElementFieldInfo("SoDoThuaDatEntity", "SoDoThuaDatId", typeof(System.Int32), true, false, true, false, (int)SoDoThuaDatFieldIndex.SoDoThuaDatId, 0, 0, 10);
 			base.AddElementFieldInfo("SoDoThuaDatEntity", "GraphisConfigId", typeof(System.Int32), false, true, false, false, (int)SoDoThuaDatFieldIndex.GraphisConfigId, 0, 0, 10);
-			base.AddElementFieldInfo("SoDoThuaDatEntity", "SoDoThuaDat", typeof(System.Byte[]), false, false, false, true, (int)SoDoThuaDatFieldIndex.SoDoThuaDat_, 2147483647, 0, 0);
+			base.AddElementFieldInfo("SoDoThuaDatEntity", "SoDoThuaDat", typeof(System.Byte[]), false, false, false, true, (int)SoDoThuaDatFieldIndex.SoDoThuaDat, 2147483647, 0, 0);
 			base.AddElementFieldInfo("SoDoThuaDatEntity", "Uid", typeof(System.Nullable<System.Guid>), false, false, false, true, (int)SoDoThuaDatFieldIndex.Uid, 0, 0, 0);
 			base.AddElementFieldInfo("SoDoThuaDatEntity", "Oid", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)SoDoThuaDatFieldIndex.Oid, 0, 0, 10);
 			base.AddElementFieldInfo("SoDoThuaDatEntity", "NguoiSuaId", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)SoDoThuaDatFieldIndex.NguoiSuaId, 0, 0, 10);

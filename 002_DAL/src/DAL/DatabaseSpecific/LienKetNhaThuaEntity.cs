@@ -6,7 +6,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using PRIRAVIA.DAL; using PRIRAVIA.DAL.EntityClasses; using PRIRAVIA.DAL.DaoClasses; using PRIRAVIA.DAL.FactoryClasses; using PRIRAVIA.DAL.HelperClasses; using PRIRAVIA.DAL.RelationClasses; 
+using PRIRAVIA.DAL; using PRIRAVIA.DAL.EntityClasses; using PRIRAVIA.DAL.FactoryClasses; using PRIRAVIA.DAL.HelperClasses; using PRIRAVIA.DAL.RelationClasses; 
 namespace PRIRAVIA.DAL.EntityClasses {
 	// __LLBLGENPRO_USER_CODE_REGION_START AdditionalNamespaces
 	// __LLBLGENPRO_USER_CODE_REGION_END

@@ -9,7 +9,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
 
@@ -637,7 +636,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathNguoi
 		{
 			// 1:n, AllowMultiple:True, DepedingFieldPresent:False(True), RequiredForPrefetch: True.
-			get { return new PrefetchPathElement2(new EntityCollection<NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(NguoiEntityFactory))), (IEntityRelation)GetRelationsForField("Nguoi")[0], (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", (int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get { return new PrefetchPathElement2(new EntityCollection<NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(NguoiEntityFactory))), (IEntityRelation)GetRelationsForField("Nguoi")[0], (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		/// <summary>Returns the prefetch path element to prefetch the related entity of type 'LoaiDoiTuongCollectionViaNguoi' for this entity</summary>
@@ -646,7 +645,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			// m:n, AllowMultiple:True, DepedingFieldPresent:False(True), RequiredForPrefetch: True.
 			get { IEntityRelation reverseRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
 				reverseRelation.SetAliases(string.Empty, "Nguoi_");
-			return new PrefetchPathElement2(new EntityCollection<LoaiDoiTuongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LoaiDoiTuongEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, GetRelationsForField("LoaiDoiTuongCollectionViaNguoi"), null, "LoaiDoiTuongCollectionViaNguoi", (int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
+			return new PrefetchPathElement2(new EntityCollection<LoaiDoiTuongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LoaiDoiTuongEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, GetRelationsForField("LoaiDoiTuongCollectionViaNguoi"), null, "LoaiDoiTuongCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
 		}
 
 		/// <summary>Returns the prefetch path element to prefetch the related entity of type 'VelnorixTichCollectionViaNguoi__' for this entity</summary>
@@ -655,7 +654,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			// m:n, AllowMultiple:True, DepedingFieldPresent:False(True), RequiredForPrefetch: True.
 			get { IEntityRelation reverseRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
 				reverseRelation.SetAliases(string.Empty, "Nguoi_");
-			return new PrefetchPathElement2(new EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VelnorixTichEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi__"), null, "VelnorixTichCollectionViaNguoi__", (int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
+			return new PrefetchPathElement2(new EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VelnorixTichEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi__"), null, "VelnorixTichCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
 		}
 
 		/// <summary>Returns the prefetch path element to prefetch the related entity of type 'VelnorixTichCollectionViaNguoi___' for this entity</summary>
@@ -664,7 +663,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			// m:n, AllowMultiple:True, DepedingFieldPresent:False(True), RequiredForPrefetch: True.
 			get { IEntityRelation reverseRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
 				reverseRelation.SetAliases(string.Empty, "Nguoi_");
-			return new PrefetchPathElement2(new EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VelnorixTichEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi___"), null, "VelnorixTichCollectionViaNguoi___", (int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
+			return new PrefetchPathElement2(new EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VelnorixTichEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi___"), null, "VelnorixTichCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
 		}
 
 		/// <summary>Returns the prefetch path element to prefetch the related entity of type 'VelnorixTichCollectionViaNguoi' for this entity</summary>
@@ -673,7 +672,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			// m:n, AllowMultiple:True, DepedingFieldPresent:False(True), RequiredForPrefetch: True.
 			get { IEntityRelation reverseRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
 				reverseRelation.SetAliases(string.Empty, "Nguoi_");
-			return new PrefetchPathElement2(new EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VelnorixTichEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi"), null, "VelnorixTichCollectionViaNguoi", (int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
+			return new PrefetchPathElement2(new EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VelnorixTichEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi"), null, "VelnorixTichCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
 		}
 
 		/// <summary>Returns the prefetch path element to prefetch the related entity of type 'VelnorixTichCollectionViaNguoi_' for this entity</summary>
@@ -682,7 +681,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			// m:n, AllowMultiple:True, DepedingFieldPresent:False(True), RequiredForPrefetch: True.
 			get { IEntityRelation reverseRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
 				reverseRelation.SetAliases(string.Empty, "Nguoi_");
-			return new PrefetchPathElement2(new EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VelnorixTichEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi_"), null, "VelnorixTichCollectionViaNguoi_", (int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
+			return new PrefetchPathElement2(new EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VelnorixTichEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi_"), null, "VelnorixTichCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
 		}
 
 		/// <summary>Returns the prefetch path element to prefetch the related entity of type 'QuyChuCollectionViaNguoi' for this entity</summary>
@@ -691,7 +690,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			// m:n, AllowMultiple:True, DepedingFieldPresent:False(True), RequiredForPrefetch: True.
 			get { IEntityRelation reverseRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
 				reverseRelation.SetAliases(string.Empty, "Nguoi_");
-			return new PrefetchPathElement2(new EntityCollection<QuyChuEntity>(EntityFactoryCache2.GetEntityFactory(typeof(QuyChuEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, 0, null, null, GetRelationsForField("QuyChuCollectionViaNguoi"), null, "QuyChuCollectionViaNguoi", (int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
+			return new PrefetchPathElement2(new EntityCollection<QuyChuEntity>(EntityFactoryCache2.GetEntityFactory(typeof(QuyChuEntityFactory))), reverseRelation, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, 0, null, null, GetRelationsForField("QuyChuCollectionViaNguoi"), null, "QuyChuCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}
 		}
 
 

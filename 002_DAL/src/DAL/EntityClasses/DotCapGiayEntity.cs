@@ -17,7 +17,6 @@ using PRIRAVIA.DAL.RelationClasses;
 using System.Diagnostics.CodeAnalysis;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using SD.LLBLGen.Pro.QuerySpec;
 
 namespace PRIRAVIA.DAL.EntityClasses
 {

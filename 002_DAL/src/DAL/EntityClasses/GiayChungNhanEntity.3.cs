@@ -8,16 +8,13 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'GiayChungNhan'.<br/><br/></summary>
-	[Serializable()]
 	public partial class GiayChungNhanEntity : CommonEntityBase, ISerializable
 	{
 		public override RelationCollection GetRelationsForFieldOfType(string fieldName)

@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using System.Collections;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.ValidatorClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
 
@@ -15,7 +12,6 @@ using PRIRAVIA.DAL.HelperClasses;
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'GiayChungNhan'.<br/><br/></summary>
-	[Serializable()]
 	public partial class GiayChungNhanEntity : CommonEntityBase
 		, System.Runtime.Serialization.ISerializable		
 	{

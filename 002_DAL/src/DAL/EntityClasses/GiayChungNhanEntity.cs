@@ -11,7 +11,6 @@ using System.Collections.Generic;
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'GiayChungNhan'.<br/><br/></summary>
-	[Serializable]
 	public partial class GiayChungNhanEntity : CommonEntityBase, ISerializable
 	{
 		private EntityCollection<CertificateConfigEntity> _certificateConfig;
@@ -142,8 +141,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 		}
 		
 
-		/// <summary>Property for the GiayChungNhanId property<br/>Table field type characteristics (type, precision, scale, length): Integer, 10, 0, 0<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, true, true</summary>
-		public virtual System.Int32 GiayChungNhanId { get; set; }
 
 	}
 }

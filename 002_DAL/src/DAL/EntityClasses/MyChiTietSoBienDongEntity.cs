@@ -81,7 +81,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return	(IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), (IEntityRelation)ChiTietSoBienDongEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.MyChiTietSoBienDongEntity, (int)PRIRAVIA.DAL.EntityType.MyBienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return	(IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), (IEntityRelation)ChiTietSoBienDongEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.ChiTietSoBienDongEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		
@@ -90,7 +90,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return	(IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MySoBienDongEntityFactory()), (IEntityRelation)ChiTietSoBienDongEntity.Relations.SoBienDongEntityUsingSoBienDongId, (int)PRIRAVIA.DAL.EntityType.MyChiTietSoBienDongEntity, (int)PRIRAVIA.DAL.EntityType.MySoBienDongEntity, 0, null, null, null, null, "SoBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return	(IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MySoBienDongEntityFactory()), (IEntityRelation)ChiTietSoBienDongEntity.Relations.SoBienDongEntityUsingSoBienDongId, (int)PRIRAVIA.DAL.EntityType.ChiTietSoBienDongEntity, (int)PRIRAVIA.DAL.EntityType.SoBienDongEntity, 0, null, null, null, null, "SoBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

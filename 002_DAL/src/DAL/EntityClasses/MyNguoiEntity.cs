@@ -414,105 +414,105 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathChungCu
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyChungCuEntityFactory()), (IEntityRelation)NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyChungCuEntity, 0, null, null, null, null, "ChungCu", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyChungCuEntityFactory()), (IEntityRelation)NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DangKyCongTrinh'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathDangKyCongTrinh
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyCongTrinhEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyCongTrinhEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DangKyNha'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathDangKyNha
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyNhaEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDangKyNhaEntity, 0, null, null, null, null, "DangKyNha", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyNhaEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DangKyRung'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathDangKyRung
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyRungEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDangKyRungEntity, 0, null, null, null, null, "DangKyRung", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyRungEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DangKyTaiSanKhac'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathDangKyTaiSanKhac
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyTaiSanKhacEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyTaiSanKhacEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DangKyThua'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathDangKyThua
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyThuaEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDangKyThuaEntity, 0, null, null, null, null, "DangKyThua", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyThuaEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'NguoiDonDangKy'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoiDonDangKy
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiDonDangKyEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiDonDangKyEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyNguoiDonDangKyEntity, 0, null, null, null, null, "NguoiDonDangKy", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiDonDangKyEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiDonDangKyEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDonDangKyEntity, 0, null, null, null, null, "NguoiDonDangKy", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'NguoiDuocUyQuyen'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoiDuocUyQuyen
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiDuocUyQuyenEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiDuocUyQuyenEntityUsingKhoaChaId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyNguoiDuocUyQuyenEntity, 0, null, null, null, null, "NguoiDuocUyQuyen", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiDuocUyQuyenEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiDuocUyQuyenEntityUsingKhoaChaId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDuocUyQuyenEntity, 0, null, null, null, null, "NguoiDuocUyQuyen", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'NguoiPhapLy'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoiPhapLy
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiPhapLyEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiPhapLyEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyNguoiPhapLyEntity, 0, null, null, null, null, "NguoiPhapLy", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiPhapLyEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiPhapLyEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.NguoiPhapLyEntity, 0, null, null, null, null, "NguoiPhapLy", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'NguoiSauBienDong'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoiSauBienDong
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiSauBienDongEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiSauBienDongEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyNguoiSauBienDongEntity, 0, null, null, null, null, "NguoiSauBienDong", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiSauBienDongEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiSauBienDongEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.NguoiSauBienDongEntity, 0, null, null, null, null, "NguoiSauBienDong", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'NguoiTruocBienDong'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoiTruocBienDong
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiTruocBienDongEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiTruocBienDongEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyNguoiTruocBienDongEntity, 0, null, null, null, null, "NguoiTruocBienDong", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiTruocBienDongEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiTruocBienDongEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.NguoiTruocBienDongEntity, 0, null, null, null, null, "NguoiTruocBienDong", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'NguoiVungQuyHoach'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoiVungQuyHoach
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiVungQuyHoachEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiVungQuyHoachEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyNguoiVungQuyHoachEntity, 0, null, null, null, null, "NguoiVungQuyHoach", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiVungQuyHoachEntityFactory()), (IEntityRelation)NguoiEntity.Relations.NguoiVungQuyHoachEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.NguoiVungQuyHoachEntity, 0, null, null, null, null, "NguoiVungQuyHoach", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'ThanhPhanHoSo'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathThanhPhanHoSo
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory()), (IEntityRelation)NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory()), (IEntityRelation)NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'ThongTinBoSung'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathThongTinBoSung
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThongTinBoSungEntityFactory()), (IEntityRelation)NguoiEntity.Relations.ThongTinBoSungEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyThongTinBoSungEntity, 0, null, null, null, null, "ThongTinBoSung", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThongTinBoSungEntityFactory()), (IEntityRelation)NguoiEntity.Relations.ThongTinBoSungEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.ThongTinBoSungEntity, 0, null, null, null, null, "ThongTinBoSung", RelationType.OneToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'TrangSoDiaChinh'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathTrangSoDiaChinh
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyTrangSoDiaChinhEntityFactory()), (IEntityRelation)NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyTrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyTrangSoDiaChinhEntityFactory()), (IEntityRelation)NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", RelationType.OneToMany); }
 		}
 
 
@@ -526,7 +526,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "NguoiSauBienDong_");
 				relations.Add(NguoiEntity.Relations.NguoiSauBienDongEntityUsingNguoiId, "NguoiEntity__", "NguoiSauBienDong_", JoinHint.None);
 				relations.Add(NguoiSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, "NguoiSauBienDong_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyBienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaNguoiSauBienDong", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaNguoiSauBienDong", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'BienDongCollectionViaNguoiTruocBienDong'.</summary>
@@ -539,7 +539,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "NguoiTruocBienDong_");
 				relations.Add(NguoiEntity.Relations.NguoiTruocBienDongEntityUsingNguoiId, "NguoiEntity__", "NguoiTruocBienDong_", JoinHint.None);
 				relations.Add(NguoiTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, "NguoiTruocBienDong_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyBienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaNguoiTruocBienDong", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaNguoiTruocBienDong", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'CongTrinhXayDungCollectionViaDangKyCongTrinh'.</summary>
@@ -552,7 +552,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyCongTrinh_");
 				relations.Add(NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, "NguoiEntity__", "DangKyCongTrinh_", JoinHint.None);
 				relations.Add(DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyCongTrinhXayDungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyCongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaDangKyCongTrinh", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyCongTrinhXayDungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaDangKyCongTrinh", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DaMucDichSuDungCollectionViaDangKyThua'.</summary>
@@ -565,7 +565,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyThua_");
 				relations.Add(NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, "NguoiEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, "DangKyThua_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDaMucDichSuDungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDaMucDichSuDungEntity, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDangKyThua", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDaMucDichSuDungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDangKyThua", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DanhMucMaCapCollectionViaDangKyThua'.</summary>
@@ -578,7 +578,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyThua_");
 				relations.Add(NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, "NguoiEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, "DangKyThua_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanhMucMaCapEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDanhMucMaCapEntity, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanhMucMaCapEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DonDangKyCollectionViaDangKyThua'.</summary>
@@ -591,7 +591,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyThua_");
 				relations.Add(NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, "NguoiEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyThua_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DonDangKyCollectionViaDangKyTaiSanKhac'.</summary>
@@ -604,7 +604,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyTaiSanKhac_");
 				relations.Add(NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, "NguoiEntity__", "DangKyTaiSanKhac_", JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyTaiSanKhac", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyTaiSanKhac", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DonDangKyCollectionViaDangKyCongTrinh'.</summary>
@@ -617,7 +617,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyCongTrinh_");
 				relations.Add(NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, "NguoiEntity__", "DangKyCongTrinh_", JoinHint.None);
 				relations.Add(DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyCongTrinh", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyCongTrinh", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DonDangKyCollectionViaDangKyNha'.</summary>
@@ -630,7 +630,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyNha_");
 				relations.Add(NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, "NguoiEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyNha_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyNha", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyNha", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DonDangKyCollectionViaDangKyRung'.</summary>
@@ -643,7 +643,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyRung_");
 				relations.Add(NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, "NguoiEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyRung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyRung", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyRung", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'DonDangKyCollectionViaNguoiDonDangKy'.</summary>
@@ -656,7 +656,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "NguoiDonDangKy_");
 				relations.Add(NguoiEntity.Relations.NguoiDonDangKyEntityUsingNguoiId, "NguoiEntity__", "NguoiDonDangKy_", JoinHint.None);
 				relations.Add(NguoiDonDangKyEntity.Relations.DonDangKyEntityUsingDonDangKyId, "NguoiDonDangKy_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaNguoiDonDangKy", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaNguoiDonDangKy", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo'.</summary>
@@ -669,7 +669,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "ThanhPhanHoSo_");
 				relations.Add(NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, "NguoiEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiaHanGiayPhepXayDungEntity, 0, null, null, relations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiaHanGiayPhepXayDungEntity, 0, null, null, relations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiayChungNhanCollectionViaThanhPhanHoSo'.</summary>
@@ -682,7 +682,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "ThanhPhanHoSo_");
 				relations.Add(NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, "NguoiEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiayChungNhanCollectionViaNguoiPhapLy'.</summary>
@@ -695,7 +695,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "NguoiPhapLy_");
 				relations.Add(NguoiEntity.Relations.NguoiPhapLyEntityUsingNguoiId, "NguoiEntity__", "NguoiPhapLy_", JoinHint.None);
 				relations.Add(NguoiPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "NguoiPhapLy_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaNguoiPhapLy", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaNguoiPhapLy", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiayChungNhanCollectionViaDangKyThua'.</summary>
@@ -708,7 +708,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyThua_");
 				relations.Add(NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, "NguoiEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyThua_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiayChungNhanCollectionViaDangKyNha'.</summary>
@@ -721,7 +721,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyNha_");
 				relations.Add(NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, "NguoiEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyNha_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyNha", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyNha", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiayChungNhanCollectionViaDangKyCongTrinh'.</summary>
@@ -734,7 +734,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyCongTrinh_");
 				relations.Add(NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, "NguoiEntity__", "DangKyCongTrinh_", JoinHint.None);
 				relations.Add(DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiayChungNhanCollectionViaDangKyRung'.</summary>
@@ -747,7 +747,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyRung_");
 				relations.Add(NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, "NguoiEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyRung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyRung", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyRung", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiayChungNhanCollectionViaDangKyTaiSanKhac'.</summary>
@@ -760,7 +760,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyTaiSanKhac_");
 				relations.Add(NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, "NguoiEntity__", "DangKyTaiSanKhac_", JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyTaiSanKhac", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyTaiSanKhac", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiayPhepDaoDuongCollectionViaThanhPhanHoSo'.</summary>
@@ -773,7 +773,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "ThanhPhanHoSo_");
 				relations.Add(NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, "NguoiEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayPhepDaoDuongEntity, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'GiayPhepXayDungCollectionViaThanhPhanHoSo'.</summary>
@@ -786,7 +786,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "ThanhPhanHoSo_");
 				relations.Add(NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, "NguoiEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayPhepXayDungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayPhepXayDungEntity, 0, null, null, relations, null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayPhepXayDungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, relations, null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'HoSoPrirevexDichCollectionViaThanhPhanHoSo'.</summary>
@@ -799,7 +799,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "ThanhPhanHoSo_");
 				relations.Add(NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, "NguoiEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyHoSoPrirevexDichEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyHoSoPrirevexDichEntity, 0, null, null, relations, null, "HoSoPrirevexDichCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyHoSoPrirevexDichEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, relations, null, "HoSoPrirevexDichCollectionViaThanhPhanHoSo", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'LoaiCapNhaCollectionViaChungCu'.</summary>
@@ -812,7 +812,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "ChungCu_");
 				relations.Add(NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, "NguoiEntity__", "ChungCu_", JoinHint.None);
 				relations.Add(ChungCuEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, "ChungCu_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiCapNhaEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiCapNhaEntity, 0, null, null, relations, null, "LoaiCapNhaCollectionViaChungCu", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiCapNhaEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, relations, null, "LoaiCapNhaCollectionViaChungCu", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'LoaiDoiTuongCollectionViaTrangSoDiaChinh'.</summary>
@@ -825,7 +825,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "TrangSoDiaChinh_");
 				relations.Add(NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, "NguoiEntity__", "TrangSoDiaChinh_", JoinHint.None);
 				relations.Add(TrangSoDiaChinhEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, "TrangSoDiaChinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiDoiTuongEntity, 0, null, null, relations, null, "LoaiDoiTuongCollectionViaTrangSoDiaChinh", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, relations, null, "LoaiDoiTuongCollectionViaTrangSoDiaChinh", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'LoaiKetCauCollectionViaChungCu'.</summary>
@@ -838,7 +838,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "ChungCu_");
 				relations.Add(NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, "NguoiEntity__", "ChungCu_", JoinHint.None);
 				relations.Add(ChungCuEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, "ChungCu_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiKetCauEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiKetCauEntity, 0, null, null, relations, null, "LoaiKetCauCollectionViaChungCu", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiKetCauEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, 0, null, null, relations, null, "LoaiKetCauCollectionViaChungCu", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'NhaCollectionViaDangKyNha'.</summary>
@@ -851,7 +851,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyNha_");
 				relations.Add(NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, "NguoiEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.NhaEntityUsingNhaId, "DangKyNha_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNhaEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyNhaEntity, 0, null, null, relations, null, "NhaCollectionViaDangKyNha", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNhaEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaDangKyNha", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'Qh_VungCollectionViaNguoiVungQuyHoach'.</summary>
@@ -864,7 +864,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "NguoiVungQuyHoach_");
 				relations.Add(NguoiEntity.Relations.NguoiVungQuyHoachEntityUsingNguoiId, "NguoiEntity__", "NguoiVungQuyHoach_", JoinHint.None);
 				relations.Add(NguoiVungQuyHoachEntity.Relations.Qh_VungEntityUsingVungQuyHoachId, "NguoiVungQuyHoach_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQh_VungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyQh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaNguoiVungQuyHoach", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQh_VungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaNguoiVungQuyHoach", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'RungCollectionViaDangKyRung'.</summary>
@@ -877,7 +877,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyRung_");
 				relations.Add(NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, "NguoiEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.RungEntityUsingRungId, "DangKyRung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyRungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyRungEntity, 0, null, null, relations, null, "RungCollectionViaDangKyRung", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyRungEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaDangKyRung", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'SoDiaChinhCollectionViaTrangSoDiaChinh'.</summary>
@@ -890,7 +890,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "TrangSoDiaChinh_");
 				relations.Add(NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, "NguoiEntity__", "TrangSoDiaChinh_", JoinHint.None);
 				relations.Add(TrangSoDiaChinhEntity.Relations.SoDiaChinhEntityUsingSoDiaChinhId, "TrangSoDiaChinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MySoDiaChinhEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MySoDiaChinhEntity, 0, null, null, relations, null, "SoDiaChinhCollectionViaTrangSoDiaChinh", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MySoDiaChinhEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.SoDiaChinhEntity, 0, null, null, relations, null, "SoDiaChinhCollectionViaTrangSoDiaChinh", RelationType.ManyToMany); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'TaiSanKhacCollectionViaDangKyTaiSanKhac'.</summary>
@@ -903,7 +903,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation1.SetAliases(string.Empty, "DangKyTaiSanKhac_");
 				relations.Add(NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, "NguoiEntity__", "DangKyTaiSanKhac_", JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyTaiSanKhacEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyTaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaDangKyTaiSanKhac", RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyTaiSanKhacEntityFactory()), relation1, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaDangKyTaiSanKhac", RelationType.ManyToMany); }
 		}
 
 
@@ -913,49 +913,49 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathDanToc
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DanTocEntityUsingDanTocId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyDanTocEntity, 0, null, null, null, null, "DanToc", RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), (IEntityRelation)NguoiEntity.Relations.DanTocEntityUsingDanTocId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, 0, null, null, null, null, "DanToc", RelationType.ManyToOne); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'LoaiDoiTuong'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathLoaiDoiTuong
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), (IEntityRelation)NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiDoiTuongEntity, 0, null, null, null, null, "LoaiDoiTuong", RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), (IEntityRelation)NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, null, null, "LoaiDoiTuong", RelationType.ManyToOne); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'VelnorixTich__'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathVelnorixTich__
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyVelnorixTichEntityFactory()), (IEntityRelation)NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId21, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyVelnorixTichEntity, 0, null, null, null, null, "VelnorixTich__", RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyVelnorixTichEntityFactory()), (IEntityRelation)NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId21, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, null, null, "VelnorixTich__", RelationType.ManyToOne); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'VelnorixTich___'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathVelnorixTich___
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyVelnorixTichEntityFactory()), (IEntityRelation)NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId22, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyVelnorixTichEntity, 0, null, null, null, null, "VelnorixTich___", RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyVelnorixTichEntityFactory()), (IEntityRelation)NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId22, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, null, null, "VelnorixTich___", RelationType.ManyToOne); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'VelnorixTich'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathVelnorixTich
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyVelnorixTichEntityFactory()), (IEntityRelation)NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId11, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyVelnorixTichEntity, 0, null, null, null, null, "VelnorixTich", RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyVelnorixTichEntityFactory()), (IEntityRelation)NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId11, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, null, null, "VelnorixTich", RelationType.ManyToOne); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'VelnorixTich_'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathVelnorixTich_
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyVelnorixTichEntityFactory()), (IEntityRelation)NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId12, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyVelnorixTichEntity, 0, null, null, null, null, "VelnorixTich_", RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyVelnorixTichEntityFactory()), (IEntityRelation)NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId12, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, null, null, "VelnorixTich_", RelationType.ManyToOne); }
 		}
 
 		/// <summary> Gets the PrefetchPathElement2 to fetch the containing hierarchy for the related entity of type 'QuyChu'
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathQuyChu
 		{
-			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), (IEntityRelation)NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, (int)PRIRAVIA.DAL.EntityType.MyQuyChuEntity, 0, null, null, null, null, "QuyChu", RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), (IEntityRelation)NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, 0, null, null, null, null, "QuyChu", RelationType.ManyToOne); }
 		}
 	}
 }

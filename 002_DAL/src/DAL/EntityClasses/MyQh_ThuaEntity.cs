@@ -77,7 +77,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Gets a Prefetch Path element, which will load the entities associated with 'Qh_Vung'.</summary>
 		public static IPrefetchPathElement2 PrefetchPathQh_Vung
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyQh_VungEntityFactory()), Qh_ThuaEntity.Relations.Qh_VungEntityUsingQh_VungId, (int)PRIRAVIA.DAL.EntityType.MyQh_ThuaEntity, (int)PRIRAVIA.DAL.EntityType.MyQh_VungEntity, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyQh_VungEntityFactory()), Qh_ThuaEntity.Relations.Qh_VungEntityUsingQh_VungId, (int)PRIRAVIA.DAL.EntityType.Qh_ThuaEntity, (int)PRIRAVIA.DAL.EntityType.Qh_VungEntity, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 		
 		#endregion

@@ -82,7 +82,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLuanChuyenHoSoEntityFactory())), (IEntityRelation)VanBanLuuEntity.Relations.LuanChuyenHoSoEntityUsingVanBanLuuId, (int)PRIRAVIA.DAL.EntityType.VanBanLuuEntity, (int)PRIRAVIA.DAL.EntityType.MyLuanChuyenHoSoEntity, 0, null, null, null, null, "LuanChuyenHoSo", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)0);
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLuanChuyenHoSoEntityFactory())), (IEntityRelation)VanBanLuuEntity.Relations.LuanChuyenHoSoEntityUsingVanBanLuuId, (int)PRIRAVIA.DAL.EntityType.VanBanLuuEntity, (int)PRIRAVIA.DAL.EntityType.LuanChuyenHoSoEntity, 0, null, null, null, null, "LuanChuyenHoSo", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)0);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), (IEntityRelation)VanBanLuuEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.VanBanLuuEntity, (int)PRIRAVIA.DAL.EntityType.MyBienDongEntity, 0, null, null, null, null, "BienDong", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)2);
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), (IEntityRelation)VanBanLuuEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.VanBanLuuEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)2);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), (IEntityRelation)VanBanLuuEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.VanBanLuuEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)2);
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), (IEntityRelation)VanBanLuuEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.VanBanLuuEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)2);
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHoSoPrirevexDichEntityFactory())), (IEntityRelation)VanBanLuuEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.VanBanLuuEntity, (int)PRIRAVIA.DAL.EntityType.MyHoSoPrirevexDichEntity, 0, null, null, null, null, "HoSoPrirevexDich", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)2);
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHoSoPrirevexDichEntityFactory())), (IEntityRelation)VanBanLuuEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.VanBanLuuEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, null, null, "HoSoPrirevexDich", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)2);
 			}
 		}
 		#endregion

@@ -8,7 +8,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	/// Entity class which represents the entity 'Nguoi'.<br/><br/>
 	/// 
 	/// </summary>
-	[Serializable]
 	public partial class NguoiEntity : CommonEntityBase
 	{
 		/// <summary> Returns an IRelationPredicateBucket object which contains the information for the related fields of this entity with the field NguoiId on a relation with

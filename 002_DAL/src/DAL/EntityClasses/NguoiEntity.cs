@@ -16,7 +16,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	/// <summary>
 	/// Entity class which represents the entity 'Nguoi'.
 	/// </summary>
-	[Serializable]
 	public partial class NguoiEntity : CommonEntityBase, ISerializable
 	{
 		private EntityCollection<ChungCuEntity> _chungCu;

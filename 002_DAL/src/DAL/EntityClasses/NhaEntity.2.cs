@@ -4,12 +4,9 @@ using System.Runtime.Serialization;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.ValidatorClasses;
-using PRIRAVIA.DAL.DaoClasses;
 
 
 namespace PRIRAVIA.DAL.EntityClasses {

@@ -14,7 +14,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
-	using PRIRAVIA.DAL.DaoClasses;
 	using PRIRAVIA.DAL.RelationClasses;
 
 	/// <summary>Entity class which represents the entity 'Rung'.</summary>

@@ -9,7 +9,6 @@ using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL;
 
 namespace PRIRAVIA.DAL.EntityClasses

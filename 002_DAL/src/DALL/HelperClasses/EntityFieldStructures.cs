@@ -1,6 +1,5 @@
 using System.Data.SqlTypes;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.Collections;
 using PRIRAVIA.DAL.FactoryClasses;
 
 namespace PRIRAVIA.DAL.HelperClasses

@@ -5,9 +5,7 @@ using System;
 using System.Data.Common;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.FactoryClasses.AdapterFactories;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DatabaseSpecific;
 
 
 namespace PRIRAVIA.DAL.HelperClasses

@@ -1,7 +1,6 @@
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'Xa'.<br/><br/></summary>
-	[System.Serializable]
 	public partial class XaEntity : CommonEntityBase, System.Runtime.Serialization.ISerializable
 	{
 		/// <summary> Will add the entities directly related to this one, are referenced by this entity to the passed queue</summary>

@@ -15,7 +15,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'NguoiDung'.</summary>
-	[Serializable]
 	public partial class NguoiDungEntity : CommonEntityBase
 		, ISerializable
  // __LLBLGENPRO_USER_CODE_REGION_START AdditionalInterfaces

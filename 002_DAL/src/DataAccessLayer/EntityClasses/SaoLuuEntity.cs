@@ -8,7 +8,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 
 namespace PRIRAVIA.DAL.EntityClasses
 {
@@ -16,7 +15,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	/// Entity class which represents the entity 'SaoLuu'.<br/><br/>
 	/// 
 	/// </summary>
-	[Serializable]
 	public partial class SaoLuuEntity : CommonEntityBase
 		, ISerializable		
 	{

@@ -7,7 +7,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	
 	using SD.LLBLGen.Pro.ORMSupportClasses;

@@ -10,7 +10,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
 	using PRIRAVIA.DAL.HelperClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 

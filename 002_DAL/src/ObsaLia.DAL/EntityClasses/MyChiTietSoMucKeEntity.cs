@@ -88,7 +88,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MySoMucKeEntityFactory()), (IEntityRelation)ChiTietSoMucKeEntity.Relations.SoMucKeEntityUsingSoMucKeId, (int)PRIRAVIA.DAL.EntityType.ChiTietSoMucKeEntity, (int)PRIRAVIA.DAL.EntityType.MySoMucKeEntity, 0, null, null, null, null, "SoMucKe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MySoMucKeEntityFactory()), (IEntityRelation)ChiTietSoMucKeEntity.Relations.SoMucKeEntityUsingSoMucKeId, (int)PRIRAVIA.DAL.EntityType.ChiTietSoMucKeEntity, (int)PRIRAVIA.DAL.EntityType.SoMucKeEntity, 0, null, null, null, null, "SoMucKe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThuaDatEntityFactory()), (IEntityRelation)ChiTietSoMucKeEntity.Relations.ThuaDatEntityUsingThuaDatId, (int)PRIRAVIA.DAL.EntityType.ChiTietSoMucKeEntity, (int)PRIRAVIA.DAL.EntityType.MyThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThuaDatEntityFactory()), (IEntityRelation)ChiTietSoMucKeEntity.Relations.ThuaDatEntityUsingThuaDatId, (int)PRIRAVIA.DAL.EntityType.ChiTietSoMucKeEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
 			}
 		}
 

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 
 namespace PRIRAVIA.DAL.EntityClasses
 {

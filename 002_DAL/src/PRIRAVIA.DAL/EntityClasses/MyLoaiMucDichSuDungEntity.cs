@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.Validators;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;

@@ -5,7 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.InheritanceInfoProviders;
 using PRIRAVIA.DAL.EntityClasses;
 
 namespace PRIRAVIA.DAL.EntityClasses

@@ -77,19 +77,19 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary> Represents the prefetch path for the MucLucSoDiaChinh collection. </summary>
 		public static IPrefetchPathElement2 PrefetchPathMucLucSoDiaChinh
 		{
-			get { return ((IPrefetchPathElement2)(new PrefetchPathElement2(new EntityCollection(new MyMucLucSoDiaChinhEntityFactory()), (IEntityRelation)SoDiaChinhEntity.Relations.MucLucSoDiaChinhEntityUsingSoDiaChinhId, (int)PRIRAVIA.DAL.EntityType.MySoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.MyMucLucSoDiaChinhEntity, 0, null, null, null, null, "MucLucSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany))); }
+			get { return ((IPrefetchPathElement2)(new PrefetchPathElement2(new EntityCollection(new MyMucLucSoDiaChinhEntityFactory()), (IEntityRelation)SoDiaChinhEntity.Relations.MucLucSoDiaChinhEntityUsingSoDiaChinhId, (int)PRIRAVIA.DAL.EntityType.SoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.MucLucSoDiaChinhEntity, 0, null, null, null, null, "MucLucSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany))); }
 		}
 
 		/// <summary> Represents the prefetch path for the QuaTrinhXuLy collection. </summary>
 		public static IPrefetchPathElement2 PrefetchPathQuaTrinhXuLy
 		{
-			get { return ((IPrefetchPathElement2)(new PrefetchPathElement2(new EntityCollection(new MyQuaTrinhXuLyEntityFactory()), (IEntityRelation)SoDiaChinhEntity.Relations.QuaTrinhXuLyEntityUsingSoDiaChinhId, (int)PRIRAVIA.DAL.EntityType.MySoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.MyQuaTrinhXuLyEntity, 0, null, null, null, null, "QuaTrinhXuLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany))); }
+			get { return ((IPrefetchPathElement2)(new PrefetchPathElement2(new EntityCollection(new MyQuaTrinhXuLyEntityFactory()), (IEntityRelation)SoDiaChinhEntity.Relations.QuaTrinhXuLyEntityUsingSoDiaChinhId, (int)PRIRAVIA.DAL.EntityType.SoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.QuaTrinhXuLyEntity, 0, null, null, null, null, "QuaTrinhXuLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany))); }
 		}
 
 		/// <summary> Represents the prefetch path for the TrangSoDiaChinh collection. </summary>
 		public static IPrefetchPathElement2 PrefetchPathTrangSoDiaChinh
 		{
-			get { return ((IPrefetchPathElement2)(new PrefetchPathElement2(new EntityCollection(new MyTrangSoDiaChinhEntityFactory()), (IEntityRelation)SoDiaChinhEntity.Relations.TrangSoDiaChinhEntityUsingSoDiaChinhId, (int)PRIRAVIA.DAL.EntityType.MySoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.MyTrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany))); }
+			get { return ((IPrefetchPathElement2)(new PrefetchPathElement2(new EntityCollection(new MyTrangSoDiaChinhEntityFactory()), (IEntityRelation)SoDiaChinhEntity.Relations.TrangSoDiaChinhEntityUsingSoDiaChinhId, (int)PRIRAVIA.DAL.EntityType.SoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany))); }
 		}
 
 		/// <summary> Represents the prefetch path for the LoaiDoiTuongCollectionViaTrangSoDiaChinh collection, which fetches data using a relation. Use this property to specify the prefetch path for a filter </summary>
@@ -105,7 +105,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(SoDiaChinhEntity.Relations.TrangSoDiaChinhEntityUsingSoDiaChinhId, "SoDiaChinhEntity__", "TrangSoDiaChinh_", JoinHint.None);
 				relations.Add(TrangSoDiaChinhEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, "TrangSoDiaChinh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiDoiTuongEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.MySoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiDoiTuongEntity, 0, null, null, relations, null, "LoaiDoiTuongCollectionViaTrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiDoiTuongEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.SoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, relations, null, "LoaiDoiTuongCollectionViaTrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -122,14 +122,14 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(SoDiaChinhEntity.Relations.TrangSoDiaChinhEntityUsingSoDiaChinhId, "SoDiaChinhEntity__", "TrangSoDiaChinh_", JoinHint.None);
 				relations.Add(TrangSoDiaChinhEntity.Relations.NguoiEntityUsingNguoiId, "TrangSoDiaChinh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.MySoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaTrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.SoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaTrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
 		/// <summary> Represents the prefetch path for the LoaiDoiTuong property. </summary>
 		public static IPrefetchPathElement2 PrefetchPathLoaiDoiTuong
 		{
-			get { return ((IPrefetchPathElement2)(new PrefetchPathElement2(new EntityCollection(new MyLoaiDoiTuongEntityFactory()), (IEntityRelation)SoDiaChinhEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, (int)PRIRAVIA.DAL.EntityType.MySoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiDoiTuongEntity, 0, null, null, null, null, "LoaiDoiTuong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne))); }
+			get { return ((IPrefetchPathElement2)(new PrefetchPathElement2(new EntityCollection(new MyLoaiDoiTuongEntityFactory()), (IEntityRelation)SoDiaChinhEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, (int)PRIRAVIA.DAL.EntityType.SoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, null, null, "LoaiDoiTuong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne))); }
 		}
 
 

@@ -8,7 +8,6 @@ using PRIRAVIA.DAL.HelperClasses;
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'NguoiDung'.<br/><br/></summary>
-	[Serializable]
 	public partial class NguoiDungEntity : CommonEntityBase, ISerializable
 	{
 		/// <summary> Gets the relation metadata between NguoiDungEntity and DangKyNhomEntity over the 1:n relation they have, using the relation between the fields: NguoiDung.NguoiDungId - DangKyNhom.NguoiDungId</summary>

@@ -9,7 +9,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
 	using PRIRAVIA.DAL.HelperClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 	
 
 	// __LLBLGENPRO_USER_CODE_REGION_START AdditionalNamespaces
@@ -17,7 +16,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 		
 
 	/// <summary>Entity class which represents the entity 'ThuaDat'.<br/><br/></summary>
-	[Serializable]
 	public partial class ThuaDatEntity : CommonEntityBase
 		, ISerializable
 		// __LLBLGENPRO_USER_CODE_REGION_START AdditionalInterfaces

@@ -8,7 +8,6 @@ using PRIRAVIA.DAL.HelperClasses;
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'Xa'.<br/><br/></summary>
-	[Serializable]
 	public partial class XaEntity : CommonEntityBase, ISerializable
 	{
 		private EntityCollection<CauHinhBienDongEntity> _cauHinhBienDong;
@@ -288,7 +287,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <remarks>Can be used by custom code to do light reflection on a LLBLGen Pro Entity.</remarks>
 		public override RelationCollection GetRelationsForFieldOfType(string fieldName)
 		{
-			return this.GetRelationsForField(fieldName);
+			return GetRelationsForField(fieldName);
 		}
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityCode

@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Xml.Serialization;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;

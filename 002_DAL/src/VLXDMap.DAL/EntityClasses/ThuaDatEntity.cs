@@ -8,7 +8,6 @@ namespace PRIRAVIA.DAL.EntityClasses {
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 
 
 	// __LLBLGENPRO_USER_CODE_REGION_START AdditionalNamespaces

@@ -4,7 +4,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.DAL.HelperClasses
 {
 	/// <summary>Class which holds the element infos of the Generic types.</summary>
-	internal class FieldInfoProviderCore : FieldInfoProviderBase
+	internal partial class FieldInfoProviderCore : FieldInfoProviderBase
 	{
 		/// <summary>Method which initializes the ElementInfo objects for the TrangThaiEntity type.</summary>
 		private void InitTrangThaiEntityInfos()

@@ -6,7 +6,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.HelperClasses;
 
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;

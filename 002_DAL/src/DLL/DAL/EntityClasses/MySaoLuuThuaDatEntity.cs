@@ -6,10 +6,8 @@ namespace PRIRAVIA.DAL.EntityClasses
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using PRIRAVIA.DAL.ValidationClasses;
 	using PRIRAVIA.DAL.RelationClasses;
 	
 	/// <summary>

@@ -14,45 +14,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	[Serializable]
 	public partial class ThuaDatEntity : CommonEntityBase, ISerializable
 	{
-		private EntityCollection<BangToaDoEntity> _bangToaDo;
-		private EntityCollection<ChiTietSoMucKeEntity> _chiTietSoMucKe;
-		private EntityCollection<DaMucDichSuDungEntity> _daMucDichSuDung;
-		private EntityCollection<GraphicConfigEntity> _graphicConfig;
-		private EntityCollection<LienKetCongTrinhXayDungThuaEntity> _lienKetCongTrinhXayDungThua;
-		private EntityCollection<LienKetDiaChiEntity> _lienKetDiaChi;
-		private EntityCollection<LienKetNhaThuaEntity> _lienKetNhaThua;
-		private EntityCollection<LienKetRungThuaEntity> _lienKetRungThua;
-		private EntityCollection<LienKetTaiSanKhacThuaEntity> _lienKetTaiSanKhacThua;
-		private EntityCollection<LienKetThuaDatThongTinChuongTrinhDatEntity> _lienKetThuaDatThongTinChuongTrinhDat;
-		private EntityCollection<NguonGocPrirevexDatEntity> _nguonGocPrirevexDat;
-		private EntityCollection<ThongTinChuongTrinhDatEntity> _thongTinChuongTrinhDat;
-		private EntityCollection<ThuaSauBienDongEntity> _thuaSauBienDong;
-		private EntityCollection<ThuaTruocBienDongEntity> _thuaTruocBienDong;
-		private EntityCollection<TrichLucBanDoEntity> _trichLucBanDo;
-		private EntityCollection<BienDongEntity> _bienDongCollectionViaThuaSauBienDong;
-		private EntityCollection<BienDongEntity> _bienDongCollectionViaThuaTruocBienDong;
-		private EntityCollection<ChungCuEntity> _chungCuCollectionViaLienKetDiaChi;
-		private EntityCollection<ChungCuEntity> _chungCuCollectionViaLienKetNhaThua;
-		private EntityCollection<CongTrinhXayDungEntity> _congTrinhXayDungCollectionViaLienKetCongTrinhXayDungThua;
-		private EntityCollection<CongTrinhXayDungEntity> _congTrinhXayDungCollectionViaLienKetDiaChi;
-		private EntityCollection<DaMucDichSuDungEntity> _daMucDichSuDungCollectionViaNguonGocPrirevexDat;
-		private EntityCollection<DiaChiEntity> _diaChiCollectionViaLienKetDiaChi;
-		private EntityCollection<GiaDatEntity> _giaDatCollectionViaDaMucDichSuDung;
-		private EntityCollection<GiayChungNhanEntity> _giayChungNhanCollectionViaTrichLucBanDo;
-		private EntityCollection<GiayChungNhanEntity> _giayChungNhanCollectionViaGraphicConfig;
-		private EntityCollection<LoaiMucDichSuDungEntity> _loaiMucDichSuDungCollectionViaDaMucDichSuDung;
-		private EntityCollection<LoaiNguonGocSuDungDatEntity> _loaiNguonGocSuDungDatCollectionViaNguonGocPrirevexDat;
-		private EntityCollection<NhaEntity> _nhaCollectionViaTrichLucBanDo;
-		private EntityCollection<NhaEntity> _nhaCollectionViaLienKetDiaChi;
-		private EntityCollection<NhaEntity> _nhaCollectionViaLienKetNhaThua;
-		private EntityCollection<NhaEntity> _nhaCollectionViaGraphicConfig;
-		private EntityCollection<RungEntity> _rungCollectionViaLienKetRungThua;
-		private EntityCollection<RungEntity> _rungCollectionViaLienKetDiaChi;
-		private EntityCollection<SoMucKeEntity> _soMucKeCollectionViaChiTietSoMucKe;
-		private EntityCollection<TaiSanKhacEntity> _taiSanKhacCollectionViaLienKetDiaChi;
-		private EntityCollection<TaiSanKhacEntity> _taiSanKhacCollectionViaLienKetTaiSanKhacThua;
-		private EntityCollection<ThongTinChuongTrinhDatEntity> _thongTinChuongTrinhDatCollectionViaLienKetThuaDatThongTinChuongTrinhDat;
-		private EntityCollection<XaEntity> _xaCollectionViaThongTinChuongTrinhDat;
 		private TaiLieuDoDacEntity _taiLieuDoDac;
 		private XaEntity _xa;
 		private static Dictionary<string, string> _customProperties;

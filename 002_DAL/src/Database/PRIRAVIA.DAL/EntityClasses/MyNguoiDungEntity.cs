@@ -69,7 +69,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyDangKyNguoiDungSoTiepNhanEntityFactory fact = new MyDangKyNguoiDungSoTiepNhanEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.DangKyNguoiDungSoTiepNhanEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyDangKyNguoiDungSoTiepNhanEntity, 0, null, null, null, (IEntityFactory2)null, "DangKyNguoiDungSoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.DangKyNguoiDungSoTiepNhanEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.DangKyNguoiDungSoTiepNhanEntity, 0, null, null, null, (IEntityFactory2)null, "DangKyNguoiDungSoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathDangKyNhom
@@ -77,7 +77,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyDangKyNhomEntityFactory fact = new MyDangKyNhomEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.DangKyNhomEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyDangKyNhomEntity, 0, null, null, null, (IEntityFactory2)null, "DangKyNhom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.DangKyNhomEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.DangKyNhomEntity, 0, null, null, null, (IEntityFactory2)null, "DangKyNhom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathLichSuNguoiDung
@@ -85,7 +85,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyLichSuNguoiDungEntityFactory fact = new MyLichSuNguoiDungEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.LichSuNguoiDungEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyLichSuNguoiDungEntity, 0, null, null, null, (IEntityFactory2)null, "LichSuNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.LichSuNguoiDungEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.LichSuNguoiDungEntity, 0, null, null, null, (IEntityFactory2)null, "LichSuNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathMayChu
@@ -93,7 +93,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyMayChuEntityFactory fact = new MyMayChuEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.MayChuEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyMayChuEntity, 0, null, null, null, (IEntityFactory2)null, "MayChu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.MayChuEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MayChuEntity, 0, null, null, null, (IEntityFactory2)null, "MayChu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathPhanQuyenNguoiDungChucNang
@@ -101,7 +101,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyPhanQuyenNguoiDungChucNangEntityFactory fact = new MyPhanQuyenNguoiDungChucNangEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.PhanQuyenNguoiDungChucNangEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyPhanQuyenNguoiDungChucNangEntity, 0, null, null, null, (IEntityFactory2)null, "PhanQuyenNguoiDungChucNang", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.PhanQuyenNguoiDungChucNangEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.PhanQuyenNguoiDungChucNangEntity, 0, null, null, null, (IEntityFactory2)null, "PhanQuyenNguoiDungChucNang", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathPhanQuyenNguoiDungTrangThai
@@ -109,7 +109,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyPhanQuyenNguoiDungTrangThaiEntityFactory fact = new MyPhanQuyenNguoiDungTrangThaiEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.PhanQuyenNguoiDungTrangThaiEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyPhanQuyenNguoiDungTrangThaiEntity, 0, null, null, null, (IEntityFactory2)null, "PhanQuyenNguoiDungTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.PhanQuyenNguoiDungTrangThaiEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.PhanQuyenNguoiDungTrangThaiEntity, 0, null, null, null, (IEntityFactory2)null, "PhanQuyenNguoiDungTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathQuanLySoPhatHanh
@@ -117,7 +117,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyQuanLySoPhatHanhEntityFactory fact = new MyQuanLySoPhatHanhEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyQuanLySoPhatHanhEntity, 0, null, null, null, (IEntityFactory2)null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.QuanLySoPhatHanhEntity, 0, null, null, null, (IEntityFactory2)null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathSoHieuGiayChungNhanHienTai
@@ -125,7 +125,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MySoHieuGiayChungNhanHienTaiEntityFactory fact = new MySoHieuGiayChungNhanHienTaiEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.SoHieuGiayChungNhanHienTaiEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MySoHieuGiayChungNhanHienTaiEntity, 0, null, null, null, (IEntityFactory2)null, "SoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.SoHieuGiayChungNhanHienTaiEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.SoHieuGiayChungNhanHienTaiEntity, 0, null, null, null, (IEntityFactory2)null, "SoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathTrangThai_
@@ -133,7 +133,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyTrangThaiEntityFactory fact = new MyTrangThaiEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.TrangThaiEntityUsingNguoiPhuTrachId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyTrangThaiEntity, 0, null, null, null, (IEntityFactory2)null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.TrangThaiEntityUsingNguoiPhuTrachId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.TrangThaiEntity, 0, null, null, null, (IEntityFactory2)null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathXaTruyCap
@@ -141,7 +141,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyXaTruyCapEntityFactory fact = new MyXaTruyCapEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.XaTruyCapEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyXaTruyCapEntity, 0, null, null, null, (IEntityFactory2)null, "XaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.XaTruyCapEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.XaTruyCapEntity, 0, null, null, null, (IEntityFactory2)null, "XaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);			
 			}
 		}
 		#endregion
@@ -157,7 +157,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.PhanQuyenNguoiDungChucNangEntityUsingNguoiDungId, "NguoiDungEntity__", "PhanQuyenNguoiDungChucNang_",JoinHint.None);
 				relations.Add(PhanQuyenNguoiDungChucNangEntity.Relations.ChucNangEntityUsingChucNangId, "PhanQuyenNguoiDungChucNang_", string.Empty, JoinHint.None);
 				MyChucNangEntityFactory fact = new MyChucNangEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyChucNangEntity, 0, null, null, relations, (IEntityFactory2)null, "ChucNangCollectionViaPhanQuyenNguoiDungChucNang", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.ChucNangEntity, 0, null, null, relations, (IEntityFactory2)null, "ChucNangCollectionViaPhanQuyenNguoiDungChucNang", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathDanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh
@@ -170,7 +170,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId, "NguoiDungEntity__", "QuanLySoPhatHanh_",JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 				MyDanhMucCoQuanCapGiayChungNhanEntityFactory fact = new MyDanhMucCoQuanCapGiayChungNhanEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyDanhMucCoQuanCapGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathDanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh
@@ -183,7 +183,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId, "NguoiDungEntity__", "QuanLySoPhatHanh_",JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 				MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory fact = new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyDanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathDanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh
@@ -196,7 +196,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId, "NguoiDungEntity__", "QuanLySoPhatHanh_",JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 				MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory fact = new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyDanhMucCoQuanSuDungGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathHoSoPrirevexDichCollectionViaTrangThai
@@ -209,7 +209,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.TrangThaiEntityUsingNguoiPhuTrachId, "NguoiDungEntity__", "TrangThai_",JoinHint.None);
 				relations.Add(TrangThaiEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, "TrangThai_", string.Empty, JoinHint.None);
 				MyHoSoPrirevexDichEntityFactory fact = new MyHoSoPrirevexDichEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyHoSoPrirevexDichEntity, 0, null, null, relations, (IEntityFactory2)null, "HoSoPrirevexDichCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, relations, (IEntityFactory2)null, "HoSoPrirevexDichCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathHuyenCollectionViaXaTruyCap
@@ -222,7 +222,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.XaTruyCapEntityUsingNguoiDungId, "NguoiDungEntity__", "XaTruyCap_",JoinHint.None);
 				relations.Add(XaTruyCapEntity.Relations.HuyenEntityUsingHuyenId, "XaTruyCap_", string.Empty, JoinHint.None);
 				MyHuyenEntityFactory fact = new MyHuyenEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyHuyenEntity, 0, null, null, relations, (IEntityFactory2)null, "HuyenCollectionViaXaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.HuyenEntity, 0, null, null, relations, (IEntityFactory2)null, "HuyenCollectionViaXaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathLoaiGiayChungNhanCollectionViaSoHieuGiayChungNhanHienTai
@@ -235,7 +235,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.SoHieuGiayChungNhanHienTaiEntityUsingNguoiDungId, "NguoiDungEntity__", "SoHieuGiayChungNhanHienTai_",JoinHint.None);
 				relations.Add(SoHieuGiayChungNhanHienTaiEntity.Relations.LoaiGiayChungNhanEntityUsingLoGiayChungNhanId, "SoHieuGiayChungNhanHienTai_", string.Empty, JoinHint.None);
 				MyLoaiGiayChungNhanEntityFactory fact = new MyLoaiGiayChungNhanEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "LoaiGiayChungNhanCollectionViaSoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "LoaiGiayChungNhanCollectionViaSoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathLoGiayChungNhanCollectionViaQuanLySoPhatHanh
@@ -248,7 +248,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId, "NguoiDungEntity__", "QuanLySoPhatHanh_",JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.LoGiayChungNhanEntityUsingLoGiayChungNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 				MyLoGiayChungNhanEntityFactory fact = new MyLoGiayChungNhanEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyLoGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "LoGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.LoGiayChungNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "LoGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathNhomNguoiDungCollectionViaDangKyNhom
@@ -261,7 +261,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.DangKyNhomEntityUsingNguoiDungId, "NguoiDungEntity__", "DangKyNhom_",JoinHint.None);
 				relations.Add(DangKyNhomEntity.Relations.NhomNguoiDungEntityUsingNhomNguoiDungId, "DangKyNhom_", string.Empty, JoinHint.None);
 				MyNhomNguoiDungEntityFactory fact = new MyNhomNguoiDungEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyNhomNguoiDungEntity, 0, null, null, relations, (IEntityFactory2)null, "NhomNguoiDungCollectionViaDangKyNhom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.NhomNguoiDungEntity, 0, null, null, relations, (IEntityFactory2)null, "NhomNguoiDungCollectionViaDangKyNhom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathSoTiepNhanCollectionViaDangKyNguoiDungSoTiepNhan
@@ -274,7 +274,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.DangKyNguoiDungSoTiepNhanEntityUsingNguoiDungId, "NguoiDungEntity__", "DangKyNguoiDungSoTiepNhan_",JoinHint.None);
 				relations.Add(DangKyNguoiDungSoTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, "DangKyNguoiDungSoTiepNhan_", string.Empty, JoinHint.None);
 				MySoTiepNhanEntityFactory fact = new MySoTiepNhanEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MySoTiepNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "SoTiepNhanCollectionViaDangKyNguoiDungSoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.SoTiepNhanEntity, 0, null, null, relations, (IEntityFactory2)null, "SoTiepNhanCollectionViaDangKyNguoiDungSoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathTrangThaiMauCollectionViaPhanQuyenNguoiDungTrangThai
@@ -287,7 +287,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.PhanQuyenNguoiDungTrangThaiEntityUsingNguoiDungId, "NguoiDungEntity__", "PhanQuyenNguoiDungTrangThai_",JoinHint.None);
 				relations.Add(PhanQuyenNguoiDungTrangThaiEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, "PhanQuyenNguoiDungTrangThai_", string.Empty, JoinHint.None);
 				MyTrangThaiMauEntityFactory fact = new MyTrangThaiMauEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyTrangThaiMauEntity, 0, null, null, relations, (IEntityFactory2)null, "TrangThaiMauCollectionViaPhanQuyenNguoiDungTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.TrangThaiMauEntity, 0, null, null, relations, (IEntityFactory2)null, "TrangThaiMauCollectionViaPhanQuyenNguoiDungTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathTrangThaiMauCollectionViaTrangThai
@@ -300,7 +300,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.TrangThaiEntityUsingNguoiPhuTrachId, "NguoiDungEntity__", "TrangThai_",JoinHint.None);
 				relations.Add(TrangThaiEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, "TrangThai_", string.Empty, JoinHint.None);
 				MyTrangThaiMauEntityFactory fact = new MyTrangThaiMauEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyTrangThaiMauEntity, 0, null, null, relations, (IEntityFactory2)null, "TrangThaiMauCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.TrangThaiMauEntity, 0, null, null, relations, (IEntityFactory2)null, "TrangThaiMauCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathXaCollectionViaXaTruyCap
@@ -313,7 +313,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NguoiDungEntity.Relations.XaTruyCapEntityUsingNguoiDungId, "NguoiDungEntity__", "XaTruyCap_",JoinHint.None);
 				relations.Add(XaTruyCapEntity.Relations.XaEntityUsingXaId, "XaTruyCap_", string.Empty, JoinHint.None);
 				MyXaEntityFactory fact = new MyXaEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyXaEntity, 0, null, null, relations, (IEntityFactory2)null, "XaCollectionViaXaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), relToUse, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.XaEntity, 0, null, null, relations, (IEntityFactory2)null, "XaCollectionViaXaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);			
 			}
 		}
 
@@ -324,7 +324,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyChucVuEntityFactory fact = new MyChucVuEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.ChucVuEntityUsingChucVuId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyChucVuEntity, 0, null, null, null, (IEntityFactory2)null, "ChucVu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.ChucVuEntityUsingChucVuId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.ChucVuEntity, 0, null, null, null, (IEntityFactory2)null, "ChucVu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathLoaiCoQuanCap
@@ -332,7 +332,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyLoaiCoQuanCapEntityFactory fact = new MyLoaiCoQuanCapEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiCoQuanCapEntity, 0, null, null, null, (IEntityFactory2)null, "LoaiCoQuanCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCoQuanCapEntity, 0, null, null, null, (IEntityFactory2)null, "LoaiCoQuanCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);			
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathPhong
@@ -340,7 +340,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				MyPhongEntityFactory fact = new MyPhongEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.PhongEntityUsingPhongId, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.MyPhongEntity, 0, null, null, null, (IEntityFactory2)null, "Phong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);			
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(fact)), (IEntityRelation)NguoiDungEntity.Relations.PhongEntityUsingPhongId, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.PhongEntity, 0, null, null, null, (IEntityFactory2)null, "Phong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);			
 			}
 		}
 		#endregion

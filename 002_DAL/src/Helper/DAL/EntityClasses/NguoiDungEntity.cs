@@ -7,8 +7,6 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.GeneratedCodeEnums;
-using SD.LLBLGen.Pro.ORMSupportClasses.StateSaving;
 
 namespace PRIRAVIA.DAL.EntityClasses
 {

@@ -21,7 +21,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	/// <summary>
 	/// Entity class which represents the entity 'GiayChungNhan'.<br/><br/>
 	/// </summary>
-	[Serializable]
 	public partial class GiayChungNhanEntity : CommonEntityBase, ISerializable
 		// __LLBLGENPRO_USER_CODE_REGION_START AdditionalInterfaces
 		// __LLBLGENPRO_USER_CODE_REGION_END

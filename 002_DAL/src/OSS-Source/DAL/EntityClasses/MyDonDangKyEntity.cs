@@ -74,37 +74,37 @@ namespace PRIRAVIA.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathDangKyCongTrinh
 		{
 			get { return new PrefetchPathElement2(new EntityCollection(new MyDangKyCongTrinhEntityFactory()),
-					(IEntityRelation)DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+					(IEntityRelation)DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		/// <summary> The relation object holding the relation between the MyDonDangKyEntity and the MyDangKyNhaEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyNha.DonDangKyId</summary>
 		public static IPrefetchPathElement2 PrefetchPathDangKyNha
 		{
 			get { return new PrefetchPathElement2(new EntityCollection(new MyDangKyNhaEntityFactory()),
-					(IEntityRelation)DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+					(IEntityRelation)DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		/// <summary> The relation object holding the relation between the MyDonDangKyEntity and the MyDangKyRungEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyRung.DonDangKyId</summary>
 		public static IPrefetchPathElement2 PrefetchPathDangKyRung
 		{
 			get { return new PrefetchPathElement2(new EntityCollection(new MyDangKyRungEntityFactory()),
-					(IEntityRelation)DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+					(IEntityRelation)DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		/// <summary> The relation object holding the relation between the MyDonDangKyEntity and the MyDangKyTaiSanKhacEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyTaiSanKhac.DonDangKyId</summary>
 		public static IPrefetchPathElement2 PrefetchPathDangKyTaiSanKhac
 		{
 			get { return new PrefetchPathElement2(new EntityCollection(new MyDangKyTaiSanKhacEntityFactory()),
-					(IEntityRelation)DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+					(IEntityRelation)DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		/// <summary> The relation object holding the relation between the MyDonDangKyEntity and the MyDangKyThuaEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyThua.DonDangKyId</summary>
 		public static IPrefetchPathElement2 PrefetchPathDangKyThua
 		{
 			get { return new PrefetchPathElement2(new EntityCollection(new MyDangKyThuaEntityFactory()),
-					(IEntityRelation)DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+					(IEntityRelation)DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		/// <summary> The relation object holding the relation between the MyDonDangKyEntity and the MyNguoiDonDangKyEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - NguoiDonDangKy.DonDangKyId</summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoiDonDangKy
 		{
 			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiDonDangKyEntityFactory()),
-					(IEntityRelation)DonDangKyEntity.Relations.NguoiDonDangKyEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDonDangKyEntity, 0, null, null, null, null, "NguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+					(IEntityRelation)DonDangKyEntity.Relations.NguoiDonDangKyEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDonDangKyEntity, 0, null, null, null, null, "NguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		/// <summary> The relation object holding the relation between the MyDonDangKyEntity and the MyCongTrinhXayDungEntity over the m:n relation they have, using the relations between the MyDonDangKyEntity and MyCongTrinhXayDungEntity via the intermediate entity MyDangKyCongTrinhEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathCongTrinhXayDungCollectionViaDangKyCongTrinh
@@ -116,7 +116,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyCongTrinh_"); relations.Add(DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyCongTrinh_", JoinHint.None);
 				relations.Add(DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaDangKyCongTrinh",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -130,7 +130,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyThua_"); relations.Add(DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, "DangKyThua_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDangKyThua",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -144,7 +144,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyThua_"); relations.Add(DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, "DangKyThua_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucMaCapEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -158,7 +158,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyTaiSanKhac_"); relations.Add(DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyTaiSanKhac_", JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyTaiSanKhac",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -172,7 +172,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyRung_"); relations.Add(DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyRung_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyRung",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -186,7 +186,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyCongTrinh_"); relations.Add(DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyCongTrinh_", JoinHint.None);
 				relations.Add(DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -200,7 +200,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyNha_"); relations.Add(DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyNha_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyNha",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -214,7 +214,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyThua_"); relations.Add(DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyThua_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -228,7 +228,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyThua_"); relations.Add(DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyThua_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -242,7 +242,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyTaiSanKhac_"); relations.Add(DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyTaiSanKhac_", JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.NguoiEntityUsingNguoiId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyTaiSanKhac",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -256,7 +256,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyRung_"); relations.Add(DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.NguoiEntityUsingNguoiId, "DangKyRung_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyRung",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -270,7 +270,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyNha_"); relations.Add(DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyNha_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyNha",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -284,7 +284,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "NguoiDonDangKy_"); relations.Add(DonDangKyEntity.Relations.NguoiDonDangKyEntityUsingDonDangKyId,"DonDangKyEntity__", "NguoiDonDangKy_", JoinHint.None);
 				relations.Add(NguoiDonDangKyEntity.Relations.NguoiEntityUsingNguoiId, "NguoiDonDangKy_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaNguoiDonDangKy",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -298,7 +298,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyCongTrinh_"); relations.Add(DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyCongTrinh_", JoinHint.None);
 				relations.Add(DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyCongTrinh",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -312,7 +312,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyNha_"); relations.Add(DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.NhaEntityUsingNhaId, "DangKyNha_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaDangKyNha",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -326,7 +326,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyRung_"); relations.Add(DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.RungEntityUsingRungId, "DangKyRung_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaDangKyRung",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -340,7 +340,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DangKyTaiSanKhac_"); relations.Add(DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId,"DonDangKyEntity__", "DangKyTaiSanKhac_", JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()),
-					relation, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity,
+					relation, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity,
 					(int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaDangKyTaiSanKhac",SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -348,19 +348,19 @@ namespace PRIRAVIA.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathBienDong
 		{
 			get { return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()),
-					(IEntityRelation)DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+					(IEntityRelation)DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		/// <summary> The relation object holding the relation between the MyDonDangKyEntity and the MyDotDangKyEntity over the m:1 relation they have, using the relation between the fields: DonDangKy.DotDangKyId - DotDangKy.DotDangKyId</summary>
 		public static IPrefetchPathElement2 PrefetchPathDotDangKy
 		{
 			get { return new PrefetchPathElement2(new EntityCollection(new MyDotDangKyEntityFactory()),
-					(IEntityRelation)DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DotDangKyEntity, 0, null, null, null, null, "DotDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+					(IEntityRelation)DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DotDangKyEntity, 0, null, null, null, null, "DotDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		/// <summary> The relation object holding the relation between the MyDonDangKyEntity and the MyQh_VungEntity over the m:1 relation they have, using the relation between the fields: DonDangKy.Qh_VungId - Qh_Vung.Qh_VungId</summary>
 		public static IPrefetchPathElement2 PrefetchPathQh_Vung
 		{
 			get { return new PrefetchPathElement2(new EntityCollection(new MyQh_VungEntityFactory()),
-					(IEntityRelation)DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.Qh_VungEntity, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+					(IEntityRelation)DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, (int)PRIRAVIA.DAL.EntityType.Qh_VungEntity, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Specialized override which returns a fully typed containing collection using the strongly typed MyDangKyCongTrinhEntityFactory as the factory.</summary>

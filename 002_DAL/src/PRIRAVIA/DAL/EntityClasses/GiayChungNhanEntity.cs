@@ -3,7 +3,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	using System;
 	
 	/// <summary>Entity class which represents the entity 'GiayChungNhan'.<br/><br/></summary>
-	[global::System.Serializable]
 	public partial class GiayChungNhanEntity : CommonEntityBase
 		, global::System.Runtime.Serialization.ISerializable
 	{

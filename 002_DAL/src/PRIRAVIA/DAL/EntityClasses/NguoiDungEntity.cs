@@ -7,100 +7,11 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'NguoiDung'.<br/><br/></summary>
-	[Serializable]
 	public partial class NguoiDungEntity : CommonEntityBase
 		, ISerializable
 	{
-		#region Class Member Declarations
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<DangKyNguoiDungSoTiepNhanEntity> _dangKyNguoiDungSoTiepNhan;
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<DangKyNhomEntity> _dangKyNhom;
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<LichSuNguoiDungEntity> _lichSuNguoiDung;
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<MayChuEntity> _mayChu;
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<PhanQuyenNguoiDungChucNangEntity> _phanQuyenNguoiDungChucNang;
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<PhanQuyenNguoiDungTrangThaiEntity> _phanQuyenNguoiDungTrangThai;
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<QuanLySoPhatHanhEntity> _quanLySoPhatHanh;
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<SoHieuGiayChungNhanHienTaiEntity> _soHieuGiayChungNhanHienTai;
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<TrangThaiEntity> _trangThai_;
-		private PRIRAVIA.DAL.HelperClasses.EntityCollection<XaTruyCapEntity> _xaTruyCap;
-		#endregion
-
 		#region Statics
-		private static Dictionary<string, string> _customProperties;
-		private static Dictionary<string, Dictionary<string, string>> _fieldsCustomProperties;
 
-
-		#region Custom Property Hashtable Setup
-		/// <summary> Initializes the hashtables for the entity type and entity field custom properties. </summary>
-		static NguoiDungEntity()
-		{
-			SetupCustomPropertyHashtables();
-		}
-
-		/// <summary> Initializes the hashtables for the entity type and entity field custom properties. </summary>
-		private static void SetupCustomPropertyHashtables()
-		{
-			_customProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties = new Dictionary<string, Dictionary<string, string>>();
-			Dictionary<string, string> fieldHashtable;
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("NguoiDungId", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("LoaiCoQuanCapId", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("PhongId", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ChucVuId", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("TenDangNhap", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("MatKhau", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("HoTenNguoiDung", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("GioiTinh", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("SoDienThoai", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DiaChiEmail", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DiaChi", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("AnhBieuTuong", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Khoa", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("PhaiThayDoiMatKhau", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("VaiTro", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("LaQuanTriHeThong", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("LaNhanVienTiepNhan", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("LaNguoiDan", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("QuyenTruyNhap", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("GhiChu", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Uid", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Oid", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("NguoiSuaId", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("NgayChinhSua", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("TrangThai", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DonViChinhSua", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("LaNhanVienCapTinh", fieldHashtable);
-			fieldHashtable = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ChiCoQuyenDongBo", fieldHashtable);
-		}
-
-		#endregion
 
 		/// <summary>Gets the custom properties for the fields of this entity type.</summary>
 		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties
@@ -155,58 +66,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathPhong
 		{
 			get { return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.PhongEntityFactory))), (IEntityRelation)GetRelationsForField("Phong")[0], (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.PhongEntity, 0, null, null, null, null, "Phong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
-		}
-		#endregion
-
-		#region Constructors
-		/// <summary> CTor</summary>
-		public NguoiDungEntity():base("NguoiDungEntity")
-		{
-			InitClassEmpty(null, null);
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="validator">The custom validator object for this NguoiDungEntity</param>
-		public NguoiDungEntity(IValidator validator):base("NguoiDungEntity")
-		{
-			InitClassEmpty(validator, null);
-		}
-				
-		/// <summary> CTor</summary>
-		/// <param name="nguoiDungId">PK value for NguoiDung which data should be fetched into this NguoiDung object</param>
-		public NguoiDungEntity(System.Int32 nguoiDungId):base("NguoiDungEntity")
-		{
-			InitClassEmpty(null, null);
-			this.NguoiDungId = nguoiDungId;
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="nguoiDungId">PK value for NguoiDung which data should be fetched into this NguoiDung object</param>
-		/// <param name="validator">The custom validator object for this NguoiDungEntity</param>
-		public NguoiDungEntity(System.Int32 nguoiDungId, IValidator validator):base("NguoiDungEntity")
-		{
-			InitClassEmpty(validator, null);
-			this.NguoiDungId = nguoiDungId;
-		}
-
-		/// <summary>Private CTor for deserialization</summary>
-		private NguoiDungEntity(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
-			{
-				_dangKyNguoiDungSoTiepNhan = (PRIRAVIA.DAL.HelperClasses.EntityCollection<DangKyNguoiDungSoTiepNhanEntity>)info.GetValue("_dangKyNguoiDungSoTiepNhan", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<DangKyNguoiDungSoTiepNhanEntity>));
-				_dangKyNhom = (PRIRAVIA.DAL.HelperClasses.EntityCollection<DangKyNhomEntity>)info.GetValue("_dangKyNhom", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<DangKyNhomEntity>));
-				_lichSuNguoiDung = (PRIRAVIA.DAL.HelperClasses.EntityCollection<LichSuNguoiDungEntity>)info.GetValue("_lichSuNguoiDung", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<LichSuNguoiDungEntity>));
-				_mayChu = (PRIRAVIA.DAL.HelperClasses.EntityCollection<MayChuEntity>)info.GetValue("_mayChu", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<MayChuEntity>));
-				_phanQuyenNguoiDungChucNang = (PRIRAVIA.DAL.HelperClasses.EntityCollection<PhanQuyenNguoiDungChucNangEntity>)info.GetValue("_phanQuyenNguoiDungChucNang", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<PhanQuyenNguoiDungChucNangEntity>));
-				_phanQuyenNguoiDungTrangThai = (PRIRAVIA.DAL.HelperClasses.EntityCollection<PhanQuyenNguoiDungTrangThaiEntity>)info.GetValue("_phanQuyenNguoiDungTrangThai", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<PhanQuyenNguoiDungTrangThaiEntity>));
-				_quanLySoPhatHanh = (PRIRAVIA.DAL.HelperClasses.EntityCollection<QuanLySoPhatHanhEntity>)info.GetValue("_quanLySoPhatHanh", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<QuanLySoPhatHanhEntity>));
-				_soHieuGiayChungNhanHienTai = (PRIRAVIA.DAL.HelperClasses.EntityCollection<SoHieuGiayChungNhanHienTaiEntity>)info.GetValue("_soHieuGiayChungNhanHienTai", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<SoHieuGiayChungNhanHienTaiEntity>));
-				_trangThai_ = (PRIRAVIA.DAL.HelperClasses.EntityCollection<TrangThaiEntity>)info.GetValue("_trangThai_", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<TrangThaiEntity>));
-				_xaTruyCap = (PRIRAVIA.DAL.HelperClasses.EntityCollection<XaTruyCapEntity>)info.GetValue("_xaTruyCap", typeof(PRIRAVIA.DAL.HelperClasses.EntityCollection<XaTruyCapEntity>));
-
-				this.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
-			}
 		}
 		#endregion
 

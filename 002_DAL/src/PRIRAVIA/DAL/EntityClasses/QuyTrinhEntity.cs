@@ -705,7 +705,7 @@ public override Dictionary<string, object> GetRelatedData()
 		/// <summary>Adds the internals to active context.</summary>
 		protected override void AddInternalsToContext()
 		{
-			IContext contextToUse = base.ActiveContext;
+			Context contextToUse = base.ActiveContext;
 			// nesting collections
 			if(_hoSoPrirevexDich!=null)
 			{

@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.TypeConverters;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 
 namespace PRIRAVIA.DAL.EntityClasses
 {

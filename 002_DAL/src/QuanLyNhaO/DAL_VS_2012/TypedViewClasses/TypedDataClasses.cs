@@ -9,10 +9,8 @@ namespace PRIRAVIA.DAL.TypedViewClasses
 	using System.Runtime.CompilerServices;
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using PRIRAVIA.DAL.DaoClasses;
 	using PRIRAVIA.DAL.RelationClasses;
 	using PRIRAVIA.DAL.HelperClasses;
-	using PRIRAVIA.DAL.FuncMapping;
 	using PRIRAVIA.DAL.TypedViewClasses;
 
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using FieldType=PRIRAVIA.DAL.FieldType;
 
 namespace PRIRAVIA.DAL.RelationClasses
 {

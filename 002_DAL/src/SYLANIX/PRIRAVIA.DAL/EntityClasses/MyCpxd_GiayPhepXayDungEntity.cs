@@ -86,7 +86,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory())),
-					(IEntityRelation)Cpxd_GiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_DangKyCapPhepXayDungId, (int)PRIRAVIA.DAL.EntityType.MyCpxd_GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.MyCpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					(IEntityRelation)Cpxd_GiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_DangKyCapPhepXayDungId, (int)PRIRAVIA.DAL.EntityType.Cpxd_GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}

@@ -86,7 +86,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())),
-					(IEntityRelation)HanCheEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.MyHanCheEntity, (int)PRIRAVIA.DAL.EntityType.MyBienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					(IEntityRelation)HanCheEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.HanCheEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}
@@ -98,7 +98,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())),
-					(IEntityRelation)HanCheEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.MyHanCheEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					(IEntityRelation)HanCheEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.HanCheEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}
@@ -110,7 +110,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiHanCheEntityFactory())),
-					(IEntityRelation)HanCheEntity.Relations.LoaiHanCheEntityUsingLoaiHanCheId, (int)PRIRAVIA.DAL.EntityType.MyHanCheEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiHanCheEntity, 0, null, null, null, null, "LoaiHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					(IEntityRelation)HanCheEntity.Relations.LoaiHanCheEntityUsingLoaiHanCheId, (int)PRIRAVIA.DAL.EntityType.HanCheEntity, (int)PRIRAVIA.DAL.EntityType.LoaiHanCheEntity, 0, null, null, null, null, "LoaiHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}
@@ -122,7 +122,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyVanBanHanCheEntityFactory())),
-					(IEntityRelation)HanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, (int)PRIRAVIA.DAL.EntityType.MyHanCheEntity, (int)PRIRAVIA.DAL.EntityType.MyVanBanHanCheEntity, 0, null, null, null, null, "VanBanHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					(IEntityRelation)HanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, (int)PRIRAVIA.DAL.EntityType.HanCheEntity, (int)PRIRAVIA.DAL.EntityType.VanBanHanCheEntity, 0, null, null, null, null, "VanBanHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}

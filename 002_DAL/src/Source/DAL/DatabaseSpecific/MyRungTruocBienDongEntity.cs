@@ -72,13 +72,13 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Gets the prefetch path for the relation to 'BienDong'.</summary>
 		public static IPrefetchPathElement2 PrefetchPathBienDong
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyBienDongEntityFactory()))		, (IEntityRelation)MyRungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.MyRungTruocBienDongEntity, (int)PRIRAVIA.DAL.EntityType.MyBienDongEntity, 0, null, null, null, null, "BienDong", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyBienDongEntityFactory()))		, (IEntityRelation)MyRungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.RungTruocBienDongEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary>Gets the prefetch path for the relation to 'Rung'.</summary>
 		public static IPrefetchPathElement2 PrefetchPathRung
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyRungEntityFactory()))		, (IEntityRelation)MyRungTruocBienDongEntity.Relations.RungEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.MyRungTruocBienDongEntity, (int)PRIRAVIA.DAL.EntityType.MyRungEntity, 0, null, null, null, null, "Rung", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyRungEntityFactory()))		, (IEntityRelation)MyRungTruocBienDongEntity.Relations.RungEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.RungTruocBienDongEntity, (int)PRIRAVIA.DAL.EntityType.RungEntity, 0, null, null, null, null, "Rung", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 

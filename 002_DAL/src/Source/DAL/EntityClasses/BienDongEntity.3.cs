@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.LinqSupportClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL;
@@ -27,17 +26,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 		#region Methods
 		#endregion
 		#endregion
-
-		/// <summary> 
-		/// Protected ctor for deserialization logic.
-		/// </summary>
-		/// <param name="info"></param>
-		/// <param name="context"></param>
-		protected BienDongEntity(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			// __LLBLGENPRO_USER_CODE_REGION_START DeserializationConstructor
-			// __LLBLGENPRO_USER_CODE_REGION_END
-		}
 
 
 		/// <summary>

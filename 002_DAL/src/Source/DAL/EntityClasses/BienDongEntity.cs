@@ -16,7 +16,6 @@ using PRIRAVIA.DAL.RelationClasses;
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'BienDong'.<br/><br/></summary>
-	[Serializable]
 	public partial class BienDongEntity : CommonEntityBase, ISerializable
 	{
 		private EntityCollection<CauHinhBienDongEntity> _cauHinhBienDong;

@@ -17,7 +17,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	/// </summary>
 	// __LLBLGENPRO_USER_CODE_REGION_START AdditionalClassAttributes
 	// __LLBLGENPRO_USER_CODE_REGION_END
-	[Serializable]
 	public partial class NhaEntity : CommonEntityBase
 		, ISerializable
 		// __LLBLGENPRO_USER_CODE_REGION_START AdditionalInterfaces

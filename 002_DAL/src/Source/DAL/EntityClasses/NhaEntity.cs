@@ -8,7 +8,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'Nha'.<br/><br/></summary>
-	[Serializable]
 	public partial class NhaEntity : CommonEntityBase, ISerializable
 	{
 		private EntityCollection<DangKyNhaEntity> _dangKyNha;
@@ -332,7 +331,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <returns>Requested RelationCollection.</returns>
 		public override RelationCollection GetRelationsForFieldOfType(string fieldName)
 		{
-			return this.GetRelationsForField(fieldName);
+			return GetRelationsForField(fieldName);
 		}
 	}
 }

@@ -7,7 +7,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'Xa'.<br/><br/></summary>
-	[Serializable]
 	public partial class XaEntity : CommonEntityBase, ISerializable
 	{
 

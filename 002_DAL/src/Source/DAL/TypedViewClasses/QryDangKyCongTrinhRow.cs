@@ -20,7 +20,7 @@ using PRIRAVIA.DAL.FactoryClasses;
 namespace PRIRAVIA.DAL.TypedViewClasses
 {
 	/// <summary>TypedView row of the QryDangKyCongTrinhTypedView view class which is used to store a single row of the view, is called a typed row and derives from DataRow.</summary>
-	public class QryDangKyCongTrinhRow : System.Data.DataRow
+	public partial class QryDangKyCongTrinhRow : System.Data.DataRow
 	{
 		private QryDangKyCongTrinhTypedView _parent;
 

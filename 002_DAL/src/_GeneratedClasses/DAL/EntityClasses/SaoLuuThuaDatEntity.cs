@@ -23,7 +23,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'SaoLuuThuaDat'.</summary>
 	[Serializable()]
-	public class SaoLuuThuaDatEntity : CommonEntityBase
+	public partial class SaoLuuThuaDatEntity : CommonEntityBase
 		, ISerializable		
 	{
 		// __LLBLGENPRO_USER_CODE_REGION_START PrivateMembers
@@ -449,7 +449,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncSaoLuu(bool signalRelatedEntity, bool resetFKFields)
 		{
-			this.PerformDesetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", PRIRAVIA.DAL.RelationClasses.StaticSaoLuuThuaDatRelations.SaoLuuEntityUsingSaoLuuIdStatic, true, signalRelatedEntity, "SaoLuuThuaDat", resetFKFields, new int[] { (int)SaoLuuThuaDatFieldIndex.SaoLuuId } );		
+			this.PerformDesetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuThuaDatEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, signalRelatedEntity, "SaoLuuThuaDat", resetFKFields, new int[] { (int)SaoLuuThuaDatFieldIndex.SaoLuuId } );		
 			_saoLuu = null;
 		}
 
@@ -461,7 +461,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{		
 				DesetupSyncSaoLuu(true, true);
 				_saoLuu = (SaoLuuEntity)relatedEntity;
-				this.PerformSetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", PRIRAVIA.DAL.RelationClasses.StaticSaoLuuThuaDatRelations.SaoLuuEntityUsingSaoLuuIdStatic, true, new string[] {  } );
+				this.PerformSetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuThuaDatEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, new string[] {  } );
 			}
 		}
 
@@ -751,7 +751,30 @@ namespace PRIRAVIA.DAL.EntityClasses
 		public virtual SaoLuuEntity SaoLuu
 		{
 			get { return _saoLuu; }
-			set { SetSingleRelatedEntityNavigator(value, "SaoLuu"); }
+			set
+			{
+				if(this.IsDeserializing)
+				{
+					SetupSyncSaoLuu(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_saoLuu != null)
+						{
+							_saoLuu.UnsetRelatedEntity(this, "SaoLuuThuaDat");
+						}
+					}
+					else
+					{
+						if(_saoLuu!=value)
+						{
+							((IEntity2)value).SetRelatedEntity(this, "SaoLuuThuaDat");
+						}
+					}
+				}
+			}
 		}
 			
 				

@@ -470,7 +470,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection<DiaDanhEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DiaDanhEntityFactory))), (IEntityRelation)GetRelationsForField("DiaDanh")[0], (int)PRIRAVIA.DAL.EntityType.LoaiDanhTuChungEntity, (int)PRIRAVIA.DAL.EntityType.DiaDanhEntity, 0, null, null, null, null, "DiaDanh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) PRIRAVIA.DAL.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection<DiaDanhEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DiaDanhEntityFactory))), (IEntityRelation)GetRelationsForField("DiaDanh")[0], (int)PRIRAVIA.DAL.EntityType.LoaiDanhTuChungEntity, (int)PRIRAVIA.DAL.EntityType.DiaDanhEntity, 0, null, null, null, null, "DiaDanh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = LoaiDanhTuChungEntity.Relations.DiaDanhEntityUsingLoaiDanhTuChungId;
 				intermediateRelation.SetAliases(string.Empty, "DiaDanh_");
-				return new PrefetchPathElement2(new EntityCollection<LoaiDoiTuongDiaDanhEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LoaiDoiTuongDiaDanhEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiDanhTuChungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongDiaDanhEntity, 0, null, null, GetRelationsForField("LoaiDoiTuongDiaDanhCollectionViaDiaDanh"), null, "LoaiDoiTuongDiaDanhCollectionViaDiaDanh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) PRIRAVIA.DAL.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<LoaiDoiTuongDiaDanhEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LoaiDoiTuongDiaDanhEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiDanhTuChungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongDiaDanhEntity, 0, null, null, GetRelationsForField("LoaiDoiTuongDiaDanhCollectionViaDiaDanh"), null, "LoaiDoiTuongDiaDanhCollectionViaDiaDanh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = LoaiDanhTuChungEntity.Relations.DiaDanhEntityUsingLoaiDanhTuChungId;
 				intermediateRelation.SetAliases(string.Empty, "DiaDanh_");
-				return new PrefetchPathElement2(new EntityCollection<XaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(XaEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiDanhTuChungEntity, (int)PRIRAVIA.DAL.EntityType.XaEntity, 0, null, null, GetRelationsForField("XaCollectionViaDiaDanh"), null, "XaCollectionViaDiaDanh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) PRIRAVIA.DAL.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<XaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(XaEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiDanhTuChungEntity, (int)PRIRAVIA.DAL.EntityType.XaEntity, 0, null, null, GetRelationsForField("XaCollectionViaDiaDanh"), null, "XaCollectionViaDiaDanh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

@@ -10,7 +10,6 @@ namespace PRIRAVIA.DAL.TypedViewClasses {
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-	using PRIRAVIA.DAL.InheritanceInfoProviders;
 
 
 	/// <summary>Typed view class for the view 'QryTrangThaiXuLy'.</summary>

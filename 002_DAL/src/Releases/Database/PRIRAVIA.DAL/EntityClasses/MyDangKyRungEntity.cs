@@ -70,28 +70,28 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <returns>A resultset prefetch path to use in a typed fetch query.</returns>
 		public static IPrefetchPathElement2 PrefetchPathDonDangKy
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), (IEntityRelation)DangKyRungEntity.Relations.DonDangKyEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.MyDangKyRungEntity, (int)PRIRAVIA.DAL.EntityType.MyDonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), (IEntityRelation)DangKyRungEntity.Relations.DonDangKyEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.DangKyRungEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Retrieves the related entity of type 'MyGiayChungNhanEntity', using a prefetch path</summary>
 		/// <returns>A resultset prefetch path to use in a typed fetch query.</returns>
 		public static IPrefetchPathElement2 PrefetchPathGiayChungNhan
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), (IEntityRelation)DangKyRungEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.MyDangKyRungEntity, (int)PRIRAVIA.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), (IEntityRelation)DangKyRungEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.DangKyRungEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Retrieves the related entity of type 'MyNguoiEntity', using a prefetch path</summary>
 		/// <returns>A resultset prefetch path to use in a typed fetch query.</returns>
 		public static IPrefetchPathElement2 PrefetchPathNguoi
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), (IEntityRelation)DangKyRungEntity.Relations.NguoiEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.MyDangKyRungEntity, (int)PRIRAVIA.DAL.EntityType.MyNguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), (IEntityRelation)DangKyRungEntity.Relations.NguoiEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.DangKyRungEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Retrieves the related entity of type 'MyRungEntity', using a prefetch path</summary>
 		/// <returns>A resultset prefetch path to use in a typed fetch query.</returns>
 		public static IPrefetchPathElement2 PrefetchPathRung
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), (IEntityRelation)DangKyRungEntity.Relations.RungEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.MyDangKyRungEntity, (int)PRIRAVIA.DAL.EntityType.MyRungEntity, 0, null, null, null, null, "Rung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), (IEntityRelation)DangKyRungEntity.Relations.RungEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.DangKyRungEntity, (int)PRIRAVIA.DAL.EntityType.RungEntity, 0, null, null, null, null, "Rung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets or sets the DonDangKy property. </summary>

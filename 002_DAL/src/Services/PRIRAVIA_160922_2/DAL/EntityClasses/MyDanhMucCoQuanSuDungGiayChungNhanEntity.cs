@@ -77,7 +77,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyQuanLySoPhatHanhEntityFactory()), (IEntityRelation)DanhMucCoQuanSuDungGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViTiepNhanId, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.MyQuanLySoPhatHanhEntity, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuanLySoPhatHanhEntityFactory()), (IEntityRelation)DanhMucCoQuanSuDungGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViTiepNhanId, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.QuanLySoPhatHanhEntity, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		/// <summary>Returns prefetch path element for the navigator called "DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh", to return the related entities of type 'MyDanhMucCoQuanCapGiayChungNhanEntity' by following the target sequence</summary>
@@ -91,7 +91,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DanhMucCoQuanSuDungGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViTiepNhanId, "DanhMucCoQuanSuDungGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanCapGiayChungNhanEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.MyDanhMucCoQuanCapGiayChungNhanEntity, 0, null, null, relations, null, "DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanCapGiayChungNhanEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, 0, null, null, relations, null, "DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary>Returns prefetch path element for the navigator called "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", to return the related entities of type 'MyDanhMucCoQuanPhatHanhGiayChungNhanEntity' by following the target sequence</summary>
@@ -105,7 +105,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DanhMucCoQuanSuDungGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViTiepNhanId, "DanhMucCoQuanSuDungGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.MyDanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, relations, null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, relations, null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary>Returns prefetch path element for the navigator called "LoGiayChungNhanCollectionViaQuanLySoPhatHanh", to return the related entities of type 'MyLoGiayChungNhanEntity' by following the target sequence</summary>
@@ -119,7 +119,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DanhMucCoQuanSuDungGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViTiepNhanId, "DanhMucCoQuanSuDungGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.LoGiayChungNhanEntityUsingLoGiayChungNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyLoGiayChungNhanEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.MyLoGiayChungNhanEntity, 0, null, null, relations, null, "LoGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoGiayChungNhanEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.LoGiayChungNhanEntity, 0, null, null, relations, null, "LoGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary>Returns prefetch path element for the navigator called "NguoiDungCollectionViaQuanLySoPhatHanh", to return the related entities of type 'MyNguoiDungEntity' by following the target sequence</summary>
@@ -133,7 +133,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DanhMucCoQuanSuDungGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViTiepNhanId, "DanhMucCoQuanSuDungGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDungEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.MyNguoiDungEntity, 0, null, null, relations, null, "NguoiDungCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDungEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, 0, null, null, relations, null, "NguoiDungCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

@@ -78,7 +78,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), (IEntityRelation)LoaiRungEntity.Relations.RungEntityUsingLoaiRungId, (int)PRIRAVIA.DAL.EntityType.LoaiRungEntity, (int)PRIRAVIA.DAL.EntityType.MyRungEntity, 0, null, null, null, null, "Rung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), (IEntityRelation)LoaiRungEntity.Relations.RungEntityUsingLoaiRungId, (int)PRIRAVIA.DAL.EntityType.LoaiRungEntity, (int)PRIRAVIA.DAL.EntityType.RungEntity, 0, null, null, null, null, "Rung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		/// <summary>Returns prefetch path element for the navigator called "LoaiMucDichSuDungRungCollectionViaRung", to return the related entities of type 'MyLoaiMucDichSuDungRungEntity' by following the target sequence</summary>
@@ -92,7 +92,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiRungEntity.Relations.RungEntityUsingLoaiRungId, "LoaiRungEntity__", "Rung_", JoinHint.None);
 				relations.Add(RungEntity.Relations.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId, "Rung_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiMucDichSuDungRungEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.LoaiRungEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiMucDichSuDungRungEntity, 0, null, null, relations, null, "LoaiMucDichSuDungRungCollectionViaRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiMucDichSuDungRungEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.LoaiRungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungRungEntity, 0, null, null, relations, null, "LoaiMucDichSuDungRungCollectionViaRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary>Returns prefetch path element for the navigator called "LoaiNguonGocRungCollectionViaRung", to return the related entities of type 'MyLoaiNguonGocRungEntity' by following the target sequence</summary>
@@ -106,7 +106,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiRungEntity.Relations.RungEntityUsingLoaiRungId, "LoaiRungEntity__", "Rung_", JoinHint.None);
 				relations.Add(RungEntity.Relations.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId, "Rung_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocRungEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.LoaiRungEntity, (int)PRIRAVIA.DAL.EntityType.MyLoaiNguonGocRungEntity, 0, null, null, relations, null, "LoaiNguonGocRungCollectionViaRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocRungEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.LoaiRungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocRungEntity, 0, null, null, relations, null, "LoaiNguonGocRungCollectionViaRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

@@ -78,7 +78,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyPhongEntityFactory()), (IEntityRelation)PhanQuyenPhongBanTrangThaiEntity.Relations.PhongEntityUsingPhongId, (int)PRIRAVIA.DAL.EntityType.PhanQuyenPhongBanTrangThaiEntity, (int)PRIRAVIA.DAL.EntityType.MyPhongEntity, 0, null, null, null, null, "Phong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyPhongEntityFactory()), (IEntityRelation)PhanQuyenPhongBanTrangThaiEntity.Relations.PhongEntityUsingPhongId, (int)PRIRAVIA.DAL.EntityType.PhanQuyenPhongBanTrangThaiEntity, (int)PRIRAVIA.DAL.EntityType.PhongEntity, 0, null, null, null, null, "Phong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyTrangThaiMauEntityFactory()), (IEntityRelation)PhanQuyenPhongBanTrangThaiEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, (int)PRIRAVIA.DAL.EntityType.PhanQuyenPhongBanTrangThaiEntity, (int)PRIRAVIA.DAL.EntityType.MyTrangThaiMauEntity, 0, null, null, null, null, "TrangThaiMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyTrangThaiMauEntityFactory()), (IEntityRelation)PhanQuyenPhongBanTrangThaiEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, (int)PRIRAVIA.DAL.EntityType.PhanQuyenPhongBanTrangThaiEntity, (int)PRIRAVIA.DAL.EntityType.TrangThaiMauEntity, 0, null, null, null, null, "TrangThaiMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
 			}
 		}
 

@@ -78,7 +78,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyHoSoPrirevexDichEntityFactory()), (IEntityRelation)ThongTinTiepNhanEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.ThongTinTiepNhanEntity, (int)PRIRAVIA.DAL.EntityType.MyHoSoPrirevexDichEntity, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyHoSoPrirevexDichEntityFactory()), (IEntityRelation)ThongTinTiepNhanEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.ThongTinTiepNhanEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
 			}
 		}
 

@@ -15,7 +15,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 	// __LLBLGENPRO_USER_CODE_REGION_START AdditionalNamespaces
 	// __LLBLGENPRO_USER_CODE_REGION_END
 	/// <summary>Entity class which represents the entity 'HoSoPrirevexDich'.<br/><br/></summary>
-	[Serializable]
 	public partial class HoSoPrirevexDichEntity : CommonEntityBase, ISerializable
 		// __LLBLGENPRO_USER_CODE_REGION_START AdditionalInterfaces
 		// __LLBLGENPRO_USER_CODE_REGION_END	

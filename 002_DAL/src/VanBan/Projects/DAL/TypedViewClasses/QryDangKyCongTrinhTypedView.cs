@@ -766,16 +766,8 @@ namespace PRIRAVIA.DAL.TypedViewClasses
 
 	#region Custom TypedDataRow Type
 	/// <summary>Represents a strongly typed row of QryDangKyCongTrinhTypedView objects</summary>
-	public class QryDangKyCongTrinhRow : DataRow
+	public partial class QryDangKyCongTrinhRow : DataRow
 	{
-		#region Constructor
-
-		/// <summary>Creates a new QryDangKyCongTrinhRow using the rowBuilder</summary>
-		/// <param name="rowBuilder">Row builder instance to use.</param>
-		internal QryDangKyCongTrinhRow(DataRowBuilder rowBuilder) : base(rowBuilder)
-		{
-		}
-		#endregion
 	}
 	#endregion
 }

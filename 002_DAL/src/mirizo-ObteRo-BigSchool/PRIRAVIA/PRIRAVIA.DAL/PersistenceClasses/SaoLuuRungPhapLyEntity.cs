@@ -406,7 +406,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <param name="resetFKFields">if true it will also reset the fields which represent the related entity's PK fields</param>
 		private void DesetupSyncSaoLuu(bool signalRelatedEntity, bool resetFKFields)
 		{
-			this.PerformDesetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged), "SaoLuu", PRIRAVIA.DAL.RelationClasses.StaticSaoLuuRungPhapLyRelations.SaoLuuEntityUsingSaoLuuIdStatic, true, signalRelatedEntity, "SaoLuuRungPhapLy", resetFKFields, new int[] { (int)SaoLuuRungPhapLyFieldIndex.SaoLuuId } );
+			this.PerformDesetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged), "SaoLuu", SaoLuuRungPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, signalRelatedEntity, "SaoLuuRungPhapLy", resetFKFields, new int[] { (int)SaoLuuRungPhapLyFieldIndex.SaoLuuId } );
 			_saoLuu = null;
 		}
 
@@ -418,7 +418,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{		
 				DesetupSyncSaoLuu(true, true);
 				_saoLuu = (SaoLuuEntity)relatedEntity;
-				this.PerformSetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", PRIRAVIA.DAL.RelationClasses.StaticSaoLuuRungPhapLyRelations.SaoLuuEntityUsingSaoLuuIdStatic, true, new string[] { } );
+				this.PerformSetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuRungPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, new string[] { } );
 			}
 		}
 		

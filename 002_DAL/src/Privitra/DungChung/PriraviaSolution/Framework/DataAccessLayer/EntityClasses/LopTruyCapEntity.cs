@@ -401,7 +401,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <param name="resetFKFields">true if the FK fields should be reset, false otherwise.</param>
 		private void DesetupSyncTaiKhoanDangNhap(bool signalRelatedEntity, bool resetFKFields)
 		{
-			IEntityCore relatedEntity = this._taiKhoanDangNhap;
+			IEntity2 relatedEntity = this._taiKhoanDangNhap;
 			PerformDesetupSyncRelatedEntity( 			relatedEntity, 			new PropertyChangedEventHandler( OnTaiKhoanDangNhapPropertyChanged ), 			"TaiKhoanDangNhap", 			LopTruyCapEntity.Relations.TaiKhoanDangNhapEntityUsingTaiKhoanDangNhapId, 			true, signalRelatedEntity, "LopTruyCap", resetFKFields, new int[] { (int)LopTruyCapFieldIndex.TaiKhoanDangNhapId } );
 			this._taiKhoanDangNhap = null;
 		}
@@ -470,7 +470,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(TaiKhoanDangNhapEntityFactory))) , LopTruyCapEntity.GetRelationsForField("TaiKhoanDangNhap")[0], (int)PRIRAVIA.DAL.EntityType.LopTruyCapEntity, (int)PRIRAVIA.DAL.EntityType.TaiKhoanDangNhapEntity, 0, null, null, null, null, "TaiKhoanDangNhap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(TaiKhoanDangNhapEntityFactory))) , (IEntityRelation)LopTruyCapEntity.GetRelationsForField("TaiKhoanDangNhap")[0], (int)PRIRAVIA.DAL.EntityType.LopTruyCapEntity, (int)PRIRAVIA.DAL.EntityType.TaiKhoanDangNhapEntity, 0, null, null, null, null, "TaiKhoanDangNhap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

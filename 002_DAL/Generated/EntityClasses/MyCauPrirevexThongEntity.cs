@@ -1,0 +1,64 @@
+namespace PRIRAVIA.DAL.EntityClasses
+{
+	using System;
+
+	/// <summary>Derived entity class for CauPrirevexThong which makes related collections and prefetch paths use the derived entity factories.</summary>
+	[System.Serializable]
+	public class MyCauPrirevexThongEntity : CauPrirevexThongEntity, System.Runtime.Serialization.ISerializable
+	{
+		/// <summary> CTor </summary>
+		public MyCauPrirevexThongEntity():base()
+		{
+			InitClass();
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object. The fields are directly taken into the fields object of this entity, not copied</param>
+		/// <remarks>Mainly used in Deflatable and prefetch path code.</remarks>
+		public MyCauPrirevexThongEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields):base(fields)
+		{
+			InitClass();
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator implementation which should be used for validating the entity.</param>
+		public MyCauPrirevexThongEntity(SD.LLBLGen.Pro.ORMSupportClasses.IValidator validator):base(validator)
+		{
+			InitClass();
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="cauPrirevexThongId">PK value for CauPrirevexThong which data should be fetched into this CauPrirevexThong object</param>
+		public MyCauPrirevexThongEntity(System.Int32 cauPrirevexThongId):base(cauPrirevexThongId)
+		{
+			InitClass();
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="cauPrirevexThongId">PK value for CauPrirevexThong which data should be fetched into this CauPrirevexThong object</param>
+		/// <param name="validator">The custom validator implementation which should be used for validating the entity.</param>
+		public MyCauPrirevexThongEntity(System.Int32 cauPrirevexThongId, SD.LLBLGen.Pro.ORMSupportClasses.IValidator validator):base(cauPrirevexThongId, validator)
+		{
+			InitClass();
+		}
+
+		/// <summary>Protected CTor for deserialization</summary>
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		protected MyCauPrirevexThongEntity(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+			InitClass();
+		}
+
+		/// <summary>Creates the factory to use for this type</summary>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2 CreateEntityFactory()
+		{
+			return new PRIRAVIA.DAL.FactoryClasses.MyCauPrirevexThongEntityFactory();
+		}
+
+		/// <summary>Initializes the class members</summary>
+		private void InitClass()
+		{
+		}
+	}
+}

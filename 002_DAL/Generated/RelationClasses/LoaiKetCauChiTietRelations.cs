@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using PRIRAVIA.DAL.HelperClasses;
+
+namespace PRIRAVIA.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: LoaiKetCauChiTiet. </summary>
+	public partial class LoaiKetCauChiTietRelations
+	{
+		/// <summary>CTor</summary>
+		public LoaiKetCauChiTietRelations()
+		{
+		}
+
+		/// <summary>Gets all relations of the LoaiKetCauChiTietEntity as a list of IEntityRelation objects.</summary>
+		/// <returns>a list of IEntityRelation objects</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			return toReturn;
+		}
+
+		#region Class Property Declarations
+		#endregion
+	}
+}
