@@ -3,7 +3,6 @@
 // the persistence info (identifiers quoted as mapped, schema "dbo", catalog not used, top N as LIMIT, the identity through
 // RETURNING), and FactoryToUse is Npgsql's factory.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
@@ -696,8 +695,18 @@ namespace SD.LLBLGen.Pro.DQE.SqlServer
 						return "AND";
 					case ExOp.Or:
 						return "OR";
+					case ExOp.GreaterEqual:
+						return ">=";
+					case ExOp.GreaterThan:
+						return ">";
+					case ExOp.LesserEqual:
+						return "<=";
+					case ExOp.LesserThan:
+						return "<";
+					case ExOp.NotEqual:
+						return "<>";
 					default:
-						return OperatorText((ComparisonOperator)Enum.Parse(typeof(ComparisonOperator), op.ToString()));
+						return "=";
 				}
 			}
 

@@ -19,7 +19,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool IsDirty { get; set; }
 		bool MarkedForDeletion { get; set; }
 		Context ActiveContext { get; set; }
-		List<IEntityField2> PrimaryKeyFields { get; }
 		IEntityFactory2 GetEntityFactory();
 		/// <summary>Raised after the entity was saved; entities holding a foreign key to it copy its primary key then.</summary>
 		event EventHandler AfterSave;
@@ -67,8 +66,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private List<RelatedEntitySync> _syncs = new List<RelatedEntitySync>();
 		[NonSerialized]
 		private bool _isDeserializing;
-		[NonSerialized]
-		private readonly Guid _objectID = Guid.NewGuid();
 
 		[field: NonSerialized]
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -90,7 +87,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			_isDeserializing = true;
 			_syncs = new List<RelatedEntitySync>();
-			_objectID = Guid.NewGuid();
 			_entityName = info.GetString("_entityName");
 			_fields = (IEntityFields2)info.GetValue("_fields", typeof(IEntityFields2));
 			_isNew = info.GetBoolean("_isNew");
@@ -171,12 +167,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public IValidator Validator { get; set; }
 
-		/// <summary>Unique id of this instance.</summary>
-		public Guid ObjectID
-		{
-			get { return _objectID; }
-		}
-
 		public Context ActiveContext
 		{
 			get { return _activeContext; }
@@ -185,11 +175,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				_activeContext = value;
 				AddInternalsToContext();
 			}
-		}
-
-		public List<IEntityField2> PrimaryKeyFields
-		{
-			get { return _fields == null ? new List<IEntityField2>() : _fields.PrimaryKeyFields; }
 		}
 
 		public IEntityFactory2 GetEntityFactory()
@@ -275,12 +260,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			IEntityField2 field = _fields[fieldName];
 			return field != null && SetValue(field.FieldIndex, value);
-		}
-
-		/// <summary>The current value of the field with the name given.</summary>
-		public object GetCurrentFieldValue(int fieldIndex)
-		{
-			return _fields[fieldIndex].CurrentValue;
 		}
 
 		private void WriteValue(IEntityField2 field, object value)
@@ -409,8 +388,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				return;
 			}
-			string containingEntityFieldName = collectionToRemoveFrom.ContainingEntityMappedField;
 			IRelatedEntityCollection relatedCollection = collectionToRemoveFrom as IRelatedEntityCollection;
+			string containingEntityFieldName = relatedCollection == null ? null : relatedCollection.ContainingEntityMappedField;
 			if(relatedCollection != null)
 			{
 				relatedCollection.RemoveWithoutSignal(entityToRemove);

@@ -16,17 +16,17 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>When true, entities can't be added or removed (collections of m:n related entities).</summary>
 		new bool IsReadOnly { get; set; }
 		Context ActiveContext { get; set; }
-		/// <summary>The entity whose related entities the collection holds, or null.</summary>
-		IEntity2 ContainingEntity { get; }
-		/// <summary>The property of the held entities that points back at ContainingEntity, e.g. "Huyen" for HuyenEntity.Xa.</summary>
-		string ContainingEntityMappedField { get; }
+		/// <summary>Makes the collection hold the related entities of containingEntity; containingEntityMappedField is the property of
+		/// the held entities that points back at it, e.g. "Huyen" for HuyenEntity.Xa.</summary>
 		void SetContainingEntityInfo(IEntity2 containingEntity, string containingEntityMappedField);
 		new IEntity2 this[int index] { get; }
 	}
 
-	/// <summary>Removal from a collection of related entities without telling the entity removed (the caller does).</summary>
-	internal interface IRelatedEntityCollection
+	/// <summary>A collection of related entities: the property pointing back at the containing entity, and removal without telling
+	/// the entity removed (the caller does).</summary>
+	internal partial interface IRelatedEntityCollection
 	{
+		string ContainingEntityMappedField { get; }
 		void RemoveWithoutSignal(IEntity2 entity);
 	}
 
@@ -49,9 +49,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>Base of the generated EntityCollection classes.</summary>
 	[Serializable]
 	public abstract partial class EntityCollectionBase2<TEntity> : CollectionCore<TEntity>, IEntityCollection2, IList<TEntity>, IRelatedEntityCollection,
-		ISerializable
+		ISerializable, IDeserializationCallback
 		where TEntity : EntityBase2, IEntity2
 	{
+		[NonSerialized]
+		private TEntity[] _deserializedItems;
 		private IEntity2 _containingEntity;
 		private string _containingEntityMappedField;
 		private Context _activeContext;
@@ -75,8 +77,18 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			EntityFactoryToUse = (IEntityFactory2)info.GetValue("_entityFactory", typeof(IEntityFactory2));
 			_containingEntity = (IEntity2)info.GetValue("_containingEntity", typeof(IEntity2));
 			_containingEntityMappedField = info.GetString("_containingEntityMappedField");
-			Items.AddRange((TEntity[])info.GetValue("Items", typeof(TEntity[])));
+			_deserializedItems = (TEntity[])info.GetValue("_items", typeof(TEntity[]));
 			IsReadOnly = info.GetBoolean("_isReadOnly");
+		}
+
+		/// <summary>The entities are complete only once the whole graph is read: they are added then.</summary>
+		void IDeserializationCallback.OnDeserialization(object sender)
+		{
+			if(_deserializedItems != null)
+			{
+				Items.AddRange(_deserializedItems);
+				_deserializedItems = null;
+			}
 		}
 
 		public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
@@ -84,7 +96,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			info.AddValue("_entityFactory", EntityFactoryToUse, typeof(IEntityFactory2));
 			info.AddValue("_containingEntity", _containingEntity, typeof(IEntity2));
 			info.AddValue("_containingEntityMappedField", _containingEntityMappedField);
-			info.AddValue("Items", Items.ToArray(), typeof(TEntity[]));
+			info.AddValue("_items", Items.ToArray(), typeof(TEntity[]));
 			info.AddValue("_isReadOnly", IsReadOnly);
 		}
 
@@ -103,12 +115,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		public IEntity2 ContainingEntity
-		{
-			get { return _containingEntity; }
-		}
-
-		public string ContainingEntityMappedField
+		string IRelatedEntityCollection.ContainingEntityMappedField
 		{
 			get { return _containingEntityMappedField; }
 		}
@@ -153,14 +160,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			Items.Add(entity);
 			Link(entity);
 			return Items.Count - 1;
-		}
-
-		public void AddRange(IEnumerable<TEntity> entities)
-		{
-			foreach(TEntity entity in entities)
-			{
-				Add(entity);
-			}
 		}
 
 		public void Insert(int index, TEntity entity)

@@ -67,11 +67,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			return null;
 		}
-
-		public IPredicateExpression GetEntityTypeFilter(bool negate)
-		{
-			return GetEntityTypeFilter(negate, string.Empty);
-		}
 	}
 
 	/// <summary>One instance per factory type.</summary>

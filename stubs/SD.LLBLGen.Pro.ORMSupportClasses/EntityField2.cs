@@ -58,8 +58,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>A field: metadata, alias of the element it is read from, and current / database value.</summary>
 	public partial interface IEntityFieldCore : IFieldInfo
 	{
-		/// <summary>The element the field really belongs to (the same as ContainingObjectName here: no inheritance).</summary>
-		string ActualContainingObjectName { get; }
 		/// <summary>Alias of the table / entity the field is read from in a query (joins of the same entity twice).</summary>
 		string ObjectAlias { get; set; }
 		/// <summary>Name of the field in a resultset; the field name when not set.</summary>
@@ -78,14 +76,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		void ForcedCurrentValueWrite(object value, object dbValue);
 		/// <summary>After a save: the current value is now the database value.</summary>
 		void AcceptChange();
-		/// <summary>Goes back to the database value.</summary>
-		void RejectChange();
 	}
 
 	/// <summary>A field of the adapter (two-class) scenario.</summary>
 	public partial interface IEntityField2 : IEntityFieldCore
 	{
-		IEntityField2 Clone();
 	}
 
 	/// <summary>A field of the adapter scenario. Comparing it with a value gives a predicate: XaFields.XaId == 5.</summary>
@@ -137,7 +132,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public int Scale { get { return _fieldInfo.Scale; } }
 		public int Precision { get { return _fieldInfo.Precision; } }
 		public string ContainingObjectName { get { return _fieldInfo.ContainingObjectName; } }
-		public string ActualContainingObjectName { get { return _fieldInfo.ContainingObjectName; } }
 		public string ObjectAlias { get; set; }
 		public string Alias { get; set; }
 		public bool IsChanged { get; set; }
@@ -173,25 +167,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			_dbValue = _currentValue;
 			_isNull = _dbValue == null;
 			IsChanged = false;
-		}
-
-		public void RejectChange()
-		{
-			_currentValue = _dbValue;
-			IsChanged = false;
-		}
-
-		public IEntityField2 Clone()
-		{
-			EntityField2 clone = (EntityField2)MemberwiseClone();
-			return clone;
-		}
-
-		/// <summary>Sets the alias of the entity the field is read from, and returns the field: XaFields.XaId.SetObjectAlias("X").</summary>
-		public EntityField2 SetObjectAlias(string objectAlias)
-		{
-			ObjectAlias = objectAlias;
-			return this;
 		}
 
 		public override string ToString()

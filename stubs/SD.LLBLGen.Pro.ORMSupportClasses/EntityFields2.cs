@@ -19,9 +19,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		List<IEntityField2> PrimaryKeyFields { get; }
 		/// <summary>Accepts the changes of every field (after a save).</summary>
 		void AcceptChanges();
-		/// <summary>Goes back to the database values of every field.</summary>
-		void RejectChanges();
-		IEntityFields2 Clone();
 	}
 
 	/// <summary>A fixed number of fields; the name lookup comes from the field info provider or from the fields themselves.</summary>
@@ -59,7 +56,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		/// <summary>The index of the field with the name given, or -1.</summary>
-		public int GetFieldIndex(string name)
+		private int GetFieldIndex(string name)
 		{
 			if(_fieldIndexes == null)
 			{
@@ -109,30 +106,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			IsDirty = false;
 		}
 
-		public void RejectChanges()
-		{
-			foreach(IEntityField2 field in _fields)
-			{
-				if(field != null)
-				{
-					field.RejectChange();
-				}
-			}
-			IsDirty = false;
-		}
 
-		/// <summary>A copy with cloned fields: values and flags are copied, later changes are not shared.</summary>
-		public IEntityFields2 Clone()
-		{
-			EntityFields2 clone = new EntityFields2(_fields.Length, null, _fieldIndexes);
-			for(int i = 0; i < _fields.Length; i++)
-			{
-				clone._fields[i] = _fields[i] == null ? null : _fields[i].Clone();
-			}
-			clone.IsDirty = IsDirty;
-			clone.State = State;
-			return clone;
-		}
 
 		public IEnumerator GetEnumerator()
 		{

@@ -16,7 +16,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		Dictionary<string, int> GetFieldIndexes(string elementName);
 		/// <summary>The metadata of one field of the element.</summary>
 		IFieldInfo GetFieldInfo(string elementName, int fieldIndex);
-		IFieldInfo GetFieldInfo(string elementName, string fieldName);
 	}
 
 	/// <summary>Holds the field metadata per element; the generated provider adds it in its Init methods.</summary>
@@ -101,11 +100,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IFieldInfo GetFieldInfo(string elementName, int fieldIndex)
 		{
 			return GetElementFields(elementName)[fieldIndex];
-		}
-
-		public IFieldInfo GetFieldInfo(string elementName, string fieldName)
-		{
-			return GetFieldInfo(elementName, GetFieldIndexes(elementName)[fieldName]);
 		}
 
 		private IFieldInfo[] GetElementFields(string elementName)

@@ -375,11 +375,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IFieldPersistenceInfo PersistenceInfo { get; set; }
 	}
 
-	/// <summary>The fields a grouped query groups on, with its HAVING filter.</summary>
+	/// <summary>The fields a grouped query groups on.</summary>
 	public partial interface IGroupByCollection : IEnumerable
 	{
-		int Count { get; }
-		IEntityFieldCore this[int index] { get; }
-		IPredicateExpression HavingClause { get; }
 	}
 }

@@ -37,8 +37,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		int AmountFields { get; }
 		IEntityFieldCore GetPKEntityFieldCore(int index);
 		IEntityFieldCore GetFKEntityFieldCore(int index);
-		List<IEntityFieldCore> GetAllPKEntityFieldCoreObjects();
-		List<IEntityFieldCore> GetAllFKEntityFieldCoreObjects();
 		IFieldPersistenceInfo GetPKFieldPersistenceInfo(int index);
 		IFieldPersistenceInfo GetFKFieldPersistenceInfo(int index);
 		void SetPKFieldPersistenceInfo(int index, IFieldPersistenceInfo persistenceInfo);
@@ -96,8 +94,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public int AmountFields { get { return _pkFields.Count; } }
 		public IEntityFieldCore GetPKEntityFieldCore(int index) { return _pkFields[index]; }
 		public IEntityFieldCore GetFKEntityFieldCore(int index) { return _fkFields[index]; }
-		public List<IEntityFieldCore> GetAllPKEntityFieldCoreObjects() { return new List<IEntityFieldCore>(_pkFields); }
-		public List<IEntityFieldCore> GetAllFKEntityFieldCoreObjects() { return new List<IEntityFieldCore>(_fkFields); }
 		public IFieldPersistenceInfo GetPKFieldPersistenceInfo(int index) { return _pkInfos[index]; }
 		public IFieldPersistenceInfo GetFKFieldPersistenceInfo(int index) { return _fkInfos[index]; }
 		public void SetPKFieldPersistenceInfo(int index, IFieldPersistenceInfo persistenceInfo) { _pkInfos[index] = persistenceInfo; }

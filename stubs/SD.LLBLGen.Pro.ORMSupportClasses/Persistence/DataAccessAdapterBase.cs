@@ -12,7 +12,7 @@ using System.Globalization;
 namespace SD.LLBLGen.Pro.ORMSupportClasses
 {
 	/// <summary>Fetches and persists entities, typed views and typed lists through a database-specific query engine.</summary>
-	public abstract partial class DataAccessAdapterBase : IDisposable
+	public abstract partial class DataAccessAdapterBase : IDataAccessAdapter
 	{
 		private readonly IPersistenceInfoProvider _persistenceInfoProvider;
 		private readonly IComPlusAdapterContext _comPlusContextHost;
@@ -44,9 +44,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		/// <summary>The isolation level of the transaction StartTransaction begins.</summary>
 		public IsolationLevel TransactionIsolationLevel { get; set; }
-
-		/// <summary>The name given to the running transaction.</summary>
-		public string TransactionName { get; private set; }
 
 		/// <summary>True between StartTransaction and Commit / Rollback.</summary>
 		public bool IsTransactionInProgress
@@ -105,7 +102,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		/// <summary>Begins a transaction; every call until Commit or Rollback runs in it.</summary>
+		/// <summary>Begins a transaction; every call until Commit or Rollback runs in it. PostgreSQL transactions have no name, so the
+		/// name is not used.</summary>
 		public virtual void StartTransaction(IsolationLevel isolationLevelToUse, string name)
 		{
 			if(IsTransactionInProgress)
@@ -113,7 +111,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				throw new InvalidOperationException("A transaction is already in progress on this adapter.");
 			}
 			TransactionIsolationLevel = isolationLevelToUse;
-			TransactionName = name;
 			OpenConnection();
 			_physicalTransaction = CreateNewPhysicalTransaction();
 		}
@@ -134,7 +131,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			_physicalTransaction.Dispose();
 			_physicalTransaction = null;
-			TransactionName = null;
 			if(!KeepConnectionOpen)
 			{
 				CloseConnection();
@@ -203,7 +199,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		#region Persistence info
 		/// <summary>The mapping of a field, looked up by the field's element and name.</summary>
-		protected IFieldPersistenceInfo GetFieldPersistenceInfo(IEntityField2 field)
+		protected IFieldPersistenceInfo GetFieldPersistenceInfo(IEntityFieldCore field)
 		{
 			return _persistenceInfoProvider.GetFieldPersistenceInfo(field.ContainingObjectName, field.Name);
 		}
@@ -231,8 +227,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				IEntityRelation relation = (IEntityRelation)relations[i];
 				for(int j = 0; j < relation.AmountFields; j++)
 				{
-					relation.SetPKFieldPersistenceInfo(j, GetFieldPersistenceInfo((IEntityField2)relation.GetPKEntityFieldCore(j)));
-					relation.SetFKFieldPersistenceInfo(j, GetFieldPersistenceInfo((IEntityField2)relation.GetFKEntityFieldCore(j)));
+					relation.SetPKFieldPersistenceInfo(j, GetFieldPersistenceInfo(relation.GetPKEntityFieldCore(j)));
+					relation.SetFKFieldPersistenceInfo(j, GetFieldPersistenceInfo(relation.GetFKEntityFieldCore(j)));
 				}
 				InsertPersistenceInfoObjects(relation.CustomFilter);
 			}
@@ -247,7 +243,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			for(int i = 0; i < sortClauses.Count; i++)
 			{
-				sortClauses[i].PersistenceInfo = GetFieldPersistenceInfo((IEntityField2)sortClauses[i].FieldToSortCore);
+				sortClauses[i].PersistenceInfo = GetFieldPersistenceInfo(sortClauses[i].FieldToSortCore);
 			}
 		}
 
@@ -266,7 +262,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				}
 				if(operand.Type == ExpressionElementType.Field)
 				{
-					((IExpressionFieldElement)operand).PersistenceInfo = GetFieldPersistenceInfo((IEntityField2)operand.Contents);
+					((IExpressionFieldElement)operand).PersistenceInfo = GetFieldPersistenceInfo((IEntityFieldCore)operand.Contents);
 				}
 				else if(operand.Type == ExpressionElementType.Expression)
 				{

@@ -45,6 +45,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			set { _command.Connection = value; }
 		}
 
+		/// <summary>The parameters of the statement: those of its command.</summary>
+		public IDataParameterCollection Parameters
+		{
+			get { return _command.Parameters; }
+		}
+
 		/// <summary>The SQL text, for tracing.</summary>
 		public override string ToString()
 		{

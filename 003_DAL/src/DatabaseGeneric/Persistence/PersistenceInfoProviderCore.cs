@@ -13,7 +13,7 @@ namespace PRIRAVIA.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("NoiDungThayDoiEntity", "NoiDungThayDoiId", @"noiDungThayDoiId", false, 8, 0, 0, 10, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), (int)NoiDungThayDoiFieldIndex.NoiDungThayDoiId);
 			this.AddElementFieldMapping("NoiDungThayDoiEntity", "GiayChungNhanId", @"giayChungNhanId", true, 8, 0, 0, 10, false, "", null, typeof(System.Int32), (int)NoiDungThayDoiFieldIndex.GiayChungNhanId);
 			this.AddElementFieldMapping("NoiDungThayDoiEntity", "NgayXacNhan", @"ngayXacNhan", true, 4, 0, 0, 0, false, "", null, typeof(System.DateTime), (int)NoiDungThayDoiFieldIndex.NgayXacNhan);
-			this.AddElementFieldMapping("NoiDungThayDoiEntity", "NoiDungThayDoi", @"noiDungThayDoi", true, 12, 2000, 0, 0, false, "", null, typeof(System.String), (int)NoiDungThayDoiFieldIndex.NoiDungThayDoi_);
+			this.AddElementFieldMapping("NoiDungThayDoiEntity", "NoiDungThayDoi", @"noiDungThayDoi", true, 12, 2000, 0, 0, false, "", null, typeof(System.String), (int)NoiDungThayDoiFieldIndex.NoiDungThayDoi);
 			this.AddElementFieldMapping("NoiDungThayDoiEntity", "CoQuanXacNhan", @"coQuanXacNhan", true, 12, 255, 0, 0, false, "", null, typeof(System.String), (int)NoiDungThayDoiFieldIndex.CoQuanXacNhan);
 			this.AddElementFieldMapping("NoiDungThayDoiEntity", "ViTri", @"viTri", true, 20, 0, 0, 3, false, "", null, typeof(System.Byte), (int)NoiDungThayDoiFieldIndex.ViTri);
 			this.AddElementFieldMapping("NoiDungThayDoiEntity", "TinhTrang", @"tinhTrang", true, 20, 0, 0, 3, false, "", null, typeof(System.Byte), (int)NoiDungThayDoiFieldIndex.TinhTrang);

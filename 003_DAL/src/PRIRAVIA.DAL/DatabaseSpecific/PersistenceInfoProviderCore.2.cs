@@ -9,7 +9,7 @@ namespace PRIRAVIA.DAL.DatabaseSpecific
 	/// <summary>
 	/// Class which is used to create lookup structures between ElementFieldIndex and FieldInfo/ExtendedFieldInfo objects for each EntityType. 
 	/// </summary>
-	internal class PersistenceInfoProviderCore : PersistenceInfoProviderBase
+	internal partial class PersistenceInfoProviderCore : PersistenceInfoProviderBase
 	{
 		#region Init functions for entity mappings
 		// __LLBLGENPRO_USER_CODE_REGION_START PrivateInitFunctions

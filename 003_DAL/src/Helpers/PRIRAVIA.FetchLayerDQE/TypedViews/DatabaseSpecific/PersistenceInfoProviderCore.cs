@@ -5,7 +5,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using PRIRAVIA.DAL.TypedViews;
+using PRIRAVIA.DAL.TypedViewClasses;
 
 namespace PRIRAVIA.DAL.DatabaseSpecific
 {
