@@ -7,6 +7,7 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 using PRIRAVIA.Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data.OleDb;

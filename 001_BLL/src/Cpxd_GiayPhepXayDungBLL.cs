@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using dbo = PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
@@ -23,7 +22,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
             relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.NoiCap, ComparisonOperator.Equal, NoiCap));
-            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(
@@ -58,7 +57,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -89,7 +88,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
             relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(
@@ -126,7 +125,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -157,7 +156,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
             relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(
@@ -194,7 +193,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -225,7 +224,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
             relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(
@@ -262,7 +261,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -293,7 +292,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
             relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(
@@ -330,7 +329,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

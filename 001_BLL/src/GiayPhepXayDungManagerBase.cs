@@ -24,7 +24,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.NgayHetHan, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayHetHan));
-            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
 			}
@@ -88,7 +88,7 @@ namespace PRIRAVIA.BLL
             DAL.HelperClasses.EntityCollection toReturn = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.MoTaThem, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, MoTaThem));
-			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}
@@ -147,7 +147,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.MoTaThem, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, MoTaThem));
-            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
 			}
@@ -211,7 +211,7 @@ namespace PRIRAVIA.BLL
             DAL.HelperClasses.EntityCollection toReturn = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.XaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, XaId));
-			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}
@@ -270,7 +270,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.XaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, XaId));
-            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
 			}
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
             DAL.HelperClasses.EntityCollection toReturn = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}
@@ -393,7 +393,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
 			}
@@ -457,7 +457,7 @@ namespace PRIRAVIA.BLL
             DAL.HelperClasses.EntityCollection toReturn = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}
@@ -516,7 +516,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
 			}
@@ -580,7 +580,7 @@ namespace PRIRAVIA.BLL
             DAL.HelperClasses.EntityCollection toReturn = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
-			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}
@@ -639,7 +639,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.GiayPhepXayDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
-            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.GiayPhepXayDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
 			}

@@ -5,7 +5,6 @@ using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 namespace PRIRAVIA.BLL{
 	public partial class GraphicConfigManagerBase{
 /// <summary>

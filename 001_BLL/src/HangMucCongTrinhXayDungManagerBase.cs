@@ -19,7 +19,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -72,7 +72,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
            
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -124,7 +124,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
            
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -229,7 +229,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -282,7 +282,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
            
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.CongSuatThietKe, ComparisonOperator.Equal, CongSuatThietKe));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -387,7 +387,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.CongSuatThietKe, ComparisonOperator.Equal, CongSuatThietKe));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
            
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -439,7 +439,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -492,7 +492,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.d_Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
            
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try

@@ -9,7 +9,7 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.License;
-using Utils;
+using Main = PRIRAVIA.License.Main;
 using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.Utils;
 
@@ -27,7 +27,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entitycol = new EntityCollection(new SaoLuuNhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.DiaChi, ComparisonOperator.Equal,DiaChi));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -59,7 +59,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new SaoLuuNhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.XaId, ComparisonOperator.Equal,XaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -93,7 +93,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.XaId, ComparisonOperator.Equal,XaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
@@ -126,7 +126,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new SaoLuuNhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Uid, ComparisonOperator.Equal,Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Uid, ComparisonOperator.Equal,Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
@@ -193,7 +193,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new SaoLuuNhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Oid, ComparisonOperator.Equal,Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -227,7 +227,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Oid, ComparisonOperator.Equal,Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
@@ -260,7 +260,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new SaoLuuNhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.NguoiSuaId, ComparisonOperator.Equal,NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -294,7 +294,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.NguoiSuaId, ComparisonOperator.Equal,NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
@@ -327,7 +327,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new SaoLuuNhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.NgayChinhSua, ComparisonOperator.Equal,NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -361,7 +361,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.NgayChinhSua, ComparisonOperator.Equal,NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 

@@ -6,12 +6,11 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace PRIRAVIA.BLL {
-    public class TableManager {
+    public partial class TableManager {
 
         #region I.CREATE XML FILES
         public static bool ExtractData(string sTableName, string sXMLPath, RelationPredicateBucket filter)

@@ -12,7 +12,7 @@ DataTable temp =new DataTable();
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket parentIdBucket = new RelationPredicateBucket();
  parentIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TaiSanKhacId,ComparisonOperator.Equal, TaiSanKhacId));
-parentIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+parentIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), temp, parentIdBucket, iTop, sorter, false);
@@ -37,7 +37,7 @@ if(!PRIRAVIA.License.Main.CheckLicense()) return null;
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket LoaiTaiSanKhacIdBucket = new RelationPredicateBucket();
  LoaiTaiSanKhacIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.LoaiTaiSanKhacId,ComparisonOperator.Equal, LoaiTaiSanKhacId));
-LoaiTaiSanKhacIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+LoaiTaiSanKhacIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchEntityCollection(collection, LoaiTaiSanKhacIdBucket, iTop, sorter);
@@ -62,7 +62,7 @@ DataTable temp =new DataTable();
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket LoaiTaiSanKhacIdBucket = new RelationPredicateBucket();
  LoaiTaiSanKhacIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.LoaiTaiSanKhacId,ComparisonOperator.Equal, LoaiTaiSanKhacId));
-LoaiTaiSanKhacIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+LoaiTaiSanKhacIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), temp, LoaiTaiSanKhacIdBucket, iTop, sorter, false);
@@ -87,7 +87,7 @@ if(!PRIRAVIA.License.Main.CheckLicense()) return null;
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket ChuSoHuuIdBucket = new RelationPredicateBucket();
  ChuSoHuuIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.ChuSoHuuId,ComparisonOperator.Equal, ChuSoHuuId));
-ChuSoHuuIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+ChuSoHuuIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchEntityCollection(collection, ChuSoHuuIdBucket, iTop, sorter);
@@ -112,7 +112,7 @@ DataTable temp =new DataTable();
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket ChuSoHuuIdBucket = new RelationPredicateBucket();
  ChuSoHuuIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.ChuSoHuuId,ComparisonOperator.Equal, ChuSoHuuId));
-ChuSoHuuIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+ChuSoHuuIdBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), temp, ChuSoHuuIdBucket, iTop, sorter, false);
@@ -137,7 +137,7 @@ if(!PRIRAVIA.License.Main.CheckLicense()) return null;
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket TenTaiSanBucket = new RelationPredicateBucket();
  TenTaiSanBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TenTaiSan,ComparisonOperator.Equal, TenTaiSan));
-TenTaiSanBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+TenTaiSanBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchEntityCollection(collection, TenTaiSanBucket, iTop, sorter);
@@ -162,7 +162,7 @@ DataTable temp =new DataTable();
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket TenTaiSanBucket = new RelationPredicateBucket();
  TenTaiSanBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TenTaiSan,ComparisonOperator.Equal, TenTaiSan));
-TenTaiSanBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+TenTaiSanBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), temp, TenTaiSanBucket, iTop, sorter, false);
@@ -187,7 +187,7 @@ if(!PRIRAVIA.License.Main.CheckLicense()) return null;
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket DienTichBucket = new RelationPredicateBucket();
  DienTichBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.DienTich,ComparisonOperator.Equal, DienTich));
-DienTichBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+DienTichBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchEntityCollection(collection, DienTichBucket, iTop, sorter);
@@ -212,7 +212,7 @@ DataTable temp =new DataTable();
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket DienTichBucket = new RelationPredicateBucket();
  DienTichBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.DienTich,ComparisonOperator.Equal, DienTich));
-DienTichBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+DienTichBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), temp, DienTichBucket, iTop, sorter, false);
@@ -237,7 +237,7 @@ if(!PRIRAVIA.License.Main.CheckLicense()) return null;
  EntityCollection collection = new EntityCollection(new TaiSanKhacEntityFactory());
  RelationPredicateBucket MucDichBucket = new RelationPredicateBucket();
  MucDichBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.MucDich,ComparisonOperator.Equal, MucDich));
-MucDichBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+MucDichBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 try {
  adapter.FetchEntityCollection(collection, MucDichBucket, iTop, sorter);

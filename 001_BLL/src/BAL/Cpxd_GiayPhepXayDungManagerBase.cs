@@ -24,7 +24,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.LoGioi == LoGioi);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -61,7 +61,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.ChiGioiXayDung == ChiGioiXayDung);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -100,7 +100,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.ChiGioiXayDung == ChiGioiXayDung);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -138,7 +138,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.SoGiayPhep == SoGiayPhep);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.SoGiayPhep == SoGiayPhep);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -214,7 +214,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.NgayGiayPhep == NgayGiayPhep);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -253,7 +253,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.NgayGiayPhep == NgayGiayPhep);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -290,7 +290,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.NguoiKy == NguoiKy);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -329,7 +329,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.NguoiKy == NguoiKy);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -366,7 +366,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.NoiCap == NoiCap);
-			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -5,9 +5,6 @@ using System.Data.SqlTypes;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TypedListClasses;
-using PRIRAVIA.DAL.ElementClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;

@@ -21,7 +21,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -50,7 +50,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtkvHienHuu, ComparisonOperator.Equal, DtkvHienHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -77,7 +77,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtkvHienHuu, ComparisonOperator.Equal, DtkvHienHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -106,7 +106,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtkvCq, ComparisonOperator.Equal, DtkvCq));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -133,7 +133,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtkvCq, ComparisonOperator.Equal, DtkvCq));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -162,7 +162,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TinhChenhLech, ComparisonOperator.Equal, TinhChenhLech));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -189,7 +189,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TinhChenhLech, ComparisonOperator.Equal, TinhChenhLech));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -218,7 +218,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.LyDoChenhLech, ComparisonOperator.Equal, LyDoChenhLech));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -245,7 +245,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.LyDoChenhLech, ComparisonOperator.Equal, LyDoChenhLech));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -274,7 +274,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtXdhienHuu, ComparisonOperator.Equal, DtXdhienHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);

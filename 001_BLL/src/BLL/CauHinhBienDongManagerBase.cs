@@ -29,7 +29,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -75,7 +75,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
@@ -125,7 +125,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.DienTichPhapLy, ComparisonOperator.Equal, DienTichPhapLy));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -171,7 +171,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.DienTichPhapLy, ComparisonOperator.Equal, DienTichPhapLy));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
@@ -221,7 +221,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -267,7 +267,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
@@ -317,7 +317,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Truoc, ComparisonOperator.Equal, Truoc));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -363,7 +363,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Truoc, ComparisonOperator.Equal, Truoc));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
@@ -413,7 +413,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.LoaiBienDongThua, ComparisonOperator.Equal, LoaiBienDongThua));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -459,7 +459,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.LoaiBienDongThua, ComparisonOperator.Equal, LoaiBienDongThua));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
@@ -509,7 +509,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new CauHinhBienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -5,18 +5,12 @@ using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.License;
 using PRIRAVIA.Utils;
 using System.Data.SqlClient;
-using BLL.MediatorHelper;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.TypedListClasses;
-using PRIRAVIA.BLL.EntityClasses;
-using PRIRAVIA.BLL.VersionChangeClasses;
 
 namespace PRIRAVIA.BLL
 {

@@ -41,7 +41,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangSo, ComparisonOperator.Equal, TrangSo));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -86,7 +86,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangSo, ComparisonOperator.Equal, TrangSo));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -132,7 +132,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.DongSo, ComparisonOperator.Equal, DongSo));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.DongSo, ComparisonOperator.Equal, DongSo));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -223,7 +223,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTu, ComparisonOperator.Equal, SoThuTu));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -268,7 +268,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTu, ComparisonOperator.Equal, SoThuTu));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -314,7 +314,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -359,7 +359,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -405,7 +405,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -450,7 +450,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

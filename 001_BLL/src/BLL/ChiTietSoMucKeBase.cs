@@ -30,7 +30,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
 			contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoHieuThuaGhiChu2, ComparisonOperator.Equal, SoHieuThuaGhiChu2));
-			contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+			contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -64,7 +64,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
             contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.GhiChuChiTiet2, ComparisonOperator.Equal, GhiChuChiTiet2));
-            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -100,7 +100,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
             contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.GhiChuChiTiet2, ComparisonOperator.Equal, GhiChuChiTiet2));
-            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -134,7 +134,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
             contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));
-            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -170,7 +170,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
             contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));
-            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -204,7 +204,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
             contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -240,7 +240,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
             contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -274,7 +274,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
             contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -310,7 +310,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
             contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -344,7 +344,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket contentAdapterFilter = new RelationPredicateBucket();
             contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.trangthai, ComparisonOperator.Equal, bStatus));
+            contentAdapterFilter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try

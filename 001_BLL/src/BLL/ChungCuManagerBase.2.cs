@@ -9,7 +9,7 @@ using PRIRAVIA.DAL.FactoryClasses;
 
 namespace PRIRAVIA.BLL
 {
-	public class ChungCuManagerBase
+	public partial class ChungCuManagerBase
 	{
 		#region public DataTable SelectByRDT(int? _ChungCuId , int? _NhaId , int? _ChuDauTuId , int? _LoaiKetCauId , int? _LoaiCapNhaId , string _TenChungCu , string _SoNha , double? _DienTichSan , double? _DienTichSanPhu , double? _DienTichXayDung , double? _DienTichSuDung , string _KetCauChiTiet , string _SoTang , string _NamXayDung , string _NamHoanThanh , string _NguonGocHinhThanh , string _ThoiHan , double? _DienTichSoHuuRieng , double? _DienTichSoHuuChung , bool? _HinhThanhTrongTuongLai , string _NgayHinhThanh , string _DiaChi , string _MoTa , int? _XaId , Guid? _Uid , int? _Oid , int? _NguoiSuaId , DateTime? _NgayChinhSua , bool? _TrangThai , int? _DonViChinhSua , int iTop , SortExpression sorter)
 		/// <param name="iTop">So ban ghi dc select ra</param>

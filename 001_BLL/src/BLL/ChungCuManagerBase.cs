@@ -15,8 +15,6 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL;
-using Utils;
-using GlobalVariables;
 
 namespace PRIRAVIA.BLL
 {
@@ -36,7 +34,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -70,7 +68,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -105,7 +103,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -139,7 +137,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NamHoanThanh, ComparisonOperator.Equal, NamHoanThanh));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -175,7 +173,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NamHoanThanh, ComparisonOperator.Equal, NamHoanThanh));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -209,7 +207,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -245,7 +243,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -279,7 +277,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.ThoiHan, ComparisonOperator.Equal, ThoiHan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -315,7 +313,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.ThoiHan, ComparisonOperator.Equal, ThoiHan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -349,7 +347,7 @@ namespace PRIRAVIA.BLL
             #region Xây dựng danh sách lọc
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSoHuuRieng, ComparisonOperator.Equal, DienTichSoHuuRieng));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             #endregion
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

@@ -2,13 +2,12 @@ using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using System.Windows.Forms;
 namespace PRIRAVIA.BLL
 {
-    public class BienDongManagerBase
+    public partial class BienDongManagerBase
     {
 
         public static int DeleteByXaId( int XaId)

@@ -8,7 +8,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 
 namespace PRIRAVIA.BLL
 {
@@ -35,7 +34,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -91,7 +90,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -151,7 +150,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -206,7 +205,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -265,7 +264,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -320,7 +319,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -380,7 +379,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -435,7 +434,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -494,7 +493,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -549,7 +548,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

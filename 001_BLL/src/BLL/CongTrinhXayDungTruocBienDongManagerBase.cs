@@ -6,16 +6,11 @@ using System.ComponentModel;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.Utils;
 using PRIRAVIA.GlobalVariables;
-using PRIRAVIA.DALDBSpecific;
-using PRIRAVIA.Utils.KeyAuthentication;
 using PRIRAVIA.License;
 
 namespace PRIRAVIA.BLL

@@ -9,7 +9,6 @@ using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;		
 

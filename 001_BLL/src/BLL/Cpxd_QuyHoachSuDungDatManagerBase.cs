@@ -2,7 +2,6 @@ using System;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.InheritanceInfoProviders;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -426,7 +425,7 @@ namespace PRIRAVIA.BLL
             if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 
             PRIRAVIA.DAL.HelperClasses.EntityCollection retColl = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.Cpxd_QuyHoachSuDungDatEntityFactory());
-            using (DataAccessAdapterBase adapter = PRIRAVIA.DAL.DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(retColl, filter, iTop, sorter);
             }
@@ -477,7 +476,7 @@ namespace PRIRAVIA.BLL
 
             System.Data.DataTable retDS = new System.Data.DataTable();
             PRIRAVIA.DAL.HelperClasses.EntityCollection retColl = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.Cpxd_QuyHoachSuDungDatEntityFactory());
-            using (DataAccessAdapterBase adapter = PRIRAVIA.DAL.DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(retColl.EntityFactoryToUse.CreateFields(), retDS, filter, iTop, sorter, false);
             }
@@ -1364,7 +1363,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1387,7 +1386,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1409,7 +1408,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1432,7 +1431,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1454,7 +1453,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1477,7 +1476,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1499,7 +1498,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1522,7 +1521,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1544,7 +1543,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1567,7 +1566,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1590,7 +1589,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1613,7 +1612,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -1636,7 +1635,7 @@ namespace PRIRAVIA.BLL
             if (!strFilter.Equals(""))
                 strSql = strSql + " WHERE " + strFilter;
 
-            System.Data.DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSql);
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)

@@ -3,6 +3,7 @@ namespace PRIRAVIA.BLL
     using System;
     using System.Data;    
 	using System.ComponentModel;
+	using License = PRIRAVIA.License;
     using SD.LLBLGen.Pro.ORMSupportClasses;
     using PRIRAVIA.DAL;
     using PRIRAVIA.DAL.FactoryClasses;

@@ -5,11 +5,8 @@ using System.Data.Common;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA;
 using PRIRAVIA.DAL;
-using Utils;
-using GlobalVariables;
 namespace PRIRAVIA.BLL
 {
 	/// <summary>Lớp xử lý đối tượng DangKyCongTrinh.</summary>

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL;
 
 

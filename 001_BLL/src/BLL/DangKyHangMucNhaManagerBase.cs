@@ -12,6 +12,7 @@ using License = PRIRAVIA.License.Main;
 
 namespace PRIRAVIA.BLL
 {
+    using License = PRIRAVIA.License.Main;
     public partial class DangKyHangMucNhaManagerBase
     {
         #region Delete Function

@@ -4,10 +4,8 @@ using System.Data.SqlClient;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.FinderClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 namespace PRIRAVIA.BLL
 {
     public partial class DangKyPrirevexDichBaoDamGiayChungNhanManagerBase
@@ -20,7 +18,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TinhTrang, ComparisonOperator.Equal, TinhTrang));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -50,7 +48,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TinhTrang, ComparisonOperator.Equal, TinhTrang));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop , sorter, false);
@@ -82,7 +80,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.KhoaCha, ComparisonOperator.Equal, KhoaCha));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -112,7 +110,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.KhoaCha, ComparisonOperator.Equal, KhoaCha));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop , sorter, false);
@@ -144,7 +142,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -174,7 +172,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop , sorter, false);
@@ -206,7 +204,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -236,7 +234,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop , sorter, false);
@@ -268,7 +266,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -298,7 +296,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop , sorter, false);

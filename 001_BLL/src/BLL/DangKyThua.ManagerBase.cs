@@ -5,8 +5,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.InterfaceClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace PRIRAVIA.BLL

@@ -28,7 +28,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -93,7 +93,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -158,7 +158,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -224,7 +224,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -289,7 +289,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -355,7 +355,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -420,7 +420,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -486,7 +486,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -551,7 +551,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -617,7 +617,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try

@@ -2,7 +2,6 @@ using System;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data;

@@ -3,11 +3,9 @@ using System.Data;
 using System.Data.SqlClient;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using Integrate.DAL;
 
 namespace PRIRAVIA.BLL
 {

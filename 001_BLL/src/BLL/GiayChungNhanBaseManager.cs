@@ -53,7 +53,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entity, filter, iTop, sorter);
@@ -111,7 +111,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entity.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);
@@ -168,7 +168,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entity, filter, iTop, sorter);
@@ -226,7 +226,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entity.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);
@@ -283,7 +283,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoMaVachGoiY, ComparisonOperator.Equal, SoMaVachGoiY));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entity, filter, iTop, sorter);
@@ -341,7 +341,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoMaVachGoiY, ComparisonOperator.Equal, SoMaVachGoiY));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entity.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);
@@ -398,7 +398,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoVaoSoCu, ComparisonOperator.Equal, SoVaoSoCu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entity, filter, iTop, sorter);
@@ -456,7 +456,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoVaoSoCu, ComparisonOperator.Equal, SoVaoSoCu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entity.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter,false);
@@ -513,7 +513,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NgayVaoSoCu, ComparisonOperator.Equal, NgayVaoSoCu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entity, filter, iTop, sorter);
@@ -571,7 +571,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entity = new EntityCollection(new GiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NgayVaoSoCu, ComparisonOperator.Equal, NgayVaoSoCu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entity.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter,false);

@@ -36,7 +36,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoDo, ComparisonOperator.Equal, SoDo));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)
@@ -87,7 +87,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TenFileSoDo, ComparisonOperator.Equal, TenFileSoDo));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)
@@ -137,7 +137,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TenFileSoDo, ComparisonOperator.Equal, TenFileSoDo));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)
@@ -188,7 +188,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.BanVe, ComparisonOperator.Equal, BanVe));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)
@@ -238,7 +238,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.BanVe, ComparisonOperator.Equal, BanVe));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)
@@ -289,7 +289,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TenFileBanVe, ComparisonOperator.Equal, TenFileBanVe));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)
@@ -339,7 +339,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TenFileBanVe, ComparisonOperator.Equal, TenFileBanVe));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)
@@ -390,7 +390,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TenFileBanVeMoRong, ComparisonOperator.Equal, TenFileBanVeMoRong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)
@@ -440,7 +440,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TenFileBanVeMoRong, ComparisonOperator.Equal, TenFileBanVeMoRong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)
@@ -491,7 +491,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.FontIndex, ComparisonOperator.Equal, FontIndex));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using(adapter)

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedLists;
-using PRIRAVIA.DAL.TypedViews;
 using SD.LLBLGen.Pro;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.License;

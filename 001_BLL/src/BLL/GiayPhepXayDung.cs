@@ -35,7 +35,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.KetCau, ComparisonOperator.Equal, KetCau));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -105,7 +105,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.ChieuCaoTungTang, ComparisonOperator.Equal, ChieuCaoTungTang));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.ChieuCaoTungTang, ComparisonOperator.Equal, ChieuCaoTungTang));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -247,7 +247,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.ChieuCaoToanCt, ComparisonOperator.Equal, ChieuCaoToanCt));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -319,7 +319,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.ChieuCaoToanCt, ComparisonOperator.Equal, ChieuCaoToanCt));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -389,7 +389,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DoCaoNen, ComparisonOperator.Equal, DoCaoNen));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -461,7 +461,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DoCaoNen, ComparisonOperator.Equal, DoCaoNen));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -531,7 +531,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.CotNen, ComparisonOperator.Equal, CotNen));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -603,7 +603,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.CotNen, ComparisonOperator.Equal, CotNen));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -673,7 +673,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.ChiGioiXayDung, ComparisonOperator.Equal, ChiGioiXayDung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

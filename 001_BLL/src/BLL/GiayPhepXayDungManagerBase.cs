@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;

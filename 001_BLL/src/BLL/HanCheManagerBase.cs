@@ -32,7 +32,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NguoiSuaId,ComparisonOperator.Equal,NguoiSuaId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -78,7 +78,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgayChinhSua,ComparisonOperator.Equal,NgayChinhSua));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -126,7 +126,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgayChinhSua,ComparisonOperator.Equal,NgayChinhSua));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -172,7 +172,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.XaId,ComparisonOperator.Equal,XaId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -220,7 +220,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.XaId,ComparisonOperator.Equal,XaId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -266,7 +266,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.CapDo,ComparisonOperator.Equal,CapDo));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -314,7 +314,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.CapDo,ComparisonOperator.Equal,CapDo));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -360,7 +360,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.VanBanHanCheId,ComparisonOperator.Equal,VanBanHanCheId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -408,7 +408,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.VanBanHanCheId,ComparisonOperator.Equal,VanBanHanCheId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -454,7 +454,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.SoHieuThua,ComparisonOperator.Equal,SoHieuThua));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.PRIRAVIA_TrangThai,ComparisonOperator.Equal,bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try

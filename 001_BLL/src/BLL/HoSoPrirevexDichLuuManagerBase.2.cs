@@ -7,7 +7,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
-using PRIRAVIA.DAL.TypedListClasses;
 namespace PRIRAVIA.BLL
 {
 	public partial class HoSoPrirevexDichLuuManagerBase
@@ -25,7 +24,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data
@@ -61,7 +60,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.DiaChiNha, ComparisonOperator.Equal, DiaChiNha));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data
@@ -98,7 +97,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.DiaChiNha, ComparisonOperator.Equal, DiaChiNha));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data
@@ -134,7 +133,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data
@@ -171,7 +170,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data
@@ -207,7 +206,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data
@@ -244,7 +243,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data
@@ -280,7 +279,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data
@@ -317,7 +316,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data
@@ -353,7 +352,7 @@ namespace PRIRAVIA.BLL
             
             //Add where condition            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                                                 
 
             //Fetch Data

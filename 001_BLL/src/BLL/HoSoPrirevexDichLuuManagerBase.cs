@@ -21,7 +21,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.LoaiHoSoLuu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LoaiHoSoLuu));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -79,7 +79,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.SoThuTuHoSoLuu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoThuTuHoSoLuu));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -134,7 +134,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.SoThuTuHoSoLuu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoThuTuHoSoLuu));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -192,7 +192,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.KhoHoSo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, KhoHoSo));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -247,7 +247,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.KhoHoSo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, KhoHoSo));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -305,7 +305,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.DayHoSo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DayHoSo));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -360,7 +360,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.DayHoSo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DayHoSo));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -418,7 +418,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.HopHoSo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HopHoSo));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -473,7 +473,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.HopHoSo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HopHoSo));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -531,7 +531,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.ViTriHoSo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ViTriHoSo));
-			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.HoSoPrirevexDichLuuFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -42,7 +42,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.MaTiepNhanId, ComparisonOperator.Equal, MaTiepNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -86,7 +86,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.MaTiepNhanId, ComparisonOperator.Equal, MaTiepNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -130,7 +130,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NhanVienTiepNhanId, ComparisonOperator.Equal, NhanVienTiepNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -174,7 +174,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NhanVienTiepNhanId, ComparisonOperator.Equal, NhanVienTiepNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -218,7 +218,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -262,7 +262,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -306,7 +306,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayTiepNhan, ComparisonOperator.Equal, NgayTiepNhan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -350,7 +350,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayTiepNhan, ComparisonOperator.Equal, NgayTiepNhan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -394,7 +394,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayHenTraMoiNhat, ComparisonOperator.Equal, NgayHenTraMoiNhat));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -438,7 +438,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayHenTraMoiNhat, ComparisonOperator.Equal, NgayHenTraMoiNhat));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try

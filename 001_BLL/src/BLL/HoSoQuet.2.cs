@@ -63,7 +63,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoGiayChungNhan, ComparisonOperator.Equal, SoGiayChungNhan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -127,7 +127,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -193,7 +193,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -257,7 +257,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.NenBanDo, ComparisonOperator.Equal, NenBanDo));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -323,7 +323,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.NenBanDo, ComparisonOperator.Equal, NenBanDo));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -387,7 +387,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoHoSoGoc, ComparisonOperator.Equal, SoHoSoGoc));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -453,7 +453,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoHoSoGoc, ComparisonOperator.Equal, SoHoSoGoc));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -517,7 +517,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.KhoHoSo, ComparisonOperator.Equal, KhoHoSo));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -583,7 +583,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.KhoHoSo, ComparisonOperator.Equal, KhoHoSo));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -647,7 +647,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.DayHoSo, ComparisonOperator.Equal, DayHoSo));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.PageStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try

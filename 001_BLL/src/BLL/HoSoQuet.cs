@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using My.Utils;
 
 namespace PRIRAVIA.BLL
 {

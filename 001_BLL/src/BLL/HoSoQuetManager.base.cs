@@ -3,8 +3,6 @@ using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -4,13 +4,10 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses; 
 
 using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.Utils;
-using PRIRAVIA.DAL.DBSpecific;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.License;
 
 namespace PRIRAVIA.BLL

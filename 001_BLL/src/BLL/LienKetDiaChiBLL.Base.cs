@@ -279,5 +279,18 @@ namespace PRIRAVIA.BLL {
 			return MaxLienKetDiaChiId("");
 		}
 
+        /// <summary>Lấy key lớn nhất</summary>
+		public static string MaxLienKetDiaChiId(string strFilter) {
+			bool check = PRIRAVIA.License.Main.CheckLicense();
+			if (!check) return "";
+			string sql = "SELECT Max(LienKetDiaChiId) FROM LienKetDiaChi";
+			if (!strFilter.Equals(""))
+				sql += " WHERE " + strFilter;
+			System.Data.DataTable result = DataAccessAdapterFactory.ExcuteSelect(sql);
+			if (result != null && result.Rows.Count > 0)
+				return result.Rows[0][0].ToString();
+			return "";
+		}
+
 	}
 }

@@ -1506,7 +1506,7 @@ namespace PRIRAVIA.BLL
 			strSQL = "SELECT Max(LoaiCheDoNoId) FROM LoaiCheDoNo";
 			if(!strFilter.Equals(""))
 				strSQL = strSQL + " WHERE " + strFilter;
-			dtbResult = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			dtbResult = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if(dtbResult != null)
 			{
 				if (dtbResult.Rows.Count > 0)
@@ -1535,7 +1535,7 @@ namespace PRIRAVIA.BLL
 			strSQL = "SELECT Min(LoaiCheDoNoId) FROM LoaiCheDoNo";
 			if(!strFilter.Equals(""))
 				strSQL = strSQL + " WHERE " + strFilter;
-			dtbResult = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			dtbResult = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if(dtbResult != null)
 			{
 				if (dtbResult.Rows.Count > 0)
@@ -1564,7 +1564,7 @@ namespace PRIRAVIA.BLL
 			strSQL = "SELECT Max(Oid) FROM LoaiCheDoNo";
 			if(!strFilter.Equals(""))
 				strSQL = strSQL + " WHERE " + strFilter;
-			dtbResult = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			dtbResult = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if(dtbResult != null)
 			{
 				if (dtbResult.Rows.Count > 0)
@@ -1593,7 +1593,7 @@ namespace PRIRAVIA.BLL
 			strSQL = "SELECT Min(Oid) FROM LoaiCheDoNo";
 			if(!strFilter.Equals(""))
 				strSQL = strSQL + " WHERE " + strFilter;
-			dtbResult = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			dtbResult = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if(dtbResult != null)
 			{
 				if (dtbResult.Rows.Count > 0)
@@ -1622,7 +1622,7 @@ namespace PRIRAVIA.BLL
 			strSQL = "SELECT Max(NguoiSuaId) FROM LoaiCheDoNo";
 			if(!strFilter.Equals(""))
 				strSQL = strSQL + " WHERE " + strFilter;
-			dtbResult = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			dtbResult = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if(dtbResult != null)
 			{
 				if (dtbResult.Rows.Count > 0)
@@ -1651,7 +1651,7 @@ namespace PRIRAVIA.BLL
 			strSQL = "SELECT Min(NguoiSuaId) FROM LoaiCheDoNo";
 			if(!strFilter.Equals(""))
 				strSQL = strSQL + " WHERE " + strFilter;
-			dtbResult = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			dtbResult = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if(dtbResult != null)
 			{
 				if (dtbResult.Rows.Count > 0)
@@ -1680,7 +1680,7 @@ namespace PRIRAVIA.BLL
 			strSQL = "SELECT Max(DonViChinhSua) FROM LoaiCheDoNo";
 			if(!strFilter.Equals(""))
 				strSQL = strSQL + " WHERE " + strFilter;
-			dtbResult = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			dtbResult = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if(dtbResult != null)
 			{
 				if (dtbResult.Rows.Count > 0)
@@ -1709,7 +1709,7 @@ namespace PRIRAVIA.BLL
 			strSQL = "SELECT Min(DonViChinhSua) FROM LoaiCheDoNo";
 			if(!strFilter.Equals(""))
 				strSQL = strSQL + " WHERE " + strFilter;
-			dtbResult = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			dtbResult = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if(dtbResult != null)
 			{
 				if (dtbResult.Rows.Count > 0)
@@ -1745,7 +1745,7 @@ namespace PRIRAVIA.BLL
 			strSQL = "SELECT COUNT(*) FROM LoaiCheDoNo";
 			if(!strFilter.Equals(""))
 				strSQL = strSQL + " WHERE " + strFilter;
-			dtbResult = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			dtbResult = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if(dtbResult != null)
 			{
 				if (dtbResult.Rows.Count > 0)

@@ -17,7 +17,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, Filter, iTop, sorter, false);
@@ -52,7 +52,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchEntityCollection(myCollection, Filter, iTop, sorter);
@@ -87,7 +87,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, Filter, iTop, sorter, false);
@@ -122,7 +122,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchEntityCollection(myCollection, Filter, iTop, sorter);
@@ -157,7 +157,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, Filter, iTop, sorter, false);
@@ -192,7 +192,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchEntityCollection(myCollection, Filter, iTop, sorter);
@@ -227,7 +227,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, Filter, iTop, sorter, false);
@@ -262,7 +262,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchEntityCollection(myCollection, Filter, iTop, sorter);
@@ -297,7 +297,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, Filter, iTop, sorter, false);
@@ -332,7 +332,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchEntityCollection(myCollection, Filter, iTop, sorter);
@@ -367,7 +367,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection myCollection = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				da.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, Filter, iTop, sorter, false);

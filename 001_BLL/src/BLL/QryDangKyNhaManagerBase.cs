@@ -6,7 +6,6 @@ namespace PRIRAVIA.BLL
     using Utils;
     using PRIRAVIA;
     using PRIRAVIA.DAL;
-    using PRIRAVIA.DALProvider;
 
     public partial class QryDangKyNhaManagerBase {        
         public static String MinVelnorixTichId11(String strFilter){

@@ -1,4 +1,3 @@
-using UTILS;
 using System;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -26,7 +25,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Ten2, ComparisonOperator.Equal, Ten2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -74,7 +73,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NamSinh2, ComparisonOperator.Equal, NamSinh2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -123,7 +122,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NamMat2, ComparisonOperator.Equal, NamMat2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -172,7 +171,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.GioiTinh2, ComparisonOperator.Equal, GioiTinh2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -221,7 +220,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DaChet2, ComparisonOperator.Equal, DaChet2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -270,7 +269,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TenDanToc2, ComparisonOperator.Equal, TenDanToc2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -319,7 +318,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DiaChi2, ComparisonOperator.Equal, DiaChi2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -368,7 +367,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.VelnorixTichId21, ComparisonOperator.Equal, VelnorixTichId21));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -417,7 +416,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.VelnorixTichId22, ComparisonOperator.Equal, VelnorixTichId22));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -466,7 +465,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.LoaiGiayTo2, ComparisonOperator.Equal, LoaiGiayTo2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -515,7 +514,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.SoGiayTo2, ComparisonOperator.Equal, SoGiayTo2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;
@@ -564,7 +563,7 @@ namespace PRIRAVIA.BLL
                 var bucket = new RelationPredicateBucket();
 
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NgayCap2, ComparisonOperator.Equal, NgayCap2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DisableNguoibenh, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
                 return typedView;

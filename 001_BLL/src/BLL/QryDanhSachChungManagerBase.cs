@@ -12,7 +12,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
 
 namespace PRIRAVIA.BLL
@@ -52,7 +51,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NgayHetHan2, ComparisonOperator.Equal, NgayHetHan2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -103,7 +102,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NoiCap2, ComparisonOperator.Equal, NoiCap2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -154,7 +153,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.GhiChu2, ComparisonOperator.Equal, GhiChu2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -205,7 +204,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -256,7 +255,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.LoaiGiayChungNhanId, ComparisonOperator.Equal, LoaiGiayChungNhanId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -307,7 +306,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DotCapGiayId, ComparisonOperator.Equal, DotCapGiayId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -358,7 +357,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TinhTrangGiayChungNhan, ComparisonOperator.Equal, TinhTrangGiayChungNhan));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -409,7 +408,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.CoInMaVach, ComparisonOperator.Equal, CoInMaVach));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -460,7 +459,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.MaVach, ComparisonOperator.Equal, MaVach));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -511,7 +510,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.AnhMaVach, ComparisonOperator.Equal, AnhMaVach));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally
@@ -562,7 +561,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.SoHieuGiayChungNhan, ComparisonOperator.Equal, SoHieuGiayChungNhan));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			finally

@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 
 namespace PRIRAVIA.BLL
 {
@@ -28,7 +26,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.LoaiCapNhaId, ComparisonOperator.Equal, LoaiCapNhaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -72,7 +70,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.LoaiCongNangNhaCongTrinhId, ComparisonOperator.Equal, LoaiCongNangNhaCongTrinhId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -116,7 +114,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.LoaiKetCauId, ComparisonOperator.Equal, LoaiKetCauId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -160,7 +158,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DangKyNhaId, ComparisonOperator.Equal, DangKyNhaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -204,7 +202,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -248,7 +246,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -292,7 +290,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -336,7 +334,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -380,7 +378,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -424,7 +422,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;
@@ -468,7 +466,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(tv.GetFieldsInfo(), tv, filter, iTop, sorter, true);
             }
             return tv;

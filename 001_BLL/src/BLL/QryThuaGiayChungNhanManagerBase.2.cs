@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.DaMucDichSuDungId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DaMucDichSuDungId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -78,7 +78,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.ThuaDatId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThuaDatId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -130,7 +130,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.LoaiMucDichSuDungId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LoaiMucDichSuDungId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -182,7 +182,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.LoaiMucDichSuDungQuyHoachId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LoaiMucDichSuDungQuyHoachId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -234,7 +234,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.LoaiMucDichSuDungKiemKeId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LoaiMucDichSuDungKiemKeId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -286,7 +286,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.GiaDatId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GiaDatId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -338,7 +338,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.SoHieuToBanDo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoHieuToBanDo));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -390,7 +390,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.SoThuTuThua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoThuTuThua));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -442,7 +442,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.SoHieu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoHieu));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -494,7 +494,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.DienTich, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DienTich));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally
@@ -546,7 +546,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.DatTranhChap, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DatTranhChap));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.BStatus, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filter, iTop, sorter, true);
 			}
 			finally

@@ -12,7 +12,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.SoHoSoGoc, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoHoSoGoc));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -47,7 +47,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.SoHoSoGocCu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoHoSoGocCu));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -82,7 +82,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.NgayBatDau, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayBatDau));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -117,7 +117,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.ThoiHan, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThoiHan));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -152,7 +152,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.NgayHetHanGcn, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayHetHanGcn));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -187,7 +187,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.GhiChuTrang1, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChuTrang1));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -222,7 +222,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.GhiChuTrang2, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChuTrang2));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -257,7 +257,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.GhiChuTrang3, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChuTrang3));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -292,7 +292,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.GhiChuTrang4, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChuTrang4));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -327,7 +327,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.ThayDoiTrongQuaTrinhSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThayDoiTrongQuaTrinhSuDung));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally
@@ -362,7 +362,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.CoInSoDo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, CoInSoDo));
-				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
 			finally

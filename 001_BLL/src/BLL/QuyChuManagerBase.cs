@@ -7,9 +7,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-	using PRIRAVIA.DAL.ModelClasses;
-	using PRIRAVIA.DAL.DatasetClasses;
-	using PRIRAVIA.DALDBSpecific;
 
 	/// <summary>
 	/// Helper class for DAO handling QuyChu SelectByQuyChuId Classes
@@ -49,7 +46,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
 			myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.QuyChuId, ComparisonOperator.Equal, QuyChuId));
-			myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -107,7 +104,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -172,7 +169,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -230,7 +227,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Ten, ComparisonOperator.Equal, Ten));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -295,7 +292,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Ten, ComparisonOperator.Equal, Ten));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -353,7 +350,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -418,7 +415,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -476,7 +473,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -541,7 +538,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -599,7 +596,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.NgaySinh, ComparisonOperator.Equal, NgaySinh));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -664,7 +661,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket myBucket = new RelationPredicateBucket();
 
             myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.NgaySinh, ComparisonOperator.Equal, NgaySinh));
-            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            myBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var adapter = DataAccessAdapterFactory.CreateAdapter())
             {

@@ -41,7 +41,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -115,7 +115,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -189,7 +189,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -263,7 +263,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -337,7 +337,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -411,7 +411,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -485,7 +485,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -559,7 +559,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -633,7 +633,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -707,7 +707,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuDangKyHangMucCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+			relationPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

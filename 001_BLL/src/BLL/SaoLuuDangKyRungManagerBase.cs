@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Windows.Forms;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL;
@@ -56,7 +54,7 @@ namespace PRIRAVIA.BLL
 
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.DeNghiCuaChuDangKy, ComparisonOperator.Equal, DeNghiCuaChuDangKy));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -117,7 +115,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relPredBucket = new RelationPredicateBucket();
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.XacNhanNguonGocSuDung, ComparisonOperator.Equal, XacNhanNguonGocSuDung));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -183,7 +181,7 @@ namespace PRIRAVIA.BLL
 
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.XacNhanNguonGocSuDung, ComparisonOperator.Equal, XacNhanNguonGocSuDung));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -244,7 +242,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relPredBucket = new RelationPredicateBucket();
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.ThoiDiemBatDauSuDung, ComparisonOperator.Equal, ThoiDiemBatDauSuDung));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -310,7 +308,7 @@ namespace PRIRAVIA.BLL
 
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.ThoiDiemBatDauSuDung, ComparisonOperator.Equal, ThoiDiemBatDauSuDung));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -371,7 +369,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relPredBucket = new RelationPredicateBucket();
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TinhTrangTranhChap, ComparisonOperator.Equal, TinhTrangTranhChap));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -437,7 +435,7 @@ namespace PRIRAVIA.BLL
 
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TinhTrangTranhChap, ComparisonOperator.Equal, TinhTrangTranhChap));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -498,7 +496,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relPredBucket = new RelationPredicateBucket();
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.PhuHopQuyHoach, ComparisonOperator.Equal, PhuHopQuyHoach));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -564,7 +562,7 @@ namespace PRIRAVIA.BLL
 
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.PhuHopQuyHoach, ComparisonOperator.Equal, PhuHopQuyHoach));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -625,7 +623,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relPredBucket = new RelationPredicateBucket();
 			
 			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.NgayXacNhan, ComparisonOperator.Equal, NgayXacNhan));
-			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();

@@ -1,10 +1,8 @@
 using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.License;

@@ -42,7 +42,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -87,7 +87,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -136,7 +136,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.NgayMat, ComparisonOperator.Equal, NgayMat));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -185,7 +185,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.NgayMat, ComparisonOperator.Equal, NgayMat));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -234,7 +234,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -283,7 +283,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -332,7 +332,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -381,7 +381,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -430,7 +430,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.DanTocId, ComparisonOperator.Equal, DanTocId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -479,7 +479,7 @@ namespace PRIRAVIA.BLL{
 			// Add Filters
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuNguoiFieldIndex.DanTocId, ComparisonOperator.Equal, DanTocId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -3,7 +3,6 @@ using System;
 using SD.LLBLGen.Pro.ORMSupportClasses; 
  
 using PRIRAVIA.DAL; 
-using PRIRAVIA.DAL.Collections; 
 using PRIRAVIA.DAL.EntityClasses; 
 using PRIRAVIA.DAL.FactoryClasses; 
 using PRIRAVIA.DAL.HelperClasses;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Utils;
 namespace PRIRAVIA.BLL
 {
 	public partial class SaoLuuRungManagerBase

@@ -19,7 +19,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -50,7 +50,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false);
@@ -79,7 +79,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.NoiCap, ComparisonOperator.Equal, NoiCap));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -110,7 +110,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.NoiCap, ComparisonOperator.Equal, NoiCap));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false);
@@ -139,7 +139,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -170,7 +170,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false);
@@ -199,7 +199,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.LaThongTinCuaChuThe, ComparisonOperator.Equal, LaThongTinCuaChuThe));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -230,7 +230,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.LaThongTinCuaChuThe, ComparisonOperator.Equal, LaThongTinCuaChuThe));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false);
@@ -259,7 +259,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.LaThongTinChinh, ComparisonOperator.Equal, LaThongTinChinh));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -290,7 +290,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuThongTinBoSungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.LaThongTinChinh, ComparisonOperator.Equal, LaThongTinChinh));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false);

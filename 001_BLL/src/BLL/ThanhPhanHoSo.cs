@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add filter expressions to the filter
             filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             // Use the DataAccessAdapterFactory to build a data access adapter 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -62,7 +62,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			// Add filter expressions to the filter
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Use the DataAccessAdapterFactory to build a data access adapter 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -102,7 +102,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add filter expressions to the filter
             filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             // Use the DataAccessAdapterFactory to build a data access adapter 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -138,7 +138,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection col = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             // Use the DataAccessAdapterFactory to build a data access adapter 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -179,7 +179,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add filter expressions to the filter
             filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             // Use the DataAccessAdapterFactory to build a data access adapter 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -215,7 +215,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection col = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             // Use the DataAccessAdapterFactory to build a data access adapter 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -256,7 +256,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add filter expressions to the filter
             filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             // Use the DataAccessAdapterFactory to build a data access adapter 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -292,7 +292,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection col = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             // Use the DataAccessAdapterFactory to build a data access adapter 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -333,7 +333,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add filter expressions to the filter
             filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             // Use the DataAccessAdapterFactory to build a data access adapter 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -369,7 +369,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection col = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             // Use the DataAccessAdapterFactory to build a data access adapter 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();

@@ -10,7 +10,7 @@ namespace PRIRAVIA.BLL
 	/// <summary>
 	/// BLL Class for performing CRUD operations on the ThanhPhanHoSo table.
 	/// </summary>
-	public class ThanhPhanHoSoManagerBase
+	public partial class ThanhPhanHoSoManagerBase
 	{
 		#region Custom Methods
 

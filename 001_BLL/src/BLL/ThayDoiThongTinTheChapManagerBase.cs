@@ -1,5 +1,4 @@
 using System;
-using SD.LLBLGen.Pro.DBSpecificCreator;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;

@@ -10,7 +10,7 @@ using PRIRAVIA.DAL.EntityClasses;
 
 namespace PRIRAVIA.BLL
 {
-	public class ThongTinChuongTrinhDatManagerBase
+	public partial class ThongTinChuongTrinhDatManagerBase
 	{
 	    static public bool CheckDataAvailable(int iID, string strColumnName, object objValue)
 		{

@@ -124,7 +124,7 @@ string NguonGocHinhThanh)
 			int iRowsAffected = 0;
 			RelationPredicateBucket MyRelationPredicateBucket = new RelationPredicateBucket();
 			// Add the new Predicate in the bucket.
-			MyRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.NguonGocHinhthanh, ComparisonOperator.Equal, NguonGocHinhThanh));
+			MyRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				iRowsAffected = adapter.DeleteEntitiesDirectly("ThuaDatEntity", MyRelationPredicateBucket);
@@ -143,7 +143,7 @@ string ThoiDiemHinhThanh)
 			int iRowsAffected = 0;
 			RelationPredicateBucket MyRelationPredicateBucket = new RelationPredicateBucket();
 			// Add the new Predicate in the bucket.
-			MyRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.ThoiDiemHinhthanh, ComparisonOperator.Equal, ThoiDiemHinhThanh));
+			MyRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.ThoiDiemHinhThanh, ComparisonOperator.Equal, ThoiDiemHinhThanh));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				iRowsAffected = adapter.DeleteEntitiesDirectly("ThuaDatEntity", MyRelationPredicateBucket);

@@ -7,7 +7,7 @@ namespace PRIRAVIA.BLL
 	/// <summary>
 	/// Business class for working with the TrangSoDiaChinhEntity and any related entites. 
 	/// </summary>
-	public class  TrangSoDiaChinhManagerBase
+	public partial class  TrangSoDiaChinhManagerBase
 	{
 
 

@@ -9,6 +9,7 @@ using PRIRAVIA.DAL.EntityClasses;
 
 using PRIRAVIA.Utils;
 using PRIRAVIA.GlobalVariables;
+using Main = PRIRAVIA.GlobalVariables.Main;
 
 namespace PRIRAVIA.BLL
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using PRIRAVIA.License;
-using Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;

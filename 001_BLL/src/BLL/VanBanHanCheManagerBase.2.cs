@@ -4,9 +4,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 namespace PRIRAVIA.BLL
 {

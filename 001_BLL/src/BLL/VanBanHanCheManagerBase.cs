@@ -20,7 +20,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, relationPredicateBucket, iTop, sorter,false);
 			return dataTable;
@@ -66,7 +66,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(collection, relationPredicateBucket, iTop, sorter);
 			return collection;
@@ -95,7 +95,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, relationPredicateBucket, iTop, sorter,false);
 			return dataTable;
@@ -140,8 +140,8 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return null;
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NguoiSua, ComparisonOperator.Equal, NguoiSuaId));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(collection, relationPredicateBucket, iTop, sorter);
 			return collection;
@@ -169,8 +169,8 @@ namespace PRIRAVIA.BLL
             System.Data.DataTable dataTable = new System.Data.DataTable();
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NguoiSua, ComparisonOperator.Equal, NguoiSuaId));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, relationPredicateBucket, iTop, sorter,false);
 			return dataTable;
@@ -216,7 +216,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(collection, relationPredicateBucket, iTop, sorter);
 			return collection;
@@ -245,7 +245,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, relationPredicateBucket, iTop, sorter,false);
 			return dataTable;
@@ -291,7 +291,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(collection, relationPredicateBucket, iTop, sorter);
 			return collection;
@@ -320,7 +320,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, relationPredicateBucket, iTop, sorter,false);
 			return dataTable;
@@ -366,7 +366,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NoiDungKhac, ComparisonOperator.Equal, NoiDungKhac));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(collection, relationPredicateBucket, iTop, sorter);
 			return collection;
@@ -387,6 +387,19 @@ namespace PRIRAVIA.BLL
         public static System.Data.DataTable SelectByNoiDungKhacRDT(String NoiDungKhac, int iTop, SortExpression sorter)
 		{
             return SelectByNoiDungKhacRDT(NoiDungKhac, iTop, sorter, true);
+		}
+
+        public static System.Data.DataTable SelectByNoiDungKhacRDT(String NoiDungKhac, int iTop, SortExpression sorter, bool bStatus)
+		{
+            if (!License.Main.CheckLicense()) return null;
+            System.Data.DataTable dataTable = new System.Data.DataTable();
+            EntityCollection collection = new EntityCollection(new VanBanHanCheEntityFactory());
+            RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NoiDungKhac, ComparisonOperator.Equal, NoiDungKhac));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, relationPredicateBucket, iTop, sorter,false);
+			return dataTable;
 		}
 
 		#endregion

@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.SoVanBan == SoVanBan);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(collectionToFill, filterBucket, iTop, sorter);
@@ -81,7 +81,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.SoVanBan == SoVanBan);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList(collectionToFill.EntityFactoryToUse.CreateFields(), dtToFill, filterBucket, iTop, sorter, false);
@@ -135,7 +135,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.NgayBanHanh == NgayBanHanh);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(collectionToFill, filterBucket, iTop, sorter);
@@ -190,7 +190,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.NgayBanHanh == NgayBanHanh);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList(collectionToFill.EntityFactoryToUse.CreateFields(), dtToFill, filterBucket, iTop, sorter, false);
@@ -244,7 +244,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.CoQuanBanHanh == CoQuanBanHanh);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(collectionToFill, filterBucket, iTop, sorter);
@@ -299,7 +299,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.CoQuanBanHanh == CoQuanBanHanh);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList(collectionToFill.EntityFactoryToUse.CreateFields(), dtToFill, filterBucket, iTop, sorter, false);
@@ -353,7 +353,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.SoBanChinh == SoBanChinh);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(collectionToFill, filterBucket, iTop, sorter);
@@ -408,7 +408,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.SoBanChinh == SoBanChinh);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList(collectionToFill.EntityFactoryToUse.CreateFields(), dtToFill, filterBucket, iTop, sorter, false);
@@ -462,7 +462,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.SoBanSao == SoBanSao);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(collectionToFill, filterBucket, iTop, sorter);
@@ -517,7 +517,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToFill = new EntityCollection( new VanBanPhapLyEntityFactory() );
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.SoBanSao == SoBanSao);
-			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.bStatus == bStatus);
+			filterBucket.PredicateExpression.Add(VanBanPhapLyFields.TrangThai == bStatus);
 			
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList(collectionToFill.EntityFactoryToUse.CreateFields(), dtToFill, filterBucket, iTop, sorter, false);

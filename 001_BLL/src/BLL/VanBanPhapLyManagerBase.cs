@@ -5,8 +5,6 @@ using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using System.Windows.Forms;
-using Utils.MsgBox;
-using Utils;
 using PRIRAVIA;
 
 namespace PRIRAVIA.BLL

@@ -2,17 +2,13 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 using PRIRAVIA.Utils;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.TypedListDAO;
-using PRIRAVIA.DAL.TypedViewDAO;
-using PRIRAVIA.DAL.DaoClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace PRIRAVIA.BLL
@@ -32,7 +28,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.NamSinh2 == NamSinh2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -70,7 +66,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.NamMat2 == NamMat2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -108,7 +104,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.GioiTinh2 == GioiTinh2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -146,7 +142,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.DaChet2 == DaChet2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -184,7 +180,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TenDanToc2 == TenDanToc2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -222,7 +218,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.DiaChi2 == DiaChi2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -260,7 +256,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.VelnorixTichId21 == VelnorixTichId21);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -298,7 +294,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ThongTinBoSungId2 == ThongTinBoSungId2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -336,7 +332,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.LoaiGiayTo2 == LoaiGiayTo2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -374,7 +370,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.SoGiayTo2 == SoGiayTo2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();
@@ -412,7 +408,7 @@ namespace PRIRAVIA.BLL
 			try{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.NgayCap2 == NgayCap2);
-				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.ST == bStatus);
+				filterBucket.PredicateExpression.Add(QryNhaGiayChungNhanFields.TrangThai == bStatus);
 				Adapter.FetchTypedView(dao.GetFieldsInfo(), dao, filterBucket, iTop, sorter, true);
 			}finally{
 				if (Adapter != null) Adapter.Dispose();

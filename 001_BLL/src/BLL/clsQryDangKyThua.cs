@@ -6,7 +6,6 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using GlobalVariables;
 using PRIRAVIA.License;
 
 ///<summary>

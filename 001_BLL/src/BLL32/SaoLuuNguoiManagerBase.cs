@@ -3,7 +3,6 @@ using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using Utils;
 
 namespace PRIRAVIA.BLL
 {

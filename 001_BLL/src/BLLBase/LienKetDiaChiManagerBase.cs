@@ -6,7 +6,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.License;
@@ -32,7 +31,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -78,7 +77,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -123,7 +122,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -169,7 +168,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -214,7 +213,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.ChungCuId, ComparisonOperator.Equal, ChungCuId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -260,7 +259,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.ChungCuId, ComparisonOperator.Equal, ChungCuId));
-		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -305,7 +304,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.LaDiaChiCu, ComparisonOperator.Equal, LaDiaChiCu));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -351,7 +350,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.LaDiaChiCu, ComparisonOperator.Equal, LaDiaChiCu));
-		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -396,7 +395,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -442,7 +441,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 
@@ -487,7 +486,7 @@ namespace PRIRAVIA.BLL
 
 		bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 
 		try 

@@ -23,7 +23,7 @@ namespace PRIRAVIA.BLL
 			// to filter the elements resulting from the fetch operation.
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSanPhu, ComparisonOperator.Equal, DienTichSanPhu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			// Call DataAccessAdapter.FetchTypedList()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -58,7 +58,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			//Call DataAccessAdapter.FetchEntityCollection()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -94,7 +94,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			//Call DataAccessAdapter.FetchTypedList()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -129,7 +129,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSuDung, ComparisonOperator.Equal, DienTichSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			//Call DataAccessAdapter.FetchEntityCollection()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -165,7 +165,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSuDung, ComparisonOperator.Equal, DienTichSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			//Call DataAccessAdapter.FetchTypedList()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -200,7 +200,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSoHuuRieng, ComparisonOperator.Equal, DienTichSoHuuRieng));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			//Call DataAccessAdapter.FetchEntityCollection()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -236,7 +236,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSoHuuRieng, ComparisonOperator.Equal, DienTichSoHuuRieng));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			//Call DataAccessAdapter.FetchTypedList()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -271,7 +271,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSoHuuChung, ComparisonOperator.Equal, DienTichSoHuuChung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			//Call DataAccessAdapter.FetchEntityCollection()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -307,7 +307,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSoHuuChung, ComparisonOperator.Equal, DienTichSoHuuChung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			//Call DataAccessAdapter.FetchTypedList()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -342,7 +342,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter  = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.xStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			//Call DataAccessAdapter.FetchEntityCollection()
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

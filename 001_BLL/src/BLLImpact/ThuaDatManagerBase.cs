@@ -6,10 +6,7 @@ using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using TNS = PRIRAVIA.GlobalVariables.TableNames; //TABLE NAMES
-using AN = PRIRAVIA.GlobalVariables.AttributeNames; //COLUMN NAMES
 using PRIRAVIA.GlobalVariables;
-using PRIRAVIA.DALDBSpecific;
 
 namespace PRIRAVIA.BLL
 {	 

@@ -8,7 +8,6 @@ using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 namespace PRIRAVIA.BLL
 {
 	public partial class ThuaDatManagerBase
@@ -28,7 +27,7 @@ namespace PRIRAVIA.BLL
             EntityCollection _entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
             _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.ThoiDiemHinhThanh, ComparisonOperator.Equal , ThoiDiemHinhThanh));
-            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _dataAccessAdapter.FetchTypedList(_entityCollectionToBeFilled.EntityFactoryToUse.CreateFields(), _newDataTable, _relationPredicateBucket, iTop, sorter, false);	
@@ -73,7 +72,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoHieuToBanDoGoc, ComparisonOperator.Equal , SoHieuToBanDoGoc));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(entityCollectionToBeFilled, relationPredicateBucket, iTop, sorter);		
@@ -121,7 +120,7 @@ namespace PRIRAVIA.BLL
             EntityCollection _entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
             _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoHieuToBanDoGoc, ComparisonOperator.Equal , SoHieuToBanDoGoc));
-            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _dataAccessAdapter.FetchTypedList(_entityCollectionToBeFilled.EntityFactoryToUse.CreateFields(), _newDataTable, _relationPredicateBucket, iTop, sorter, false);	
@@ -166,7 +165,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.ChuaPrirevexDat, ComparisonOperator.Equal , ChuaPrirevexDat));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(entityCollectionToBeFilled, relationPredicateBucket, iTop, sorter);		
@@ -214,7 +213,7 @@ namespace PRIRAVIA.BLL
             EntityCollection _entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
             _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.ChuaPrirevexDat, ComparisonOperator.Equal , ChuaPrirevexDat));
-            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _dataAccessAdapter.FetchTypedList(_entityCollectionToBeFilled.EntityFactoryToUse.CreateFields(), _newDataTable, _relationPredicateBucket, iTop, sorter, false);	
@@ -259,7 +258,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Uid, ComparisonOperator.Equal , Uid));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(entityCollectionToBeFilled, relationPredicateBucket, iTop, sorter);		
@@ -307,7 +306,7 @@ namespace PRIRAVIA.BLL
             EntityCollection _entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
             _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Uid, ComparisonOperator.Equal , Uid));
-            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _dataAccessAdapter.FetchTypedList(_entityCollectionToBeFilled.EntityFactoryToUse.CreateFields(), _newDataTable, _relationPredicateBucket, iTop, sorter, false);	
@@ -353,7 +352,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Oid, ComparisonOperator.Equal , Oid));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(entityCollectionToBeFilled, relationPredicateBucket, iTop, sorter);		
@@ -401,7 +400,7 @@ namespace PRIRAVIA.BLL
             EntityCollection _entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
             _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Oid, ComparisonOperator.Equal , Oid));
-            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _dataAccessAdapter.FetchTypedList(_entityCollectionToBeFilled.EntityFactoryToUse.CreateFields(), _newDataTable, _relationPredicateBucket, iTop, sorter, false);	
@@ -446,7 +445,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollectionToBeFilled = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThuaDatEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.NguoiSuaId, ComparisonOperator.Equal , NguoiSuaId));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 dataAccessAdapter.FetchEntityCollection(entityCollectionToBeFilled, relationPredicateBucket, iTop, sorter);		

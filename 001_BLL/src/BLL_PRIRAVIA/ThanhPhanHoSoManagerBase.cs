@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entCollection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entCollection.EntityFactoryToUse.CreateFields(), _tb, bucket, iTop, sorter, false);
@@ -84,7 +84,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entCollection, bucket, iTop, sorter);
@@ -136,7 +136,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entCollection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entCollection.EntityFactoryToUse.CreateFields(), _tb, bucket, iTop, sorter, false);
@@ -186,7 +186,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entCollection, bucket, iTop, sorter);
@@ -238,7 +238,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entCollection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entCollection.EntityFactoryToUse.CreateFields(), _tb, bucket, iTop, sorter, false);
@@ -288,7 +288,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entCollection, bucket, iTop, sorter);
@@ -340,7 +340,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entCollection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entCollection.EntityFactoryToUse.CreateFields(), _tb, bucket, iTop, sorter, false);
@@ -390,7 +390,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.ThanhPhanTruocBienDong, ComparisonOperator.Equal, ThanhPhanTruocBienDong));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entCollection, bucket, iTop, sorter);
@@ -442,7 +442,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entCollection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.ThanhPhanTruocBienDong, ComparisonOperator.Equal, ThanhPhanTruocBienDong));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entCollection.EntityFactoryToUse.CreateFields(), _tb, bucket, iTop, sorter, false);
@@ -492,7 +492,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThanhPhanHoSoFieldIndex.DaThucHienBienDong, ComparisonOperator.Equal, DaThucHienBienDong));
-			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entCollection, bucket, iTop, sorter);

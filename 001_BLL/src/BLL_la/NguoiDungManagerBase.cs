@@ -41,7 +41,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.ChucVuId, ComparisonOperator.Equal, ChucVuId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -71,7 +71,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.ChucVuId, ComparisonOperator.Equal, ChucVuId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -104,7 +104,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TenDangNhap, ComparisonOperator.Equal, TenDangNhap));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -134,7 +134,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TenDangNhap, ComparisonOperator.Equal, TenDangNhap));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -167,7 +167,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.MatKhau, ComparisonOperator.Equal, MatKhau));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -197,7 +197,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.MatKhau, ComparisonOperator.Equal, MatKhau));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -230,7 +230,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.HoTenNguoiDung, ComparisonOperator.Equal, HoTenNguoiDung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -260,7 +260,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.HoTenNguoiDung, ComparisonOperator.Equal, HoTenNguoiDung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -293,7 +293,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -323,7 +323,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);

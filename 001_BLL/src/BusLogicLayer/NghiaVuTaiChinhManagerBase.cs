@@ -52,8 +52,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiam, ComparisonOperator.Equal, (object)LoaiCheDoMienGiamd));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd, ComparisonOperator.Equal, (object)LoaiCheDoMienGiamd));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -120,8 +120,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiam, ComparisonOperator.Equal, (object)LoaiCheDoMienGiamd));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd, ComparisonOperator.Equal, (object)LoaiCheDoMienGiamd));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -187,7 +187,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TongSoTien, ComparisonOperator.Equal, (object)TongSoTien));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -255,7 +255,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TongSoTien, ComparisonOperator.Equal, (object)TongSoTien));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -321,7 +321,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.MucMienGiam, ComparisonOperator.Equal, (object)MucMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -389,7 +389,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.MucMienGiam, ComparisonOperator.Equal, (object)MucMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -455,7 +455,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayBatDauMienGiam, ComparisonOperator.Equal, (object)NgayBatDauMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -523,7 +523,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayBatDauMienGiam, ComparisonOperator.Equal, (object)NgayBatDauMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -589,7 +589,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayHetMienGiam, ComparisonOperator.Equal, (object)NgayHetMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -657,7 +657,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayHetMienGiam, ComparisonOperator.Equal, (object)NgayHetMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -1,12 +1,6 @@
 using System;
 using System.IO;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.FactoryClasses;
-using DAL.EntityClasses;
-using DAL.FactoryClasses;
-using DAL.TypedListClasses;
-using DAL.HelperClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.HelperClasses;
 using System.Windows.Forms;
 
 namespace PRIRAVIA.BLL

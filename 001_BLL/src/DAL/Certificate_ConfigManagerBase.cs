@@ -6,6 +6,7 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.Utils;
 namespace PRIRAVIA.BLL
@@ -22,7 +23,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Y2, ComparisonOperator.Equal, Y2));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -50,7 +51,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Y2, ComparisonOperator.Equal, Y2));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -65,7 +66,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.ColorPreview, ComparisonOperator.Equal, ColorPreview));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -105,7 +106,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.ColorPreview, ComparisonOperator.Equal, ColorPreview));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -120,7 +121,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.ColorPrint, ComparisonOperator.Equal, ColorPrint));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -160,7 +161,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.ColorPrint, ComparisonOperator.Equal, ColorPrint));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -175,7 +176,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Style, ComparisonOperator.Equal, Style));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -215,7 +216,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Style, ComparisonOperator.Equal, Style));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -230,7 +231,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.ShapeStyle, ComparisonOperator.Equal, ShapeStyle));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -270,7 +271,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.ShapeStyle, ComparisonOperator.Equal, ShapeStyle));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -285,7 +286,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Doctype, ComparisonOperator.Equal, Doctype));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);

@@ -3,12 +3,8 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.StoredProcedureSchema;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.SharedComponents;
-using SD.LLBLGen.Pro.ORMSupportClasses.Validators;
 
 namespace PRIRAVIA.BLL
 {
@@ -30,7 +26,7 @@ namespace PRIRAVIA.BLL
 		RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.QuyChuId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, QuyChuId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		try 
 		{
@@ -97,7 +93,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.LoaiDoiTuongId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LoaiDoiTuongId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -153,7 +149,7 @@ namespace PRIRAVIA.BLL
 		RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.LoaiDoiTuongId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LoaiDoiTuongId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		try 
 		{
@@ -220,7 +216,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.XaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, XaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -276,7 +272,7 @@ namespace PRIRAVIA.BLL
 		RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.XaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, XaId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		try 
 		{
@@ -343,7 +339,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.VelnorixTichId11, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, VelnorixTichId11));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -399,7 +395,7 @@ namespace PRIRAVIA.BLL
 		RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.VelnorixTichId11, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, VelnorixTichId11));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		try 
 		{
@@ -466,7 +462,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.VelnorixTichId12, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, VelnorixTichId12));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -522,7 +518,7 @@ namespace PRIRAVIA.BLL
 		RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.VelnorixTichId12, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, VelnorixTichId12));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		try 
 		{
@@ -589,7 +585,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoTen, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HoTen));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -645,7 +641,7 @@ namespace PRIRAVIA.BLL
 		RelationPredicateBucket bucket=new RelationPredicateBucket();
 
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoTen, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HoTen));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		try 
 		{

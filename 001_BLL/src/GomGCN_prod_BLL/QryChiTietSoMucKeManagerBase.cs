@@ -60,7 +60,7 @@ namespace PRIRAVIA.BLL
 	
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				return SelectAll(iTop,sorter, filter);
             }
@@ -75,7 +75,7 @@ namespace PRIRAVIA.BLL
                 {
                     return null;
                 }
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 return SelectAll(iTop, sorter, filter);
             } 
 		
@@ -156,7 +156,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
@@ -220,7 +220,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TenChuSuDung, ComparisonOperator.Equal, TenChuSuDung));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -283,7 +283,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -346,7 +346,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.MucDichSungTrenGiay, ComparisonOperator.Equal, MucDichSungTrenGiay));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -410,7 +410,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.MucDichSudungQuyHoach, ComparisonOperator.Equal, MucDichSudungQuyHoach));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -474,7 +474,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.MucDichSuDungChiTiet, ComparisonOperator.Equal, MucDichSuDungChiTiet));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -538,7 +538,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.MucDichSuDungKiemKe, ComparisonOperator.Equal, MucDichSuDungKiemKe));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -601,7 +601,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -664,7 +664,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -728,7 +728,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TenLoaiDoiTuong, ComparisonOperator.Equal, TenLoaiDoiTuong));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -791,7 +791,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangSo, ComparisonOperator.Equal, TrangSo));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -855,7 +855,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.QuyenSo, ComparisonOperator.Equal, QuyenSo));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }
@@ -918,7 +918,7 @@ namespace PRIRAVIA.BLL
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                     adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
                 }

@@ -6,17 +6,12 @@ using System.Web;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.DQE.SqlServer;
-using SD.LLBLGen.Pro.LinqSupportClasses;
 using System.Linq.Expressions;
 
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DALDBSpecific;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.LinqSupportClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using GlobalVariable;
 
 
 namespace PRIRAVIA.BLL

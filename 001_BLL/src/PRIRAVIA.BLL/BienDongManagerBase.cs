@@ -21,8 +21,8 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket oFilter = new RelationPredicateBucket();
 			
 			//Where
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TinhTrangRDT, ComparisonOperator.Equal, TinhTrang));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TinhTrang, ComparisonOperator.Equal, TinhTrang));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchTypedList(oCollection.EntityFactoryToUse.CreateFields(), oTemp, oFilter, iTop, sorter,false);
@@ -58,7 +58,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchEntityCollection(oCollection, oFilter, iTop, sorter);
@@ -89,7 +89,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchTypedList(oCollection.EntityFactoryToUse.CreateFields(), oTemp, oFilter, iTop, sorter,false);
@@ -125,7 +125,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchEntityCollection(oCollection, oFilter, iTop, sorter);
@@ -156,7 +156,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchTypedList(oCollection.EntityFactoryToUse.CreateFields(), oTemp, oFilter, iTop, sorter,false);
@@ -192,7 +192,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchEntityCollection(oCollection, oFilter, iTop, sorter);
@@ -223,7 +223,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchTypedList(oCollection.EntityFactoryToUse.CreateFields(), oTemp, oFilter, iTop, sorter,false);
@@ -259,7 +259,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchEntityCollection(oCollection, oFilter, iTop, sorter);
@@ -290,7 +290,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchTypedList(oCollection.EntityFactoryToUse.CreateFields(), oTemp, oFilter, iTop, sorter,false);
@@ -326,7 +326,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchEntityCollection(oCollection, oFilter, iTop, sorter);
@@ -357,7 +357,7 @@ namespace PRIRAVIA.BLL
 
 			//Where
             oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            oFilter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter())
 				oAdapter.FetchTypedList(oCollection.EntityFactoryToUse.CreateFields(), oTemp, oFilter, iTop, sorter,false);

@@ -4,7 +4,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.GlobalVariables;
 
@@ -29,7 +28,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.HoGiaDinh,
                 ComparisonOperator.Equal, HoGiaDinh));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -66,7 +65,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.InHoOngBa,
                 ComparisonOperator.Equal, InHoOngBa));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -106,7 +105,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.InHoOngBa,
                 ComparisonOperator.Equal, InHoOngBa));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -146,7 +145,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.VelnorixTichId21,
                 ComparisonOperator.Equal, VelnorixTichId21));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -188,7 +187,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.VelnorixTichId21,
                 ComparisonOperator.Equal, VelnorixTichId21));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -228,7 +227,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.VelnorixTichId22,
                 ComparisonOperator.Equal, VelnorixTichId22));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -270,7 +269,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.VelnorixTichId22,
                 ComparisonOperator.Equal, VelnorixTichId22));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -308,7 +307,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.HoTen2,
                 ComparisonOperator.Equal, HoTen2));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -348,7 +347,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.HoTen2,
                 ComparisonOperator.Equal, HoTen2));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -386,7 +385,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.Ten2,
                 ComparisonOperator.Equal, Ten2));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())
@@ -426,7 +425,7 @@ namespace PRIRAVIA.BLL
                 PredicateFactory.CompareValue(NguoiFieldIndex.Ten2,
                 ComparisonOperator.Equal, Ten2));
             filter.PredicateExpression.Add(
-                PredicateFactory.CompareValue(NguoiFieldIndex.Status,
+                PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai,
                 ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase ada = DataAccessAdapterFactory.CreateAdapter())

@@ -4,8 +4,6 @@ using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
 
 namespace PRIRAVIA.BLL
@@ -41,7 +39,7 @@ namespace PRIRAVIA.BLL
         if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 
         RelationPredicateBucket filter = new RelationPredicateBucket();
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		return SelectAll(iTop, sorter,filter);
 	}
 
@@ -50,7 +48,7 @@ namespace PRIRAVIA.BLL
     {
         if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         return SelectAll(iTop, sorter, filter);
     }
 
@@ -100,7 +98,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;
@@ -138,7 +136,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;
@@ -176,7 +174,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;
@@ -214,7 +212,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;
@@ -252,7 +250,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.ChungCuId, ComparisonOperator.Equal, ChungCuId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;
@@ -290,7 +288,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NhaRiengLe, ComparisonOperator.Equal, NhaRiengLe));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;
@@ -328,7 +326,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TenDuong, ComparisonOperator.Equal, TenDuong));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;
@@ -366,7 +364,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;
@@ -404,7 +402,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;
@@ -442,7 +440,7 @@ namespace PRIRAVIA.BLL
         {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DienTichSanPhu, ComparisonOperator.Equal, DienTichSanPhu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
         }
         return typedView;

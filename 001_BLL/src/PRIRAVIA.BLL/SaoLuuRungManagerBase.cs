@@ -16,7 +16,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.SaoLuuRungId, ComparisonOperator.Equal, SaoLuuRungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -52,7 +52,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -89,7 +89,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -125,7 +125,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.LoaiRungId, ComparisonOperator.Equal, LoaiRungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -162,7 +162,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.LoaiRungId, ComparisonOperator.Equal, LoaiRungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -198,7 +198,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.LoaiNguonGocRungId, ComparisonOperator.Equal, LoaiNguonGocRungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -235,7 +235,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.LoaiNguonGocRungId, ComparisonOperator.Equal, LoaiNguonGocRungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -271,7 +271,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.LoaiMucDichSuDungRungId, ComparisonOperator.Equal, LoaiMucDichSuDungRungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -308,7 +308,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.LoaiMucDichSuDungRungId, ComparisonOperator.Equal, LoaiMucDichSuDungRungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -344,7 +344,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.ChuSoHuuId, ComparisonOperator.Equal, ChuSoHuuId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

@@ -21,7 +21,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.ThayDoiThongTinHopDong, ComparisonOperator.Equal, ThayDoiThongTinHopDong));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -59,7 +59,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.NoiDungCu, ComparisonOperator.Equal, NoiDungCu));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -96,7 +96,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.NoiDungCu, ComparisonOperator.Equal, NoiDungCu));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -135,7 +135,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.NoiDungMoi, ComparisonOperator.Equal, NoiDungMoi));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -172,7 +172,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.NoiDungMoi, ComparisonOperator.Equal, NoiDungMoi));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -211,7 +211,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.ThoiDiemBienDong, ComparisonOperator.Equal, ThoiDiemBienDong));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -248,7 +248,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.ThoiDiemBienDong, ComparisonOperator.Equal, ThoiDiemBienDong));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -287,7 +287,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.NgayBienDong, ComparisonOperator.Equal, NgayBienDong));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -324,7 +324,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.NgayBienDong, ComparisonOperator.Equal, NgayBienDong));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -363,7 +363,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 
 			predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.QuyenSo, ComparisonOperator.Equal, QuyenSo));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -16,7 +16,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -43,7 +43,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -72,7 +72,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -128,7 +128,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -155,7 +155,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -184,7 +184,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -211,7 +211,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -240,7 +240,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -267,7 +267,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new ChiTietSoCapGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
             try {
                 da.FetchEntityCollection(collection, bucket, iTop, sorter);

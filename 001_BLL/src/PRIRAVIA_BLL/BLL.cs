@@ -16,7 +16,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Max(NguoiId) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -38,7 +38,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Min(NguoiId) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -60,7 +60,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Max(Oid) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -82,7 +82,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Min(Oid) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -104,7 +104,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Max(NguoiSuaId) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -126,7 +126,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Min(NguoiSuaId) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -148,7 +148,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Max(SaoLuuId) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -170,7 +170,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Min(SaoLuuId) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -192,7 +192,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Max(DonViChinhSua) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -214,7 +214,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT Min(DonViChinhSua) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -237,7 +237,7 @@ namespace PRIRAVIA.BLL
             String sql = "SELECT COUNT(*) FROM SaoLuuThongTinBoSung";
             if (!strFilter.Equals(""))
                 sql += " WHERE " + strFilter;
-            DataTable dt = PRIRAVIA.DAL.DataAccessAdapterFactory.ExcuteSelect(sql);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(sql);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)

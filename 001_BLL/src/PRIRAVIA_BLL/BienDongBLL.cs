@@ -27,7 +27,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NoiCapGpxd,ComparisonOperator.Equal, NoiCapGpxd));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 
@@ -79,7 +79,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NoiCapGpxd,ComparisonOperator.Equal, NoiCapGpxd));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 
@@ -130,7 +130,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoBienBanHoanCong,ComparisonOperator.Equal, SoBienBanHoanCong));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 
@@ -182,7 +182,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoBienBanHoanCong,ComparisonOperator.Equal, SoBienBanHoanCong));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 
@@ -233,7 +233,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayBienBanHoanCong,ComparisonOperator.Equal, NgayBienBanHoanCong));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 
@@ -285,7 +285,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayBienBanHoanCong,ComparisonOperator.Equal, NgayBienBanHoanCong));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 
@@ -336,7 +336,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoQdviPham,ComparisonOperator.Equal, SoQdviPham));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 
@@ -388,7 +388,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoQdviPham,ComparisonOperator.Equal, SoQdviPham));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 
@@ -439,7 +439,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayQdviPham,ComparisonOperator.Equal, NgayQdviPham));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
  
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 
@@ -491,7 +491,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 					
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayQdviPham,ComparisonOperator.Equal, NgayQdviPham));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
  
 			DataAccessAdapterBase temp = DataAccessAdapterFactory.CreateAdapter();
 

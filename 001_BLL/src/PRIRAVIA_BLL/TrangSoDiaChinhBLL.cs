@@ -27,7 +27,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.NguoiId == NguoiId);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -62,7 +62,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.NguoiId == NguoiId);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -96,7 +96,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.HoTen == HoTen);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -131,7 +131,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.HoTen == HoTen);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -165,7 +165,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.Ten == Ten);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -200,7 +200,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.Ten == Ten);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -234,7 +234,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.HoDem == HoDem);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -269,7 +269,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.HoDem == HoDem);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -303,7 +303,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.DongSuDung == DongSuDung);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -338,7 +338,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.DongSuDung == DongSuDung);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -372,7 +372,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(TrangSoDiaChinhFields.NoiDung == NoiDung);
-            filter.PredicateExpression.Add(TrangSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(TrangSoDiaChinhFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

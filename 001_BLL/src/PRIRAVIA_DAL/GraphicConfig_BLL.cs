@@ -16,7 +16,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.ActiveLayers, ComparisonOperator.Equal, ActiveLayers));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -46,7 +46,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Shape, ComparisonOperator.Equal, Shape));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -78,7 +78,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Shape, ComparisonOperator.Equal, Shape));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -109,7 +109,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Scale, ComparisonOperator.Equal, Scale));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -141,7 +141,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Scale, ComparisonOperator.Equal, Scale));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -172,7 +172,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.XMin, ComparisonOperator.Equal, XMin));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -204,7 +204,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.XMin, ComparisonOperator.Equal, XMin));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -235,7 +235,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.YMin, ComparisonOperator.Equal, YMin));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -267,7 +267,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.YMin, ComparisonOperator.Equal, YMin));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -298,7 +298,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.XMax, ComparisonOperator.Equal, XMax));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -330,7 +330,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket pbRelation = new RelationPredicateBucket();
             pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.XMax, ComparisonOperator.Equal, XMax));
-            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            pbRelation.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -24,7 +23,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -55,7 +54,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -84,7 +83,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TenQuyTrinh, ComparisonOperator.Equal, TenQuyTrinh));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -114,7 +113,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TenQuyTrinh, ComparisonOperator.Equal, TenQuyTrinh));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -143,7 +142,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.NgayNhan, ComparisonOperator.Equal, NgayNhan));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -173,7 +172,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.NgayNhan, ComparisonOperator.Equal, NgayNhan));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -202,7 +201,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.NgayHenTra, ComparisonOperator.Equal, NgayHenTra));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -232,7 +231,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.NgayHenTra, ComparisonOperator.Equal, NgayHenTra));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -261,7 +260,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TenChu, ComparisonOperator.Equal, TenChu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -291,7 +290,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HoSoDongBoEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TenChu, ComparisonOperator.Equal, TenChu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);

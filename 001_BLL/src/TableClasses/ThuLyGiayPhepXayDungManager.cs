@@ -36,9 +36,9 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.QuanHeRanhGioiSuDungDat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, QuanHeRanhGioiSuDungDat));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
@@ -100,10 +100,10 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TyLeSanBai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, TyLeSanBai));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}
@@ -174,9 +174,9 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TyLeSanBai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, TyLeSanBai));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
@@ -242,10 +242,10 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.KienTrucSuThietKe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, KienTrucSuThietKe));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}
@@ -316,9 +316,9 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.KienTrucSuThietKe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, KienTrucSuThietKe));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
@@ -380,10 +380,10 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.ThamDinhBanVe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThamDinhBanVe));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}
@@ -454,9 +454,9 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.ThamDinhBanVe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThamDinhBanVe));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
@@ -522,10 +522,10 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.HanhLangKyThuatBanVe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HanhLangKyThuatBanVe));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}
@@ -596,9 +596,9 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.HanhLangKyThuatBanVe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HanhLangKyThuatBanVe));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
@@ -660,10 +660,10 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetBanVe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NhanXetBanVe));
-filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
 
-			using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
 			}

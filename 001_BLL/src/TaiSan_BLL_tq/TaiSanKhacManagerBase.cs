@@ -3,12 +3,8 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data.SqlClient;
-using DALLib;
-using DAL.EntityClasses;
 namespace PRIRAVIA.BLL
 {
 	public partial class TaiSanKhacManagerBase
@@ -26,7 +22,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.MucDich, ComparisonOperator.Equal, MucDich));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -73,7 +69,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.DacDiem, ComparisonOperator.Equal, DacDiem));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 
@@ -121,7 +117,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.DacDiem, ComparisonOperator.Equal, DacDiem));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 
@@ -177,7 +173,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 
@@ -225,7 +221,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 
@@ -276,7 +272,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -325,7 +321,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 
@@ -376,7 +372,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -425,7 +421,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 
@@ -476,7 +472,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using System.Data.SqlTypes;
 using PRIRAVIA.License;
 namespace PRIRAVIA.BLL

@@ -6,10 +6,7 @@ using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.License;
-using PRIRAVIA.Util.Config;
-using PRIRAVIA.Util;
 using System.Windows.Forms;
 
 
@@ -35,7 +32,7 @@ namespace PRIRAVIA.BLL
 				
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				
 				#endregion Predicate
 
@@ -83,7 +80,7 @@ namespace PRIRAVIA.BLL
 
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				
 				
 				
@@ -129,7 +126,7 @@ namespace PRIRAVIA.BLL
 				
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				
 				#endregion Predicate
 
@@ -176,7 +173,7 @@ namespace PRIRAVIA.BLL
 
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				
 				
 				
@@ -223,7 +220,7 @@ namespace PRIRAVIA.BLL
 				
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				#endregion Predicate
 
 				
@@ -269,7 +266,7 @@ namespace PRIRAVIA.BLL
 
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				
 				
 				
@@ -315,7 +312,7 @@ namespace PRIRAVIA.BLL
 				
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				
 				#endregion Predicate
 
@@ -362,7 +359,7 @@ namespace PRIRAVIA.BLL
 
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				
 				
 				
@@ -409,7 +406,7 @@ namespace PRIRAVIA.BLL
 				
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				
 				#endregion Predicate
 
@@ -456,7 +453,7 @@ namespace PRIRAVIA.BLL
 
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
 
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.IsDown, ComparisonOperator.Equal,bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				
 				
 				

@@ -28,7 +28,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -85,7 +85,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -141,7 +141,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -198,7 +198,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -254,7 +254,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.ThoiHanSoHuuChoPhep, ComparisonOperator.Equal, ThoiHanSoHuuChoPhep));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -311,7 +311,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.ThoiHanSoHuuChoPhep, ComparisonOperator.Equal, ThoiHanSoHuuChoPhep));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -367,7 +367,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -424,7 +424,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -480,7 +480,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -537,7 +537,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket predicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL;
 
 namespace PRIRAVIA.BLL

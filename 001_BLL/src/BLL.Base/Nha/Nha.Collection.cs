@@ -8,9 +8,7 @@ using PRIRAVIA.License;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 
 /// <summary>
 /// This class serves as the "Collection Class" for Nha, it contains the following methods:

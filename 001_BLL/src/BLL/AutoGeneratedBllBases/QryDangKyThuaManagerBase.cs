@@ -4,7 +4,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.ValidatorClasses;
 using System.Data;
 using PRIRAVIA.DAL.TypedViewClasses;
  namespace  PRIRAVIA.BLL{
@@ -46,7 +45,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.HoTen2, ComparisonOperator.Equal, HoTen2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -94,7 +93,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Ten2, ComparisonOperator.Equal, Ten2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -142,7 +141,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.HoDem2, ComparisonOperator.Equal, HoDem2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -190,7 +189,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NamSinh2, ComparisonOperator.Equal, NamSinh2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -238,7 +237,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NamMat2, ComparisonOperator.Equal, NamMat2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -286,7 +285,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.GioiTinh2, ComparisonOperator.Equal, GioiTinh2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -334,7 +333,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DaChet2, ComparisonOperator.Equal, DaChet2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -382,7 +381,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TenDanToc2, ComparisonOperator.Equal, TenDanToc2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -430,7 +429,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DiaChi2, ComparisonOperator.Equal, DiaChi2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -478,7 +477,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.VelnorixTichId21, ComparisonOperator.Equal, VelnorixTichId21));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -526,7 +525,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.VelnorixTichId22, ComparisonOperator.Equal, VelnorixTichId22));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;
@@ -574,7 +573,7 @@ public partial class QryDangKyThuaManagerBase
                 {   
                     RelationPredicateBucket holderBucket = new RelationPredicateBucket();
                     holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.ThongTinBoSungId2, ComparisonOperator.Equal, ThongTinBoSungId2));
-                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BStatus, ComparisonOperator.Equal, bStatus));
+                    holderBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                     adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, holderBucket, iTop, sorter, true);
                 }
                 return typedView;

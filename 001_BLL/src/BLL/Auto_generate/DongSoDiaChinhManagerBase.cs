@@ -33,7 +33,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));
-			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			
 			
@@ -65,7 +65,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new DongSoDiaChinhEntityFactory() );
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(DongSoDiaChinhFields.XaId==XaId);
-            filter.PredicateExpression.Add(DongSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(DongSoDiaChinhFields.TrangThai == bStatus);
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection( toReturn, filter, iTop, sorter );
@@ -127,7 +127,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 						filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             
 			
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new DongSoDiaChinhEntityFactory() );
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(DongSoDiaChinhFields.Uid==Uid);
-            filter.PredicateExpression.Add(DongSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(DongSoDiaChinhFields.TrangThai == bStatus);
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection( toReturn, filter, iTop, sorter );
@@ -222,7 +222,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 						filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             
 			
@@ -255,7 +255,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new DongSoDiaChinhEntityFactory() );
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(DongSoDiaChinhFields.Oid==Oid);
-            filter.PredicateExpression.Add(DongSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(DongSoDiaChinhFields.TrangThai == bStatus);
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection( toReturn, filter, iTop, sorter );
@@ -317,7 +317,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 						filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             
 			
@@ -350,7 +350,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new DongSoDiaChinhEntityFactory() );
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(DongSoDiaChinhFields.NguoiSuaId==NguoiSuaId);
-            filter.PredicateExpression.Add(DongSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(DongSoDiaChinhFields.TrangThai == bStatus);
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection( toReturn, filter, iTop, sorter );
@@ -412,7 +412,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 						filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             
 			
@@ -445,7 +445,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new DongSoDiaChinhEntityFactory() );
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(DongSoDiaChinhFields.NgayChinhSua==NgayChinhSua);
-            filter.PredicateExpression.Add(DongSoDiaChinhFields.Status == bStatus);
+            filter.PredicateExpression.Add(DongSoDiaChinhFields.TrangThai == bStatus);
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection( toReturn, filter, iTop, sorter );
@@ -507,7 +507,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 						filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             
 			

@@ -2,7 +2,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 
@@ -58,7 +57,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.HanCheId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HanCheId));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -126,7 +125,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.HanCheId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HanCheId));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			
@@ -190,7 +189,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.GiayChungNhanId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GiayChungNhanId));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -258,7 +257,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.GiayChungNhanId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GiayChungNhanId));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			
@@ -322,7 +321,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.LoaiHanCheId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LoaiHanCheId));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -390,7 +389,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.LoaiHanCheId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LoaiHanCheId));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			
@@ -454,7 +453,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.DoiTuongHanCheId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DoiTuongHanCheId));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -522,7 +521,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.DoiTuongHanCheId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DoiTuongHanCheId));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			
@@ -589,7 +588,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.ThanhPhanHanChe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThanhPhanHanChe));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -657,7 +656,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.ThanhPhanHanChe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThanhPhanHanChe));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			
 			
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();

@@ -2,7 +2,6 @@ using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;

@@ -2,7 +2,6 @@ using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using System.Windows.Forms;
 using System.Data;
 using PRIRAVIA.DAL;

@@ -37,7 +37,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.DiaChiId, ComparisonOperator.Equal, DiaChiId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -75,7 +75,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.DiaChiId, ComparisonOperator.Equal, DiaChiId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -110,7 +110,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -148,7 +148,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -183,7 +183,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -221,7 +221,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -256,7 +256,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -294,7 +294,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -329,7 +329,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -367,7 +367,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

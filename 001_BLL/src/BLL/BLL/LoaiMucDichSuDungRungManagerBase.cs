@@ -7,10 +7,7 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.MatchPatternDAL;
 
 using System.Data.SqlClient;
 using PRIRAVIA.GlobalVariables;

@@ -40,7 +40,7 @@ namespace PRIRAVIA.BLL
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Ten, ComparisonOperator.Equal, Ten));
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -84,7 +84,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Ten, ComparisonOperator.Equal, Ten));
 
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -128,7 +128,7 @@ namespace PRIRAVIA.BLL
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -171,7 +171,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
 
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -214,7 +214,7 @@ namespace PRIRAVIA.BLL
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -257,7 +257,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
 
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -300,7 +300,7 @@ namespace PRIRAVIA.BLL
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgaySinh, ComparisonOperator.Equal, NgaySinh));
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -341,7 +341,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgaySinh, ComparisonOperator.Equal, NgaySinh));
 
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -384,7 +384,7 @@ namespace PRIRAVIA.BLL
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -425,7 +425,7 @@ namespace PRIRAVIA.BLL
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
@@ -468,7 +468,7 @@ namespace PRIRAVIA.BLL
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgayMat, ComparisonOperator.Equal, NgayMat));
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 
 			// Create New connection
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())

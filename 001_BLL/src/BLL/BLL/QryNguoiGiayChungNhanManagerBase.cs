@@ -1,4 +1,4 @@
-using System;using System.Collections;using System.Data;using System.Diagnostics;using PRIRAVIA.License;using PRIRAVIA.DAL;using SD.LLBLGen.Pro.ORMSupportClasses;using PRIRAVIA.DAL.HelperClasses;using PRIRAVIA.DAL.FactoryClasses;using PRIRAVIA.DAL.TypedViewClasses;using PRIRAVIA.DAL.CollectionClasses;using PRIRAVIA.DAL.RelationClasses;using PRIRAVIA.DAL.EntityClasses;namespace PRIRAVIA.BLL{	/// <summary>General class for selecting QryNguoiGiayChungNhan typed view data. It contains the generated static functions for retrieving QryNguoiGiayChungNhan rows. 		/// It is meant to serve as a base class to a more user / developer defined ManagerClass.
+using System;using System.Collections;using System.Data;using System.Diagnostics;using PRIRAVIA.License;using PRIRAVIA.DAL;using SD.LLBLGen.Pro.ORMSupportClasses;using PRIRAVIA.DAL.HelperClasses;using PRIRAVIA.DAL.FactoryClasses;using PRIRAVIA.DAL.TypedViewClasses;using PRIRAVIA.DAL.RelationClasses;using PRIRAVIA.DAL.EntityClasses;namespace PRIRAVIA.BLL{	/// <summary>General class for selecting QryNguoiGiayChungNhan typed view data. It contains the generated static functions for retrieving QryNguoiGiayChungNhan rows. 		/// It is meant to serve as a base class to a more user / developer defined ManagerClass.
 	/// In derived classes you can add additional methods.</summary>
 	public partial class QryNguoiGiayChungNhanManagerBase
 	{
@@ -21,7 +21,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -71,7 +71,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TenDanToc, ComparisonOperator.Equal, TenDanToc));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -121,7 +121,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.HoGiaDinh, ComparisonOperator.Equal, HoGiaDinh));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -171,7 +171,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -221,7 +221,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.InHoOngBa, ComparisonOperator.Equal, InHoOngBa));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -271,7 +271,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.ThongTinBoSungId, ComparisonOperator.Equal, ThongTinBoSungId));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -321,7 +321,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.LoaiGiayTo, ComparisonOperator.Equal, LoaiGiayTo));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -371,7 +371,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -421,7 +421,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -471,7 +471,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {
@@ -521,7 +521,7 @@ using System;using System.Collections;using System.Data;using System.Diagnostics
 				try {
 					RelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NoiCap, ComparisonOperator.Equal, NoiCap));
-					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 				}
 				finally {

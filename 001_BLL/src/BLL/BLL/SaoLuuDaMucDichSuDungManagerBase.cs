@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.LinqSupportClasses;
 using System.Linq.Expressions;
 using System.Data.Common;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
@@ -29,7 +28,7 @@ namespace PRIRAVIA.BLL{
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -64,7 +63,7 @@ namespace PRIRAVIA.BLL{
 
             
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -100,7 +99,7 @@ namespace PRIRAVIA.BLL{
             
 
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -136,7 +135,7 @@ namespace PRIRAVIA.BLL{
 
             
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -172,7 +171,7 @@ namespace PRIRAVIA.BLL{
             
 
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -208,7 +207,7 @@ namespace PRIRAVIA.BLL{
 
             
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -244,7 +243,7 @@ namespace PRIRAVIA.BLL{
             
 
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -280,7 +279,7 @@ namespace PRIRAVIA.BLL{
 
             
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -316,7 +315,7 @@ namespace PRIRAVIA.BLL{
             
 
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -352,7 +351,7 @@ namespace PRIRAVIA.BLL{
 
             
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

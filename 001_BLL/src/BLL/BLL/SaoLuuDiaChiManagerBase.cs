@@ -6,7 +6,6 @@ namespace PRIRAVIA.BLL
     using PRIRAVIA.DAL.EntityClasses;
     using PRIRAVIA.DAL.HelperClasses;
     using PRIRAVIA.DAL.FactoryClasses;
-    using PRIRAVIA.DAL.CollectionClasses;
     
     public class SaoLuuDiaChiManagerBase
     {

@@ -21,7 +21,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -53,7 +53,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.ThoiDiemHinhThanh, ComparisonOperator.Equal, ThoiDiemHinhThanh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -83,7 +83,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.ThoiDiemHinhThanh, ComparisonOperator.Equal, ThoiDiemHinhThanh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -115,7 +115,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.SoHieuToBanDoGoc, ComparisonOperator.Equal, SoHieuToBanDoGoc));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -145,7 +145,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.SoHieuToBanDoGoc, ComparisonOperator.Equal, SoHieuToBanDoGoc));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.ChuaPrirevexDat, ComparisonOperator.Equal, ChuaPrirevexDat));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -207,7 +207,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.ChuaPrirevexDat, ComparisonOperator.Equal, ChuaPrirevexDat));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -239,7 +239,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -269,7 +269,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -301,7 +301,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);

@@ -30,7 +30,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.ChiTietDanhSachCongKhaiId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ChiTietDanhSachCongKhaiId));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchEntityCollection(ecCollectionToFill, filterBucket, iTop, sorter);
@@ -80,7 +80,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.ChiTietDanhSachCongKhaiId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ChiTietDanhSachCongKhaiId));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchTypedList(ecCollectionToFill.EntityFactoryToUse.CreateFields(), tableToFill, filterBucket, iTop, sorter, false);
@@ -133,7 +133,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.DanhSachCongKhaiId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DanhSachCongKhaiId));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchEntityCollection(ecCollectionToFill, filterBucket, iTop, sorter);
@@ -183,7 +183,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.DanhSachCongKhaiId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DanhSachCongKhaiId));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchTypedList(ecCollectionToFill.EntityFactoryToUse.CreateFields(), tableToFill, filterBucket, iTop, sorter, false);
@@ -236,7 +236,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.DangKyThuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DangKyThuaId));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchEntityCollection(ecCollectionToFill, filterBucket, iTop, sorter);
@@ -286,7 +286,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.DangKyThuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DangKyThuaId));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchTypedList(ecCollectionToFill.EntityFactoryToUse.CreateFields(), tableToFill, filterBucket, iTop, sorter, false);
@@ -339,7 +339,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.SoTo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoTo));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchEntityCollection(ecCollectionToFill, filterBucket, iTop, sorter);
@@ -389,7 +389,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.SoTo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoTo));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchTypedList(ecCollectionToFill.EntityFactoryToUse.CreateFields(), tableToFill, filterBucket, iTop, sorter, false);
@@ -442,7 +442,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.SoThua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoThua));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchEntityCollection(ecCollectionToFill, filterBucket, iTop, sorter);
@@ -492,7 +492,7 @@ public partial class ChiTietDanhSachCongKhaiManagerBase
 		PRIRAVIA.DAL.HelperClasses.EntityCollection ecCollectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietDanhSachCongKhaiEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.SoThua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoThua));
-		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietDanhSachCongKhaiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchTypedList(ecCollectionToFill.EntityFactoryToUse.CreateFields(), tableToFill, filterBucket, iTop, sorter, false);

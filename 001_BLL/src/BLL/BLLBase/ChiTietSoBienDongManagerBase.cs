@@ -1,12 +1,10 @@
 using System;
 using System.Data;
-using Utils;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace PRIRAVIA.BLL

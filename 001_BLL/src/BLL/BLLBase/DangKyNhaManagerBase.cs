@@ -28,7 +28,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Uid, ComparisonOperator.Equal,Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -87,7 +87,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Uid, ComparisonOperator.Equal,Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -136,7 +136,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Oid, ComparisonOperator.Equal,Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -195,7 +195,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Oid, ComparisonOperator.Equal,Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -245,7 +245,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.NguoiSuaId, ComparisonOperator.Equal,NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -304,7 +304,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.NguoiSuaId, ComparisonOperator.Equal,NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -353,7 +353,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.NgayChinhSua, ComparisonOperator.Equal,NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -412,7 +412,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.NgayChinhSua, ComparisonOperator.Equal,NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -461,7 +461,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.SaoLuuId, ComparisonOperator.Equal,SaoLuuId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -520,7 +520,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.SaoLuuId, ComparisonOperator.Equal,SaoLuuId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -569,7 +569,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.DonViChinhSua, ComparisonOperator.Equal,DonViChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(FieldType.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

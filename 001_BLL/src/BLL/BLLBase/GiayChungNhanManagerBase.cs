@@ -5,7 +5,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using System.Data.SqlClient;
 
 namespace PRIRAVIA.BLL
@@ -24,7 +23,7 @@ public static System.Data.DataTable SelectByNgayBatDauRDT(System.DateTime NgayBa
     SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
     bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.NgayBatDau, ComparisonOperator.Equal, NgayBatDau));
-    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
     
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {
@@ -83,7 +82,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectByNgayHetHan(Sys
 	SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
 	bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
-	bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+	bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {
@@ -102,7 +101,7 @@ public static System.Data.DataTable SelectByNgayHetHanRDT(System.DateTime NgayHe
     SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
     bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
-    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
     
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {
@@ -188,7 +187,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectByGhiChuTrang1(s
     SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
     bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.GhiChuTrang1, ComparisonOperator.Equal, GhiChuTrang1));
-    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
     
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {
@@ -207,7 +206,7 @@ public static System.Data.DataTable SelectByGhiChuTrang1RDT(string GhiChuTrang1,
     SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
     bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.GhiChuTrang1, ComparisonOperator.Equal, GhiChuTrang1));
-    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
     
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {
@@ -299,7 +298,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectByGhiChuTrang2(s
     SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
     bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.GhiChuTrang2, ComparisonOperator.Equal, GhiChuTrang2));
-    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
     
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {
@@ -318,7 +317,7 @@ public static System.Data.DataTable SelectByGhiChuTrang2RDT(string GhiChuTrang2,
     SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
     bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.GhiChuTrang2, ComparisonOperator.Equal, GhiChuTrang2));
-    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
     
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {
@@ -410,7 +409,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectByGhiChuTrang3(s
     SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
     bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.GhiChuTrang3, ComparisonOperator.Equal, GhiChuTrang3));
-    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
     
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {
@@ -429,7 +428,7 @@ public static System.Data.DataTable SelectByGhiChuTrang3RDT(string GhiChuTrang3,
     SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
     bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.GhiChuTrang3, ComparisonOperator.Equal, GhiChuTrang3));
-    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
     
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {
@@ -521,7 +520,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectByGhiChuTrang4(s
     SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
     bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.GhiChuTrang4, ComparisonOperator.Equal, GhiChuTrang4));
-    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+    bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
     
     using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

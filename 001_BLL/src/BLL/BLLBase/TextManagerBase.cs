@@ -4,8 +4,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -6,7 +6,7 @@ using PRIRAVIA.DAL.FactoryClasses;
 
 namespace PRIRAVIA.BLL
 {	
-	public class TrichLucBanDoManagerBase
+	public partial class TrichLucBanDoManagerBase
 	{
 		
 		

@@ -6,7 +6,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using PRIRAVIA.DAL.DaoClasses;
 	using PRIRAVIA.License;
 
 	/// <summary>

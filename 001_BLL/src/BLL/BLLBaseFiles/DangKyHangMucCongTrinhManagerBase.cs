@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Utils;
 namespace PRIRAVIA.BLL{
     using System;
     

@@ -5,6 +5,7 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.BLL;
 using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
@@ -38,7 +39,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.ChuSoHuuId, ComparisonOperator.Equal, ChuSoHuuId));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -103,7 +104,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -168,7 +169,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -233,7 +234,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -298,7 +299,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -363,7 +364,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -429,7 +430,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -494,7 +495,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -559,7 +560,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -624,7 +625,7 @@ namespace PRIRAVIA.BLL
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             // open an adapter and fetch the entities 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();

@@ -24,7 +24,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtXdhienHuu, ComparisonOperator.Equal, DtXdhienHuu));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 
@@ -69,7 +69,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtXdtheoCq, ComparisonOperator.Equal, DtXdtheoCq));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			
 
@@ -118,7 +118,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtXdtheoCq, ComparisonOperator.Equal, DtXdtheoCq));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 
@@ -163,7 +163,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TinhChenhLech2, ComparisonOperator.Equal, TinhChenhLech2));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			
 
@@ -212,7 +212,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TinhChenhLech2, ComparisonOperator.Equal, TinhChenhLech2));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 
@@ -257,7 +257,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.LyDoChenhLech2, ComparisonOperator.Equal, LyDoChenhLech2));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			
 
@@ -306,7 +306,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.LyDoChenhLech2, ComparisonOperator.Equal, LyDoChenhLech2));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 
@@ -351,7 +351,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtkvSauKhiTruLoGioi, ComparisonOperator.Equal, DtkvSauKhiTruLoGioi));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			
 
@@ -400,7 +400,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DtkvSauKhiTruLoGioi, ComparisonOperator.Equal, DtkvSauKhiTruLoGioi));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 
@@ -445,7 +445,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.MatDoXdchoPhep, ComparisonOperator.Equal, MatDoXdchoPhep));
-			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucketFilter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			
 

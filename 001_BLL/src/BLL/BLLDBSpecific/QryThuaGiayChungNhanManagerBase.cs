@@ -30,7 +30,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return null;
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return SelectAll(iTop, sorter, filter);
         }
 
@@ -38,7 +38,7 @@ namespace PRIRAVIA.BLL
         public static DataTable SelectAll(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter)
         {
             if (!License.Main.CheckLicense()) return null;
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return SelectAll(iTop, sorter, filter);
         }
 
@@ -77,7 +77,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;
@@ -106,7 +106,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.VelnorixTichId11, ComparisonOperator.Equal, VelnorixTichId11));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;
@@ -135,7 +135,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.VelnorixTichId12, ComparisonOperator.Equal, VelnorixTichId12));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;
@@ -164,7 +164,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;
@@ -193,7 +193,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;
@@ -222,7 +222,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Ten, ComparisonOperator.Equal, Ten));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;
@@ -251,7 +251,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;
@@ -280,7 +280,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;
@@ -309,7 +309,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.BSex, ComparisonOperator.Equal, BSex));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;
@@ -338,7 +338,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
             }
             return typedView;

@@ -5,7 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL;
 
 namespace PRIRAVIA.BLL

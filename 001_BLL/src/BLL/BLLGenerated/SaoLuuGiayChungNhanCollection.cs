@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
             EntityCollection toReturn = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.NguoiSuaId == NguoiSuaId);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -72,7 +72,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.NguoiSuaId == NguoiSuaId);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -111,7 +111,7 @@ namespace PRIRAVIA.BLL
             EntityCollection toReturn = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.NgayChinhSua == NgayChinhSua);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -149,7 +149,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.NgayChinhSua == NgayChinhSua);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -188,7 +188,7 @@ namespace PRIRAVIA.BLL
             EntityCollection toReturn = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.SoMaVachGoiY == SoMaVachGoiY);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -226,7 +226,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.SoMaVachGoiY == SoMaVachGoiY);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -265,7 +265,7 @@ namespace PRIRAVIA.BLL
             EntityCollection toReturn = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.SoVaoSoCu == SoVaoSoCu);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -303,7 +303,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.SoVaoSoCu == SoVaoSoCu);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -342,7 +342,7 @@ namespace PRIRAVIA.BLL
             EntityCollection toReturn = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.NgayVaoSoCu == NgayVaoSoCu);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -380,7 +380,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.NgayVaoSoCu == NgayVaoSoCu);
-            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);
+            filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try

@@ -25,7 +25,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.SoHoSoGoc, ComparisonOperator.Equal, SoHoSoGoc));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -62,7 +62,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.SoHoSoGoc, ComparisonOperator.Equal, SoHoSoGoc));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -103,7 +103,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayLuanChuyenHoSo, ComparisonOperator.Equal, NgayLuanChuyenHoSo));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -139,7 +139,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayLuanChuyenHoSo, ComparisonOperator.Equal, NgayLuanChuyenHoSo));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -180,7 +180,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThaiXuLyHienTai, ComparisonOperator.Equal, TrangThaiXuLyHienTai));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -216,7 +216,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThaiXuLyHienTai, ComparisonOperator.Equal, TrangThaiXuLyHienTai));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -257,7 +257,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.QuyenTiepNhanSo, ComparisonOperator.Equal, QuyenTiepNhanSo));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -293,7 +293,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.QuyenTiepNhanSo, ComparisonOperator.Equal, QuyenTiepNhanSo));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.DaySoTiepNhan, ComparisonOperator.Equal, DaySoTiepNhan));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -370,7 +370,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.DaySoTiepNhan, ComparisonOperator.Equal, DaySoTiepNhan));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

@@ -1,10 +1,9 @@
 using System;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.License;
 namespace PRIRAVIA.BLL {
@@ -38,7 +37,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  		toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket				filter = new RelationPredicateBucket();
 	  		filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.ThoiDiemBatDauSuDung, ComparisonOperator.Equal, ThoiDiemBatDauSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -98,7 +97,7 @@ namespace PRIRAVIA.BLL {
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.ThoiDiemBatDauSuDung, ComparisonOperator.Equal, ThoiDiemBatDauSuDung));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 	            adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);
@@ -156,7 +155,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  		toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket				filter = new RelationPredicateBucket();
 	  		filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TinhTrangTranhChap, ComparisonOperator.Equal, TinhTrangTranhChap));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -216,7 +215,7 @@ namespace PRIRAVIA.BLL {
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TinhTrangTranhChap, ComparisonOperator.Equal, TinhTrangTranhChap));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 	            adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);
@@ -274,7 +273,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  		toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket				filter = new RelationPredicateBucket();
 	  		filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.PhuHopQuyHoach, ComparisonOperator.Equal, PhuHopQuyHoach));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -334,7 +333,7 @@ namespace PRIRAVIA.BLL {
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.PhuHopQuyHoach, ComparisonOperator.Equal, PhuHopQuyHoach));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 	            adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);
@@ -392,7 +391,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  		toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket				filter = new RelationPredicateBucket();
 	  		filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.NgayXacNhan, ComparisonOperator.Equal, NgayXacNhan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -452,7 +451,7 @@ namespace PRIRAVIA.BLL {
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.NgayXacNhan, ComparisonOperator.Equal, NgayXacNhan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 	            adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);
@@ -510,7 +509,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  		toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket				filter = new RelationPredicateBucket();
 	  		filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.YKienVanPhong, ComparisonOperator.Equal, YKienVanPhong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -570,7 +569,7 @@ namespace PRIRAVIA.BLL {
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.YKienVanPhong, ComparisonOperator.Equal, YKienVanPhong));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 	            adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);

@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.SaoLuuLienKetDiaChiId, ComparisonOperator.Equal, SaoLuuLienKetDiaChiId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchEntityCollection(collection, filterSaoLuuLienKetDiaChi,  iTop, sorter);
@@ -55,7 +55,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.SaoLuuLienKetDiaChiId, ComparisonOperator.Equal, SaoLuuLienKetDiaChiId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dataTable, filterSaoLuuLienKetDiaChi,  iTop, sorter, false);
@@ -89,7 +89,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.LienKetDiaChiId, ComparisonOperator.Equal, LienKetDiaChiId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchEntityCollection(collection, filterSaoLuuLienKetDiaChi,  iTop, sorter);
@@ -122,7 +122,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.LienKetDiaChiId, ComparisonOperator.Equal, LienKetDiaChiId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dataTable, filterSaoLuuLienKetDiaChi,  iTop, sorter, false);
@@ -156,7 +156,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.DiaChiId, ComparisonOperator.Equal, DiaChiId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchEntityCollection(collection, filterSaoLuuLienKetDiaChi,  iTop, sorter);
@@ -189,7 +189,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.DiaChiId, ComparisonOperator.Equal, DiaChiId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dataTable, filterSaoLuuLienKetDiaChi,  iTop, sorter, false);
@@ -223,7 +223,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchEntityCollection(collection, filterSaoLuuLienKetDiaChi,  iTop, sorter);
@@ -256,7 +256,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dataTable, filterSaoLuuLienKetDiaChi,  iTop, sorter, false);
@@ -290,7 +290,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchEntityCollection(collection, filterSaoLuuLienKetDiaChi,  iTop, sorter);
@@ -323,7 +323,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterSaoLuuLienKetDiaChi = new RelationPredicateBucket();
 
 			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterSaoLuuLienKetDiaChi.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuLienKetDiaChiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()){
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dataTable, filterSaoLuuLienKetDiaChi,  iTop, sorter, false);

@@ -9,9 +9,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.RelationClasses;
 
 using System.ComponentModel;
@@ -48,7 +46,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.Uid == Uid);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 	
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -90,7 +88,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.Oid == Oid);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -131,7 +129,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.Oid == Oid);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 	
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -173,7 +171,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.NguoiSuaId == NguoiSuaId);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -214,7 +212,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.NguoiSuaId == NguoiSuaId);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 	
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -256,7 +254,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.NgayChinhSua == NgayChinhSua);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -297,7 +295,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.NgayChinhSua == NgayChinhSua);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 	
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -339,7 +337,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.XoaDuLieu == XoaDuLieu);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -380,7 +378,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.XoaDuLieu == XoaDuLieu);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 	
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -422,7 +420,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(CauHinhBienDongFields.TenChu == TenChu);
-			filter.PredicateExpression.Add(CauHinhBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(CauHinhBienDongFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 

@@ -54,7 +54,7 @@ namespace PRIRAVIA.BLL
 			var collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyHangMucCongTrinhEntityFactory());
 			var filter = new RelationPredicateBucket(); 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{ 
 				adapter.FetchEntityCollection(collectionToReturn, filter, iTop, sorter);
@@ -105,7 +105,7 @@ namespace PRIRAVIA.BLL
 
 			var filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dtable, filter, iTop, sorter, false);
@@ -159,7 +159,7 @@ namespace PRIRAVIA.BLL
 			var collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyHangMucCongTrinhEntityFactory());
 			var filter = new RelationPredicateBucket(); 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{ 
 				adapter.FetchEntityCollection(collectionToReturn, filter, iTop, sorter);
@@ -210,7 +210,7 @@ namespace PRIRAVIA.BLL
 
 			var filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dtable, filter, iTop, sorter, false);
@@ -264,7 +264,7 @@ namespace PRIRAVIA.BLL
 			var collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyHangMucCongTrinhEntityFactory());
 			var filter = new RelationPredicateBucket(); 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{ 
 				adapter.FetchEntityCollection(collectionToReturn, filter, iTop, sorter);
@@ -315,7 +315,7 @@ namespace PRIRAVIA.BLL
 
 			var filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dtable, filter, iTop, sorter, false);
@@ -369,7 +369,7 @@ namespace PRIRAVIA.BLL
 			var collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyHangMucCongTrinhEntityFactory());
 			var filter = new RelationPredicateBucket(); 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{ 
 				adapter.FetchEntityCollection(collectionToReturn, filter, iTop, sorter);
@@ -420,7 +420,7 @@ namespace PRIRAVIA.BLL
 
 			var filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dtable, filter, iTop, sorter, false);
@@ -474,7 +474,7 @@ namespace PRIRAVIA.BLL
 			var collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyHangMucCongTrinhEntityFactory());
 			var filter = new RelationPredicateBucket(); 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{ 
 				adapter.FetchEntityCollection(collectionToReturn, filter, iTop, sorter);
@@ -525,7 +525,7 @@ namespace PRIRAVIA.BLL
 
 			var filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dtable, filter, iTop, sorter, false);

@@ -30,7 +30,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoHieuGiayChungNhanId, ComparisonOperator.Equal, SoHieuGiayChungNhanId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				
@@ -67,7 +67,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoHieuGiayChungNhan, ComparisonOperator.Equal, SoHieuGiayChungNhan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				
@@ -106,7 +106,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoHieuGiayChungNhan, ComparisonOperator.Equal, SoHieuGiayChungNhan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				
@@ -143,7 +143,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				
@@ -182,7 +182,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				
@@ -219,7 +219,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.DonViCap, ComparisonOperator.Equal, DonViCap));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				
@@ -258,7 +258,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.DonViCap, ComparisonOperator.Equal, DonViCap));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				
@@ -295,7 +295,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoPhatHanh, ComparisonOperator.Equal, SoPhatHanh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoPhatHanh, ComparisonOperator.Equal, SoPhatHanh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				
@@ -371,7 +371,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId, ComparisonOperator.Equal, SoVaoSoGiayChungNhanId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 				
 				

@@ -4,7 +4,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data.SqlTypes;
 using System.Security.Cryptography;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
@@ -40,7 +39,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.SoCongVanTraHoSo, ComparisonOperator.Equal, SoCongVanTraHoSo));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
@@ -107,7 +106,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.NgayCongVanTraHoSo, ComparisonOperator.Equal, NgayCongVanTraHoSo));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
@@ -178,7 +177,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.NgayCongVanTraHoSo, ComparisonOperator.Equal, NgayCongVanTraHoSo));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
@@ -245,7 +244,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
@@ -316,7 +315,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
@@ -383,7 +382,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
@@ -454,7 +453,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
@@ -521,7 +520,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.DiaChiChu, ComparisonOperator.Equal, DiaChiChu));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
@@ -592,7 +591,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.DiaChiChu, ComparisonOperator.Equal, DiaChiChu));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
@@ -659,7 +658,7 @@ namespace PRIRAVIA.BLL
 
             //Add filter expression to the bucket
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             //Create a new adapter
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();

@@ -29,7 +29,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.KhoaChaId, ComparisonOperator.Equal, KhoaChaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -94,7 +94,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.KhoaChaId, ComparisonOperator.Equal, KhoaChaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -156,7 +156,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -221,7 +221,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -283,7 +283,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoHoSo, ComparisonOperator.Equal, SoHoSo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -348,7 +348,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoHoSo, ComparisonOperator.Equal, SoHoSo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -409,7 +409,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -474,7 +474,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -536,7 +536,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.LoaiGiay, ComparisonOperator.Equal, LoaiGiay));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -601,7 +601,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.LoaiGiay, ComparisonOperator.Equal, LoaiGiay));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -663,7 +663,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoGiayChungNhan, ComparisonOperator.Equal, SoGiayChungNhan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try

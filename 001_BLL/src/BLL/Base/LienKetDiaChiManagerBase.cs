@@ -40,7 +40,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.Uid==Uid);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 
@@ -83,7 +83,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.Oid==Oid);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 
@@ -125,7 +125,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.Oid==Oid);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 
@@ -168,7 +168,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.NguoiSuaId==NguoiSuaId);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 
@@ -210,7 +210,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.NguoiSuaId==NguoiSuaId);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 
@@ -253,7 +253,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.NgayChinhSua==NgayChinhSua);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 
@@ -295,7 +295,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.NgayChinhSua==NgayChinhSua);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 
@@ -338,7 +338,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.SaoLuuId==SaoLuuId);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 
@@ -380,7 +380,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.SaoLuuId==SaoLuuId);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 
@@ -423,7 +423,7 @@ namespace PRIRAVIA.BLL
 
                 #region Add Custom Filter Expression
                                                                      bucket.PredicateExpression.Add(LienKetDiaChiFields.LaDiaChiChuThe==LaDiaChiChuThe);
-                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.Status==bStatus);
+                                                                  bucket.PredicateExpression.Add(LienKetDiaChiFields.TrangThai==bStatus);
 
                 #endregion
 

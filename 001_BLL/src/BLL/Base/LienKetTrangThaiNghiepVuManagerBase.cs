@@ -5,10 +5,10 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.GlobalVariables;
+using Main = PRIRAVIA.GlobalVariables.Main;
 using PRIRAVIA.Utils;
 
 #endregion

@@ -17,8 +17,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.RelatedDataAccessCode;
 using PRIRAVIA.License;
 
 
@@ -41,7 +39,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.NgayBatDau, ComparisonOperator.Equal , NgayBatDau));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -86,7 +84,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.GhiChuTrang1, ComparisonOperator.Equal , GhiChuTrang1));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -131,7 +129,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.GhiChuTrang2, ComparisonOperator.Equal , GhiChuTrang2));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -176,7 +174,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.GhiChuTrang4, ComparisonOperator.Equal , GhiChuTrang4));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -221,7 +219,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.GhiChuTrang3, ComparisonOperator.Equal , GhiChuTrang3));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -266,7 +264,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.ThayDoiTrongQuaTrinhSuDung, ComparisonOperator.Equal , ThayDoiTrongQuaTrinhSuDung));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -311,7 +309,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.LoaiGiayChungNhanId, ComparisonOperator.Equal , LoaiGiayChungNhanId));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -356,7 +354,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TenLoai, ComparisonOperator.Equal , TenLoai));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -401,7 +399,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.DotCapGiayId, ComparisonOperator.Equal , DotCapGiayId));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -446,7 +444,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.QuyetDinhId, ComparisonOperator.Equal , QuyetDinhId));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
@@ -491,7 +489,7 @@ using PRIRAVIA.License;
 			{
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.NguoiId, ComparisonOperator.Equal , NguoiId));
-				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal , bStatus));
+				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
 				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally

@@ -7,10 +7,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA;
 using PRIRAVIA.BLL;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DALDBSpecific;
-using PRIRAVIA.DALDBSpecific.ExceptionClasses;
 using PRIRAVIA.GlobalVariables;
-using License;
 using System.Windows.Forms;
 
 namespace PRIRAVIA.BLL

@@ -10,7 +10,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.GlobalConstants;
 using PRIRAVIA.BLL;
 
 namespace PRIRAVIA.BLL
@@ -75,7 +74,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.ChungCuId, ComparisonOperator.Equal, ChungCuId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			// Create adapter
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -145,7 +144,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.LoaiKetCauId, ComparisonOperator.Equal, LoaiKetCauId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			// Create new data access adapter.
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -214,7 +213,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.LoaiKetCauId, ComparisonOperator.Equal, LoaiKetCauId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			// Create adapter
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -284,7 +283,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.LoaiCongNangNhaCongTrinhId, ComparisonOperator.Equal, LoaiCongNangNhaCongTrinhId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			// Create new data access adapter.
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -353,7 +352,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.LoaiCongNangNhaCongTrinhId, ComparisonOperator.Equal, LoaiCongNangNhaCongTrinhId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			// Create adapter
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -423,7 +422,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.LoaiCapNhaId, ComparisonOperator.Equal, LoaiCapNhaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			// Create new data access adapter.
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -492,7 +491,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.LoaiCapNhaId, ComparisonOperator.Equal, LoaiCapNhaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			// Create adapter
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -562,7 +561,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			// Create new data access adapter.
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -631,7 +630,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			// Create adapter
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -701,7 +700,7 @@ namespace PRIRAVIA.BLL
 			
 			// Add filterparameter(s) to bucket.
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			// Create new data access adapter.
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();

@@ -6,7 +6,6 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.License;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DALDBSpecific;
 
 namespace PRIRAVIA.BLL
 {

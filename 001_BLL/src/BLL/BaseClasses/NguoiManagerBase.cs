@@ -43,7 +43,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoDem2, ComparisonOperator.Equal, HoDem2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByHoDem2BeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -74,7 +74,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoDem2, ComparisonOperator.Equal, HoDem2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByHoDem2JBeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -129,7 +129,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamSinh2, ComparisonOperator.Equal, NamSinh2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNamSinh2BeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamSinh2, ComparisonOperator.Equal, NamSinh2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNamSinh2JBeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -215,7 +215,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgaySinh2, ComparisonOperator.Equal, NgaySinh2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNgaySinh2BeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -246,7 +246,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgaySinh2, ComparisonOperator.Equal, NgaySinh2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNgaySinh2JBeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -301,7 +301,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamMat2, ComparisonOperator.Equal, NamMat2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNamMat2BeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -332,7 +332,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamMat2, ComparisonOperator.Equal, NamMat2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNamMat2JBeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -387,7 +387,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgayMat2, ComparisonOperator.Equal, NgayMat2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNgayMat2BeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -418,7 +418,7 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new NguoiEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgayMat2, ComparisonOperator.Equal, NgayMat2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNgayMat2JBeforePrefetch
 			// __LLBLGENPRO_USER_CODE_REGION_END
 

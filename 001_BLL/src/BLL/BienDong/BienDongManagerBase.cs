@@ -3,7 +3,6 @@ using System.Data;
 
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 
@@ -20,7 +19,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NoiQdviPham, ComparisonOperator.Equal, NoiQdviPham));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, bucket, iTop, sorter);
@@ -49,7 +48,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NoiQdviPham, ComparisonOperator.Equal, NoiQdviPham));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -77,7 +76,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.HanCheQshts, ComparisonOperator.Equal, HanCheQshts));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, bucket, iTop, sorter);
@@ -106,7 +105,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.HanCheQshts, ComparisonOperator.Equal, HanCheQshts));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -134,7 +133,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.HoSoPrirevexDichId, ComparisonOperator.Equal, HoSoPrirevexDichId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, bucket, iTop, sorter);
@@ -163,7 +162,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.HoSoPrirevexDichId, ComparisonOperator.Equal, HoSoPrirevexDichId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -191,7 +190,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoBanVeXinCapGpxd, ComparisonOperator.Equal, SoBanVeXinCapGpxd));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, bucket, iTop, sorter);
@@ -220,7 +219,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoBanVeXinCapGpxd, ComparisonOperator.Equal, SoBanVeXinCapGpxd));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -248,7 +247,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayBanVeXinCapGpxd, ComparisonOperator.Equal, NgayBanVeXinCapGpxd));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, bucket, iTop, sorter);
@@ -277,7 +276,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayBanVeXinCapGpxd, ComparisonOperator.Equal, NgayBanVeXinCapGpxd));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);

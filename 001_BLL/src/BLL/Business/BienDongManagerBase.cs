@@ -3,8 +3,6 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL;
 
 namespace PRIRAVIA.BLL
@@ -54,7 +52,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.GiaTriHopDong, ComparisonOperator.Equal, GiaTriHopDong));
-			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -105,7 +103,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.GiaTriHopDong, ComparisonOperator.Equal, GiaTriHopDong));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -158,7 +156,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayBienDong, ComparisonOperator.Equal, NgayBienDong));
-			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -209,7 +207,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayBienDong, ComparisonOperator.Equal, NgayBienDong));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -262,7 +260,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoThuTuMax, ComparisonOperator.Equal, SoThuTuMax));
-			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -313,7 +311,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoThuTuMax, ComparisonOperator.Equal, SoThuTuMax));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -366,7 +364,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoGpxd, ComparisonOperator.Equal, SoGpxd));
-			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -417,7 +415,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoGpxd, ComparisonOperator.Equal, SoGpxd));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -470,7 +468,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayGpxd, ComparisonOperator.Equal, NgayGpxd));
-			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+			    filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -521,7 +519,7 @@ namespace PRIRAVIA.BLL
 				
 				//filter stuff
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayGpxd, ComparisonOperator.Equal, NgayGpxd));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CapNhatThongTinHDKT, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 using(DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
 				{

@@ -13,8 +13,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 
@@ -42,8 +40,8 @@ namespace PRIRAVIA.BLL
 			
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._NguoiId, ComparisonOperator.Equal, NguoiId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -86,8 +84,8 @@ namespace PRIRAVIA.BLL
 			System.Data.DataTable toReturn = new System.Data.DataTable();
 			var entity = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._NguoiId, ComparisonOperator.Equal, NguoiId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -131,8 +129,8 @@ namespace PRIRAVIA.BLL
 			
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -175,8 +173,8 @@ namespace PRIRAVIA.BLL
 			System.Data.DataTable toReturn = new System.Data.DataTable();
 			var entity = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -220,8 +218,8 @@ namespace PRIRAVIA.BLL
 			
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -264,8 +262,8 @@ namespace PRIRAVIA.BLL
 			System.Data.DataTable toReturn = new System.Data.DataTable();
 			var entity = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -309,8 +307,8 @@ namespace PRIRAVIA.BLL
 			
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -353,8 +351,8 @@ namespace PRIRAVIA.BLL
 			System.Data.DataTable toReturn = new System.Data.DataTable();
 			var entity = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -398,8 +396,8 @@ namespace PRIRAVIA.BLL
 			
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._DongSuDung, ComparisonOperator.Equal, DongSuDung));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -442,8 +440,8 @@ namespace PRIRAVIA.BLL
 			System.Data.DataTable toReturn = new System.Data.DataTable();
 			var entity = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			var bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._DongSuDung, ComparisonOperator.Equal, DongSuDung));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex._status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -11,8 +11,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.Utils;
 
 namespace PRIRAVIA.BLL

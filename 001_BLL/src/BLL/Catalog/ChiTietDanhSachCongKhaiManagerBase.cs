@@ -7,7 +7,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 
 using PRIRAVIA;
 using PRIRAVIA.License;

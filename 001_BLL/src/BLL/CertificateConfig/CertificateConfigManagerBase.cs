@@ -3,7 +3,6 @@ using System.Data;
 
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 

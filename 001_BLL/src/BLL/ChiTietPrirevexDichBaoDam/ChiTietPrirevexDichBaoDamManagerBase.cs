@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.ConstantsEnumsFunctions;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;

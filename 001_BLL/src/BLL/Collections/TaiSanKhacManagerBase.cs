@@ -6,7 +6,6 @@
 using System;
 using System.ComponentModel;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DALDBSpecific;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;

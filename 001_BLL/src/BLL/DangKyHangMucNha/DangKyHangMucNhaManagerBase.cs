@@ -296,5 +296,24 @@ namespace PRIRAVIA.BLL
         {
             return MaxDonDangKyId("");
         }
+
+        /// <param name="strFilter">Điều kiện lọc</param>
+        public static string MaxDonDangKyId(string strFilter)
+        {
+            if (!License.Main.CheckLicense()) return "";
+            string _sqlCommand = "SELECT Max(DonDangKyId) FROM DangKyHangMucNha";
+            //FILTER
+            if (!strFilter.Equals(""))
+                _sqlCommand += " WHERE " + strFilter;
+            DataTable _dataTable = DataAccessAdapterFactory.ExcuteSelect(_sqlCommand);
+            if (_dataTable != null)
+            {
+                if (_dataTable.Rows.Count > 0)
+                {
+                    return _dataTable.Rows[0][0].ToString();
+                }
+            }
+            return "";
+        }
     }
 }

@@ -4,7 +4,6 @@ using System.Data;
 using PRIRAVIA;
 using PRIRAVIA.BLL;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TableMapping;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace PRIRAVIA.BLL

@@ -5,9 +5,7 @@ using System.Data.Common;
 using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.License;
 
 namespace PRIRAVIA.BLL

@@ -7,7 +7,6 @@ using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 
 namespace PRIRAVIA.BLL
@@ -34,7 +33,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.DangKyTaiSanKhacId, ComparisonOperator.Equal, DangKyTaiSanKhacId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -73,7 +72,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.DangKyTaiSanKhacId, ComparisonOperator.Equal, DangKyTaiSanKhacId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -125,7 +124,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -164,7 +163,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -216,7 +215,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -255,7 +254,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -307,7 +306,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -346,7 +345,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -398,7 +397,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -437,7 +436,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

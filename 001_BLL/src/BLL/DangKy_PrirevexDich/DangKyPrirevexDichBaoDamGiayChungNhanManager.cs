@@ -4,9 +4,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.Database.DatabaseSpecific;
-using PRIRAVIA.DAL.DatabaseSchemaInformation.HelperClasses;
 using System.Data;
 
 namespace PRIRAVIA.BLL
@@ -27,7 +24,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -62,7 +59,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.CoPrirevexDichDat, ComparisonOperator.Equal, CoPrirevexDichDat));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -98,7 +95,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.CoPrirevexDichDat, ComparisonOperator.Equal, CoPrirevexDichDat));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -133,7 +130,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.CoPrirevexDichNha, ComparisonOperator.Equal, CoPrirevexDichNha));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -169,7 +166,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.CoPrirevexDichNha, ComparisonOperator.Equal, CoPrirevexDichNha));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -204,7 +201,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.CoPrirevexDichCongTrinh, ComparisonOperator.Equal, CoPrirevexDichCongTrinh));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -240,7 +237,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.CoPrirevexDichCongTrinh, ComparisonOperator.Equal, CoPrirevexDichCongTrinh));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -275,7 +272,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.CoPrirevexDichRung, ComparisonOperator.Equal, CoPrirevexDichRung));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -311,7 +308,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.CoPrirevexDichRung, ComparisonOperator.Equal, CoPrirevexDichRung));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -346,7 +343,7 @@ namespace PRIRAVIA.BLL
             EntityCollection oCollection = new EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.CoPrirevexDichTaiSanKhac, ComparisonOperator.Equal, CoPrirevexDichTaiSanKhac));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase oAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {

@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.ThongTinBoSungId, ComparisonOperator.Equal, ThongTinBoSungId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -59,7 +59,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.ThongTinBoSungId, ComparisonOperator.Equal, ThongTinBoSungId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -93,7 +93,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -126,7 +126,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.LoaiGiayTo, ComparisonOperator.Equal, LoaiGiayTo));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -193,7 +193,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.LoaiGiayTo, ComparisonOperator.Equal, LoaiGiayTo));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -227,7 +227,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -260,7 +260,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -294,7 +294,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -327,7 +327,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection(new SaoLuuThongTinBoSungEntityFactory());
 		RelationPredicateBucket bucket = new RelationPredicateBucket();
 		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
-		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuThongTinBoSungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{

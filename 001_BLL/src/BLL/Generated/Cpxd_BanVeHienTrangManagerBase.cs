@@ -54,7 +54,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoach_Gtid, ComparisonOperator.Equal, CongVanQuyHoach_Gtid));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
@@ -102,7 +102,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.SoBanVe, ComparisonOperator.Equal, SoBanVe));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
@@ -150,7 +150,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.SoBanVe, ComparisonOperator.Equal, SoBanVe));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
@@ -198,7 +198,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.NgayBanVe, ComparisonOperator.Equal, NgayBanVe));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
@@ -246,7 +246,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.NgayBanVe, ComparisonOperator.Equal, NgayBanVe));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
@@ -294,7 +294,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.DuongDayDien, ComparisonOperator.Equal, DuongDayDien));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
@@ -342,7 +342,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.DuongDayDien, ComparisonOperator.Equal, DuongDayDien));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
@@ -390,7 +390,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.KcCongTrinhNgam, ComparisonOperator.Equal, KcCongTrinhNgam));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
@@ -438,7 +438,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.KcCongTrinhNgam, ComparisonOperator.Equal, KcCongTrinhNgam));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
@@ -486,7 +486,7 @@ public partial class Cpxd_BanVeHienTrangManagerBase
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 
         bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.KcTimHienHuu, ComparisonOperator.Equal, KcTimHienHuu));
-        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+        bucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {

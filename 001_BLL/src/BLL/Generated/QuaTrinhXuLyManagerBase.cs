@@ -450,6 +450,27 @@ namespace PRIRAVIA.BLL
    			return MinOid("");
 		}
 
+		public static  string MinOid(string strFilter)
+		{	string strSQL = "SELECT ";
+			
+			bool validLicense = License.Main.CheckLicense();
+            if (!validLicense) return "";		
+			
+			strSQL = "SELECT Min(Oid) FROM QuaTrinhXuLy";
+			if (!strFilter.Equals(""))
+				strSQL +=  " WHERE " + strFilter;
+
+			DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			if (dt != null )
+			{
+				if (dt.Rows .Count  > 0)
+                {
+					return dt.Rows[0][0].ToString();
+				}
+			}
+			return "";
+		}
+
 		#endregion
 	}
 }

@@ -7,7 +7,6 @@ using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.LinqSupportClasses;
 
 namespace PRIRAVIA.BLL
 {

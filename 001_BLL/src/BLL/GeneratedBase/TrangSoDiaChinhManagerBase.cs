@@ -3,7 +3,6 @@ namespace PRIRAVIA.BLL {
 	using System;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 	using PRIRAVIA.DAL;
-	using PRIRAVIA.DAL.DaoClasses;
 	using PRIRAVIA.DAL.EntityClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
@@ -48,7 +47,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.NoiDung,ComparisonOperator.Equal,NoiDung));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -102,7 +101,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangSo,ComparisonOperator.Equal,TrangSo));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -154,7 +153,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangSo,ComparisonOperator.Equal,TrangSo));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -208,7 +207,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.GachChan,ComparisonOperator.Equal,GachChan));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -260,7 +259,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.GachChan,ComparisonOperator.Equal,GachChan));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -314,7 +313,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.XaId,ComparisonOperator.Equal,XaId));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -366,7 +365,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.XaId,ComparisonOperator.Equal,XaId));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -420,7 +419,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Uid,ComparisonOperator.Equal,Uid));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -472,7 +471,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Uid,ComparisonOperator.Equal,Uid));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -526,7 +525,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Oid,ComparisonOperator.Equal,Oid));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -578,7 +577,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection coll = new EntityCollection(new TrangSoDiaChinhEntityFactory());
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Oid,ComparisonOperator.Equal,Oid));			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

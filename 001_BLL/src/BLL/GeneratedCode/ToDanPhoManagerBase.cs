@@ -6,9 +6,7 @@ namespace PRIRAVIA.BLL
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using DBAccess;
 	using PRIRAVIA.GlobalVariables;
-	using App;
 	using PRIRAVIA.DAL;
 
 	/// <summary>

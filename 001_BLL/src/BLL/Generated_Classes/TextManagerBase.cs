@@ -27,7 +27,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TextId, ComparisonOperator.Equal, TextId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -73,7 +73,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.GraphicConfigId, ComparisonOperator.Equal, GraphicConfigId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -119,7 +119,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.GraphicConfigId, ComparisonOperator.Equal, GraphicConfigId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -165,7 +165,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Name, ComparisonOperator.Equal, Name));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -213,7 +213,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Name, ComparisonOperator.Equal, Name));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -259,7 +259,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Rx, ComparisonOperator.Equal, Rx));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -307,7 +307,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Rx, ComparisonOperator.Equal, Rx));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -353,7 +353,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Ry, ComparisonOperator.Equal, Ry));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -401,7 +401,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Ry, ComparisonOperator.Equal, Ry));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -447,7 +447,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Rw, ComparisonOperator.Equal, Rw));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -495,7 +495,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Rw, ComparisonOperator.Equal, Rw));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

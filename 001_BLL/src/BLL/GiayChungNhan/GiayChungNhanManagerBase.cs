@@ -9,7 +9,6 @@ using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 
 namespace PRIRAVIA.BLL
@@ -25,7 +24,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.GhiChuTrang4, ComparisonOperator.Equal, GhiChuTrang4));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -62,7 +61,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.ThayDoiTrongQuaTrinhSuDung, ComparisonOperator.Equal, ThayDoiTrongQuaTrinhSuDung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
@@ -100,7 +99,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.ThayDoiTrongQuaTrinhSuDung, ComparisonOperator.Equal, ThayDoiTrongQuaTrinhSuDung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -137,7 +136,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.CoInSoDo, ComparisonOperator.Equal, CoInSoDo));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
@@ -175,7 +174,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.CoInSoDo, ComparisonOperator.Equal, CoInSoDo));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -212,7 +211,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TyLeInSoDo, ComparisonOperator.Equal, TyLeInSoDo));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
@@ -250,7 +249,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TyLeInSoDo, ComparisonOperator.Equal, TyLeInSoDo));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -287,7 +286,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.CoChuSoDo, ComparisonOperator.Equal, CoChuSoDo));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
@@ -325,7 +324,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.CoChuSoDo, ComparisonOperator.Equal, CoChuSoDo));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -362,7 +361,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoDo, ComparisonOperator.Equal, SoDo));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 

@@ -5,7 +5,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using System.Data;
-using PRIRAVIA.DAL.DaoClasses;
 
 namespace PRIRAVIA.BLL
 {

@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.GiayPhepHanhNghe, ComparisonOperator.Equal, GiayPhepHanhNghe));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -77,7 +77,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.NgayCapGphn, ComparisonOperator.Equal, NgayCapGphn));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -118,7 +118,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.NgayCapGphn, ComparisonOperator.Equal, NgayCapGphn));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -161,7 +161,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DeNghiSaoLuc, ComparisonOperator.Equal, DeNghiSaoLuc));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -202,7 +202,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DeNghiSaoLuc, ComparisonOperator.Equal, DeNghiSaoLuc));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -245,7 +245,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.LyDoSaoLuc, ComparisonOperator.Equal, LyDoSaoLuc));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -286,7 +286,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.LyDoSaoLuc, ComparisonOperator.Equal, LyDoSaoLuc));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -329,7 +329,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.KyHieuThietKe, ComparisonOperator.Equal, KyHieuThietKe));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -370,7 +370,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.KyHieuThietKe, ComparisonOperator.Equal, KyHieuThietKe));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -413,7 +413,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.KetCau, ComparisonOperator.Equal, KetCau));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

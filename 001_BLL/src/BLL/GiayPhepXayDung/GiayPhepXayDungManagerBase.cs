@@ -2,9 +2,7 @@ using System.Data;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.License;
 
@@ -29,7 +27,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DienThoaiDvtk, ComparisonOperator.Equal, DienThoaiDvtk));	
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -72,7 +70,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection entities = new EntityCollection(new GiayPhepXayDungEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DiaChiDvtk, ComparisonOperator.Equal, DiaChiDvtk));				
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));			
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));			
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -113,7 +111,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DiaChiDvtk, ComparisonOperator.Equal, DiaChiDvtk));	
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -156,7 +154,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection entities = new EntityCollection(new GiayPhepXayDungEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DonViThamDinh, ComparisonOperator.Equal, DonViThamDinh));				
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));			
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));			
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -197,7 +195,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DonViThamDinh, ComparisonOperator.Equal, DonViThamDinh));	
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -240,7 +238,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection entities = new EntityCollection(new GiayPhepXayDungEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DienThoaiDvtd, ComparisonOperator.Equal, DienThoaiDvtd));				
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));			
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));			
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -281,7 +279,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DienThoaiDvtd, ComparisonOperator.Equal, DienThoaiDvtd));	
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -324,7 +322,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection entities = new EntityCollection(new GiayPhepXayDungEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DiaChiDvtd, ComparisonOperator.Equal, DiaChiDvtd));				
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));			
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));			
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -365,7 +363,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DiaChiDvtd, ComparisonOperator.Equal, DiaChiDvtd));	
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -408,7 +406,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection entities = new EntityCollection(new GiayPhepXayDungEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.GiayPhepHanhNghe, ComparisonOperator.Equal, GiayPhepHanhNghe));				
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));			
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));			
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{

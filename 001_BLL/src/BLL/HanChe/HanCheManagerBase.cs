@@ -2,10 +2,8 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
-using SD.LLBLGen.Pro.LinqSupportClasses;
 // __LLBLGENPRO_USER_CODE_REGION_START AdditionalNamespaces
 // __LLBLGENPRO_USER_CODE_REGION_END
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.FactoryClasses;
@@ -20,7 +18,7 @@ namespace PRIRAVIA.BLL
             var hanche = new HanCheEntityFactory();
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.SoHieuThua, ComparisonOperator.Equal, SoHieuThua));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(hanche.CreateFields(), toReturn, bucket, iTop, sorter,false);
@@ -45,7 +43,7 @@ namespace PRIRAVIA.BLL
             var toReturn = new EntityCollection(new HanCheEntityFactory());
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.SoHieuTo, ComparisonOperator.Equal, SoHieuTo));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -71,7 +69,7 @@ namespace PRIRAVIA.BLL
             var hanche = new HanCheEntityFactory();
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.SoHieuTo, ComparisonOperator.Equal, SoHieuTo));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(hanche.CreateFields(), toReturn, bucket, iTop, sorter,false);
@@ -96,7 +94,7 @@ namespace PRIRAVIA.BLL
             var toReturn = new EntityCollection(new HanCheEntityFactory());
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -122,7 +120,7 @@ namespace PRIRAVIA.BLL
             var hanche = new HanCheEntityFactory();
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(hanche.CreateFields(), toReturn, bucket, iTop, sorter,false);
@@ -147,7 +145,7 @@ namespace PRIRAVIA.BLL
             var toReturn = new EntityCollection(new HanCheEntityFactory());
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.KhuPho, ComparisonOperator.Equal, KhuPho));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -173,7 +171,7 @@ namespace PRIRAVIA.BLL
             var hanche = new HanCheEntityFactory();
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.KhuPho, ComparisonOperator.Equal, KhuPho));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(hanche.CreateFields(), toReturn, bucket, iTop, sorter,false);
@@ -198,7 +196,7 @@ namespace PRIRAVIA.BLL
             var toReturn = new EntityCollection(new HanCheEntityFactory());
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Duong, ComparisonOperator.Equal, Duong));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -224,7 +222,7 @@ namespace PRIRAVIA.BLL
             var hanche = new HanCheEntityFactory();
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Duong, ComparisonOperator.Equal, Duong));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(hanche.CreateFields(), toReturn, bucket, iTop, sorter,false);
@@ -249,7 +247,7 @@ namespace PRIRAVIA.BLL
             var toReturn = new EntityCollection(new HanCheEntityFactory());
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -275,7 +273,7 @@ namespace PRIRAVIA.BLL
             var hanche = new HanCheEntityFactory();
             var bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(hanche.CreateFields(), toReturn, bucket, iTop, sorter,false);

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;

@@ -6,7 +6,6 @@ namespace PRIRAVIA.BLL
 
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using PRIRAVIA.DAL.TypedListClasses; 
 	using PRIRAVIA.DAL.HelperClasses;
 
 	using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -65,7 +64,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.GraphicConfigId, ComparisonOperator.Equal, GraphicConfigId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -137,7 +136,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.OldGraphicConfigId, ComparisonOperator.Equal, OldGraphicConfigId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -207,7 +206,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.OldGraphicConfigId, ComparisonOperator.Equal, OldGraphicConfigId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -278,7 +277,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -348,7 +347,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -419,7 +418,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -489,7 +488,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -560,7 +559,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Type, ComparisonOperator.Equal, Type));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -630,7 +629,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Type, ComparisonOperator.Equal, Type));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -701,7 +700,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.ActiveLayers, ComparisonOperator.Equal, ActiveLayers));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Utils;
-using DALDBSpecific;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;

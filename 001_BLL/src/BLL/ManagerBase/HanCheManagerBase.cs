@@ -3,15 +3,13 @@ namespace PRIRAVIA.BLL
     using System;
     using System.Data;
     using System.ComponentModel;
+    using License = PRIRAVIA.License;
     using System.Windows.Forms;
-    using PRIRAVIA.DAL.CollectionClasses;
-    using PRIRAVIA.DAL.DaoClasses;
     using PRIRAVIA.DAL.EntityClasses;
     using PRIRAVIA.DAL.FactoryClasses;
     using PRIRAVIA.DAL.HelperClasses;
-    using PRIRAVIA.DAL.InheritanceInfoProviders;
+    using PRIRAVIA.DAL;
     using PRIRAVIA.DAL.RelationClasses;
-    using PRIRAVIA.DAL.TransactionSupport;
     using SD.LLBLGen.Pro.ORMSupportClasses;
     
     /// <summary>

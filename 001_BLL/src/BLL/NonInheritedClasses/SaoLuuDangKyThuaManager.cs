@@ -3,7 +3,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.License;
@@ -24,7 +23,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
                 
 		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.XaId == XaId);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 {
                     adapter.FetchTypedList(dpCollection.EntityFactoryToUse.CreateFields(), data, predicateBucket, iTop, sorter, false);
@@ -64,7 +63,7 @@ namespace PRIRAVIA.BLL
 				
 			// Put query logic in relation bucket
 				predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.ThuaDatId == ThuaDatId);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 				
 			// Execute query
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -106,7 +105,7 @@ namespace PRIRAVIA.BLL
 				
 			// Put query logic in relation bucket
 				predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.ThuaDatId == ThuaDatId);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 				
 			// Execute query
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -148,7 +147,7 @@ namespace PRIRAVIA.BLL
 				
 			// Put query logic in relation bucket
 				predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DongSuDung == DongSuDung);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 				
 			// Execute query
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -190,7 +189,7 @@ namespace PRIRAVIA.BLL
 				
 			// Put query logic in relation bucket
 				predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DongSuDung == DongSuDung);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 				
 			// Execute query
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -232,7 +231,7 @@ namespace PRIRAVIA.BLL
 				
 			// Put query logic in relation bucket
 				predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DaDangKy == DaDangKy);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 				
 			// Execute query
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -274,7 +273,7 @@ namespace PRIRAVIA.BLL
 				
 			// Put query logic in relation bucket
 				predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DaDangKy == DaDangKy);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 				
 			// Execute query
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -316,7 +315,7 @@ namespace PRIRAVIA.BLL
 				
 			// Put query logic in relation bucket
 				predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DuDieuKien == DuDieuKien);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 				
 			// Execute query
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -358,7 +357,7 @@ namespace PRIRAVIA.BLL
 				
 			// Put query logic in relation bucket
 				predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DuDieuKien == DuDieuKien);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 				
 			// Execute query
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -400,7 +399,7 @@ namespace PRIRAVIA.BLL
 				
 			// Put query logic in relation bucket
 				predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.LyDoKhongDuDieuKien == LyDoKhongDuDieuKien);
-		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+		predicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 				
 			// Execute query
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

@@ -2,10 +2,8 @@ using System ;
 using System.Data.SqlClient ;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.EntityClasses;
 
 namespace PRIRAVIA.BLL

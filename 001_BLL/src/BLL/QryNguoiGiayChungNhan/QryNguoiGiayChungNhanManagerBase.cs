@@ -63,7 +63,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.ThongTinBoSungId2 == ThongTinBoSungId2);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -117,7 +117,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.LoaiGiayTo2 == LoaiGiayTo2);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -171,7 +171,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.SoGiayTo2 == SoGiayTo2);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -225,7 +225,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.NgayCap2 == NgayCap2);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -279,7 +279,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.NgayHetHan2 == NgayHetHan2);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -333,7 +333,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.NoiCap2 == NoiCap2);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -387,7 +387,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.GhiChu2 == GhiChu2);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -441,7 +441,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.GiayChungNhanId == GiayChungNhanId);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -495,7 +495,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.DangKyThuaId == DangKyThuaId);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -549,7 +549,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.DonDangKyId == DonDangKyId);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }
@@ -603,7 +603,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.NgayChinhSua == NgayChinhSua);
-                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
             }

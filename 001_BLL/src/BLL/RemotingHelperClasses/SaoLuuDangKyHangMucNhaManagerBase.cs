@@ -3,7 +3,6 @@ using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.BLL
@@ -29,7 +28,7 @@ namespace PRIRAVIA.BLL
 
 
 			filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.XaId == XaId);
-			filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 				
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -58,7 +57,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Uid == Uid);
-				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -88,7 +87,7 @@ namespace PRIRAVIA.BLL
 
 
 				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Uid == Uid);
-				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table,
@@ -118,7 +117,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Oid == Oid);
-				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -148,7 +147,7 @@ namespace PRIRAVIA.BLL
 
 
 				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Oid == Oid);
-				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table,
@@ -179,7 +178,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.NguoiSuaId == NguoiSuaId);
-				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -209,7 +208,7 @@ namespace PRIRAVIA.BLL
 
 
 				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.NguoiSuaId == NguoiSuaId);
-				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table,
@@ -240,7 +239,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.NgayChinhSua == NgayChinhSua);
-				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -270,7 +269,7 @@ namespace PRIRAVIA.BLL
 
 
 				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.NgayChinhSua == NgayChinhSua);
-				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table,
@@ -300,7 +299,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.SaoLuuId == SaoLuuId);
-				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.Status == bStatus);
+				filter.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);

@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NgayBanHanh,ComparisonOperator.Equal,NgayBanHanh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -60,7 +60,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.CoQuanBanHanh,ComparisonOperator.Equal,CoQuanBanHanh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.CoQuanBanHanh,ComparisonOperator.Equal,CoQuanBanHanh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -137,7 +137,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NgayBatDau,ComparisonOperator.Equal,NgayBatDau));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -176,7 +176,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NgayBatDau,ComparisonOperator.Equal,NgayBatDau));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -214,7 +214,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NgayKetThuc,ComparisonOperator.Equal,NgayKetThuc));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -253,7 +253,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.NgayKetThuc,ComparisonOperator.Equal,NgayKetThuc));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -291,7 +291,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.GhiChu,ComparisonOperator.Equal,GhiChu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -330,7 +330,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.GhiChu,ComparisonOperator.Equal,GhiChu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -368,7 +368,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 							
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Uid,ComparisonOperator.Equal,Uid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanHanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using CustomControlBRILENIA;
 
 // BLL Namespace
 
@@ -12,8 +11,6 @@ using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.LinqSupportClasses;
 
 
 namespace PRIRAVIA.BLL
@@ -30,7 +27,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
         RelationPredicateBucket filter = new RelationPredicateBucket();
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoPhatHanh,ComparisonOperator.Equal, SoPhatHanh));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
 
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
@@ -68,7 +65,7 @@ namespace PRIRAVIA.BLL
 	EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
     RelationPredicateBucket filter = new RelationPredicateBucket();
     filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId,ComparisonOperator.Equal, SoVaoSoGiayChungNhanId));
-    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
@@ -105,7 +102,7 @@ public static DataTable SelectBySoVaoSoGiayChungNhanIdRDT(int SoVaoSoGiayChungNh
     EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
     RelationPredicateBucket filter = new RelationPredicateBucket();
     filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId,ComparisonOperator.Equal, SoVaoSoGiayChungNhanId));
-    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
@@ -140,7 +137,7 @@ public static DataTable SelectBySoVaoSoGiayChungNhanIdRDT(int SoVaoSoGiayChungNh
 	EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
     RelationPredicateBucket filter = new RelationPredicateBucket();
     filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoVaoSo,ComparisonOperator.Equal, SoVaoSo));
-    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
@@ -177,7 +174,7 @@ public static DataTable SelectBySoVaoSoRDT(int SoVaoSo, int iTop, SortExpression
     EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
     RelationPredicateBucket filter = new RelationPredicateBucket();
     filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoVaoSo,ComparisonOperator.Equal, SoVaoSo));
-    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
@@ -212,7 +209,7 @@ public static DataTable SelectBySoVaoSoRDT(int SoVaoSo, int iTop, SortExpression
 	EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
     RelationPredicateBucket filter = new RelationPredicateBucket();
     filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.NgayVaoSo,ComparisonOperator.Equal, NgayVaoSo));
-    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
@@ -249,7 +246,7 @@ public static DataTable SelectByNgayVaoSoRDT(DateTime NgayVaoSo, int iTop, SortE
     EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
     RelationPredicateBucket filter = new RelationPredicateBucket();
     filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.NgayVaoSo,ComparisonOperator.Equal, NgayVaoSo));
-    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
@@ -284,7 +281,7 @@ public static DataTable SelectByNgayVaoSoRDT(DateTime NgayVaoSo, int iTop, SortE
 	EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
     RelationPredicateBucket filter = new RelationPredicateBucket();
     filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.NgayTra,ComparisonOperator.Equal, NgayTra));
-    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
@@ -321,7 +318,7 @@ public static DataTable SelectByNgayTraRDT(DateTime NgayTra, int iTop, SortExpre
     EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
     RelationPredicateBucket filter = new RelationPredicateBucket();
     filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.NgayTra,ComparisonOperator.Equal, NgayTra));
-    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
@@ -356,7 +353,7 @@ public static DataTable SelectByNgayTraRDT(DateTime NgayTra, int iTop, SortExpre
 	EntityCollection entCol = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
     RelationPredicateBucket filter = new RelationPredicateBucket();
     filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.CoQuanCap,ComparisonOperator.Equal, CoQuanCap));
-    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status,ComparisonOperator.Equal, bStatus));
+    filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal, bStatus));
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {

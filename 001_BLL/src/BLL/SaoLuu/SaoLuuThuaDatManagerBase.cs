@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.InheritanceInfoProviders;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.License;
@@ -29,7 +28,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.DienTichPhapLy,
                 ComparisonOperator.Equal, DienTichPhapLy));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -66,7 +65,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.HangDat,
                 ComparisonOperator.Equal, HangDat));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -106,7 +105,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.HangDat,
                 ComparisonOperator.Equal, HangDat));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -144,7 +143,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.KhuDanCu,
                 ComparisonOperator.Equal, KhuDanCu));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -184,7 +183,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.KhuDanCu,
                 ComparisonOperator.Equal, KhuDanCu));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -222,7 +221,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.DatDoThi,
                 ComparisonOperator.Equal, DatDoThi));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -262,7 +261,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.DatDoThi,
                 ComparisonOperator.Equal, DatDoThi));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -299,7 +298,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.DiaChi,
                 ComparisonOperator.Equal, DiaChi));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -339,7 +338,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.DiaChi,
                 ComparisonOperator.Equal, DiaChi));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -377,7 +376,7 @@ namespace PRIRAVIA.BLL
 
             relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.NguonGocHinhThanh,
                 ComparisonOperator.Equal, NguonGocHinhThanh));
-            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.Status, ComparisonOperator.Equal,
+            relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal,
                 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

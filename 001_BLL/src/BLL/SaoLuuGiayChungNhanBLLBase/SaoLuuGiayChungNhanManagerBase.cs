@@ -5,7 +5,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.RelationClasses;
 // __LLBLGENPRO_USER_CODE_REGION_START AdditionalUsingStatements
 using PRIRAVIA.GlobalVariables;

@@ -19,7 +19,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.HinhThanhTrongTuongLai,ComparisonOperator.Equal,HinhThanhTrongTuongLai));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -51,7 +51,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.NgayHinhThanh,ComparisonOperator.Equal,NgayHinhThanh));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -84,7 +84,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.NgayHinhThanh,ComparisonOperator.Equal,NgayHinhThanh));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -116,7 +116,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.ThoiHanSoHuu,ComparisonOperator.Equal,ThoiHanSoHuu));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -149,7 +149,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.ThoiHanSoHuu,ComparisonOperator.Equal,ThoiHanSoHuu));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -181,7 +181,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.NguonGocHinhThanh,ComparisonOperator.Equal,NguonGocHinhThanh));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -214,7 +214,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.NguonGocHinhThanh,ComparisonOperator.Equal,NguonGocHinhThanh));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -246,7 +246,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.MoTa,ComparisonOperator.Equal,MoTa));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -279,7 +279,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.MoTa,ComparisonOperator.Equal,MoTa));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -311,7 +311,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection Coll=new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuNhaEntityFactory());
 			RelationPredicateBucket Filter=new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.DiaChi,ComparisonOperator.Equal,DiaChi));
-			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.bStatus,ComparisonOperator.Equal,bStatus));
+			Filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNhaFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
             try
             {

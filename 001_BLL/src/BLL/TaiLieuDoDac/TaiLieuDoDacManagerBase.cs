@@ -3,7 +3,6 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedLists;
 using PRIRAVIA.DAL.FactoryClasses;
 namespace PRIRAVIA.BLL {
     public partial class TaiLieuDoDacManagerBase {  
@@ -13,7 +12,7 @@ namespace PRIRAVIA.BLL {
 	        EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TaiLieuDoDacId, ComparisonOperator.Equal, TaiLieuDoDacId));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -37,7 +36,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.LoaiTaiLieuDoDacId, ComparisonOperator.Equal, LoaiTaiLieuDoDacId));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));					
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));					
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -62,7 +61,7 @@ namespace PRIRAVIA.BLL {
 	        EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.LoaiTaiLieuDoDacId, ComparisonOperator.Equal, LoaiTaiLieuDoDacId));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));	
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -86,7 +85,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DonViDoDac, ComparisonOperator.Equal, DonViDoDac));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));					
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));					
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -111,7 +110,7 @@ namespace PRIRAVIA.BLL {
 	        EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DonViDoDac, ComparisonOperator.Equal, DonViDoDac));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));	
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -135,7 +134,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.ThoiDiemHoanThanhDo, ComparisonOperator.Equal, ThoiDiemHoanThanhDo));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));					
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));					
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -160,7 +159,7 @@ namespace PRIRAVIA.BLL {
 	        EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.ThoiDiemHoanThanhDo, ComparisonOperator.Equal, ThoiDiemHoanThanhDo));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));	
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -184,7 +183,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.ThoiDiemNghiemThu, ComparisonOperator.Equal, ThoiDiemNghiemThu));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));					
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));					
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -209,7 +208,7 @@ namespace PRIRAVIA.BLL {
 	        EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.ThoiDiemNghiemThu, ComparisonOperator.Equal, ThoiDiemNghiemThu));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));	
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -233,7 +232,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new TaiLieuDoDacEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();	
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TyLe, ComparisonOperator.Equal, TyLe));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DSCo, ComparisonOperator.Equal, bStatus));					
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));					
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try { 
 				adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);

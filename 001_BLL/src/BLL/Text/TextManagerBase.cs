@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.ForeColor, ComparisonOperator.Equal, ForeColor ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -72,7 +72,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.BackColor, ComparisonOperator.Equal, BackColor ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -121,7 +121,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.BackColor, ComparisonOperator.Equal, BackColor ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -169,7 +169,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Layer, ComparisonOperator.Equal, Layer ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -217,7 +217,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Layer, ComparisonOperator.Equal, Layer ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -265,7 +265,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Visible, ComparisonOperator.Equal, Visible ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -313,7 +313,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Visible, ComparisonOperator.Equal, Visible ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -361,7 +361,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.ReadOnly, ComparisonOperator.Equal, ReadOnly ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -409,7 +409,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.ReadOnly, ComparisonOperator.Equal, ReadOnly ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -457,7 +457,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Tag, ComparisonOperator.Equal, Tag ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -505,7 +505,7 @@ namespace PRIRAVIA.BLL
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
             // Add the predicate to the filter
             filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Tag, ComparisonOperator.Equal, Tag ) ); 
-            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.Status, ComparisonOperator.Equal, bStatus ) ); 
+            filter.PredicateExpression.Add ( PredicateFactory.CompareValue( TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ) ); 
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

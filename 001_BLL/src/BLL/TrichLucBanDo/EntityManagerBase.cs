@@ -14,7 +14,7 @@ namespace PRIRAVIA.BLL
             string strSQL = "SELECT Max(Oid) FROM TrichLucBanDo";
             if (!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
 
-            DataTable dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
             string strSQL = "SELECT Min(Oid) FROM TrichLucBanDo";
             if (!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
 
-            DataTable dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -55,7 +55,7 @@ namespace PRIRAVIA.BLL
             string strSQL = "SELECT Max(NguoiSuaId) FROM TrichLucBanDo";
             if (!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
 
-            DataTable dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -75,7 +75,7 @@ namespace PRIRAVIA.BLL
             string strSQL = "SELECT Min(NguoiSuaId) FROM TrichLucBanDo";
             if (!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
 
-            DataTable dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -96,7 +96,7 @@ namespace PRIRAVIA.BLL
             string strSQL = "SELECT Max(NhaId) FROM TrichLucBanDo";
             if (!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
 
-            DataTable dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -116,7 +116,7 @@ namespace PRIRAVIA.BLL
             string strSQL = "SELECT Min(NhaId) FROM TrichLucBanDo";
             if (!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
 
-            DataTable dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -137,7 +137,7 @@ namespace PRIRAVIA.BLL
             string strSQL = "SELECT Max(DonViChinhSua) FROM TrichLucBanDo";
             if (!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
 
-            DataTable dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -157,7 +157,7 @@ namespace PRIRAVIA.BLL
             string strSQL = "SELECT Min(DonViChinhSua) FROM TrichLucBanDo";
             if (!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
 
-            DataTable dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -178,7 +178,7 @@ namespace PRIRAVIA.BLL
             int i = 0;
             string strSQL = "SELECT COUNT(*) FROM TrichLucBanDo";
             if (!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
-            DataTable dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+            DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)

@@ -6,7 +6,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 namespace PRIRAVIA.BLL
 {
     public partial class VanBanLuuManagerBase
@@ -26,7 +25,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.HoSoPrirevexDichId, ComparisonOperator.Equal, HoSoPrirevexDichId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -54,7 +53,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.HoSoPrirevexDichId, ComparisonOperator.Equal, HoSoPrirevexDichId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -81,7 +80,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -109,7 +108,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -136,7 +135,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -164,7 +163,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -191,7 +190,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -219,7 +218,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -246,7 +245,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.LoaiVanBanLuuId, ComparisonOperator.Equal, LoaiVanBanLuuId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -274,7 +273,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new VanBanLuuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.LoaiVanBanLuuId, ComparisonOperator.Equal, LoaiVanBanLuuId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

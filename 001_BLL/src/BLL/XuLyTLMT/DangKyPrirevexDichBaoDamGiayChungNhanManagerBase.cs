@@ -4,7 +4,6 @@ using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
@@ -178,7 +177,7 @@ namespace PRIRAVIA.BLL
 					}
 					if (_SoVaoSoDkgiaoDichBaoDam != null)
 					{
-						filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.SoVaoSoDKPrirevexDichBaoDam, ComparisonOperator.Equal, _SoVaoSoDkgiaoDichBaoDam));
+						filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.SoVaoSoDkgiaoDichBaoDam, ComparisonOperator.Equal, _SoVaoSoDkgiaoDichBaoDam));
 					}
 					if (_QuyenSoVaoSo != null)
 					{

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;

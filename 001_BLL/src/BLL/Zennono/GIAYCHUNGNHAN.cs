@@ -2,8 +2,6 @@ using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
@@ -11,7 +9,6 @@ using PRIRAVIA.Utils;
 using PRIRAVIA.GlobalVariables;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using PRIRAVIA.QueryHelpers;
 namespace PRIRAVIA.BLL
 {
 	public partial class GiayChungNhanManagerBase

@@ -3,6 +3,7 @@ using PRIRAVIA.DAL.EntityClasses;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL;
 
@@ -62,8 +63,8 @@ namespace PRIRAVIA.BLL {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.NamMat2, ComparisonOperator.Equal, NamMat2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }
@@ -120,8 +121,8 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldInd
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.NgayMat2, ComparisonOperator.Equal, NgayMat2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }
@@ -182,8 +183,8 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldInd
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.NgayMat2, ComparisonOperator.Equal, NgayMat2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }
@@ -240,8 +241,8 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldInd
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.GioiTinh2, ComparisonOperator.Equal, GioiTinh2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }
@@ -302,8 +303,8 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldInd
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.GioiTinh2, ComparisonOperator.Equal, GioiTinh2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }
@@ -360,8 +361,8 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldInd
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.DaChet2, ComparisonOperator.Equal, DaChet2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }
@@ -422,8 +423,8 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldInd
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.DaChet2, ComparisonOperator.Equal, DaChet2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }
@@ -480,8 +481,8 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldInd
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.DanTocId2, ComparisonOperator.Equal, DanTocId2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }
@@ -542,8 +543,8 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldInd
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.DanTocId2, ComparisonOperator.Equal, DanTocId2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }
@@ -600,8 +601,8 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldInd
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.DiaChi2, ComparisonOperator.Equal, DiaChi2));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
-            using (DataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter())
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+            using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }

@@ -21,7 +21,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.YMax, ComparisonOperator.Equal, YMax));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -53,7 +53,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.YMax, ComparisonOperator.Equal, YMax));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -83,7 +83,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Tag, ComparisonOperator.Equal, Tag));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -116,7 +116,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Tag, ComparisonOperator.Equal, Tag));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -146,7 +146,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -178,7 +178,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -208,7 +208,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -240,7 +240,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -270,7 +270,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -302,7 +302,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -332,7 +332,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new GraphicConfigEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GraphicConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

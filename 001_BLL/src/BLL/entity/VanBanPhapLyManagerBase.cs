@@ -35,7 +35,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.SoLanBoSung, ComparisonOperator.Equal, SoLanBoSung));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -83,7 +83,7 @@ if(lic == false) return null;
   RelationPredicateBucket bucket = new RelationPredicateBucket();
   
   bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.SoLanBoSung, ComparisonOperator.Equal, SoLanBoSung));
-  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
   
   DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
   try
@@ -133,7 +133,7 @@ if(lic == false) return null;
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.NgayBoTuc, ComparisonOperator.Equal, NgayBoTuc));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -176,7 +176,7 @@ if(lic == false) return null;
   RelationPredicateBucket bucket = new RelationPredicateBucket();
   
   bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.NgayBoTuc, ComparisonOperator.Equal, NgayBoTuc));
-  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
   
   DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
   try
@@ -226,7 +226,7 @@ if(lic == false) return null;
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.NguoiDanNop, ComparisonOperator.Equal, NguoiDanNop));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -269,7 +269,7 @@ if(lic == false) return null;
   RelationPredicateBucket bucket = new RelationPredicateBucket();
   
   bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.NguoiDanNop, ComparisonOperator.Equal, NguoiDanNop));
-  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
   
   DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
   try
@@ -319,7 +319,7 @@ if(lic == false) return null;
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -362,7 +362,7 @@ if(lic == false) return null;
   RelationPredicateBucket bucket = new RelationPredicateBucket();
   
   bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
   
   DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
   try
@@ -412,7 +412,7 @@ if(lic == false) return null;
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TenFile, ComparisonOperator.Equal, TenFile));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -455,7 +455,7 @@ if(lic == false) return null;
   RelationPredicateBucket bucket = new RelationPredicateBucket();
   
   bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TenFile, ComparisonOperator.Equal, TenFile));
-  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+  bucket.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
   
   DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
   try

@@ -75,7 +75,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -138,7 +138,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -204,7 +204,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -267,7 +267,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -333,7 +333,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -396,7 +396,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -462,7 +462,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -525,7 +525,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -591,7 +591,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{
@@ -654,7 +654,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collectionToReturn = new EntityCollection(new SaoLuuDangKyTaiSanKhacEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
 				{

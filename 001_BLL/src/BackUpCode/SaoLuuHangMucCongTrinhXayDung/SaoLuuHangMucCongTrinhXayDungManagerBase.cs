@@ -3,6 +3,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.License;
@@ -29,7 +30,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.KetCauChiTiet,ComparisonOperator.Equal,KetCauChiTiet));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -75,7 +76,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.SoTang,ComparisonOperator.Equal,SoTang));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -123,7 +124,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.SoTang,ComparisonOperator.Equal,SoTang));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -169,7 +170,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.CongSuatThietKe,ComparisonOperator.Equal,CongSuatThietKe));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -217,7 +218,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.CongSuatThietKe,ComparisonOperator.Equal,CongSuatThietKe));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -263,7 +264,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.HinhThanhTrongTuongLai,ComparisonOperator.Equal,HinhThanhTrongTuongLai));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -311,7 +312,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.HinhThanhTrongTuongLai,ComparisonOperator.Equal,HinhThanhTrongTuongLai));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -357,7 +358,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.NamHoanThanh,ComparisonOperator.Equal,NamHoanThanh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -405,7 +406,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.NamHoanThanh,ComparisonOperator.Equal,NamHoanThanh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -451,7 +452,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityColl=new EntityCollection(new SaoLuuHangMucCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket bucket=new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.ThoiHanSoHuu,ComparisonOperator.Equal,ThoiHanSoHuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapter adapter=(DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Cpxd_BanVeHienTrangId, ComparisonOperator.Equal, Cpxd_BanVeHienTrangId));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -80,7 +80,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.HoSoPrirevexDichId, ComparisonOperator.Equal, HoSoPrirevexDichId));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -127,7 +127,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.HoSoPrirevexDichId, ComparisonOperator.Equal, HoSoPrirevexDichId));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -173,7 +173,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.CongTyDoDacId, ComparisonOperator.Equal, CongTyDoDacId));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -220,7 +220,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.CongTyDoDacId, ComparisonOperator.Equal, CongTyDoDacId));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -266,7 +266,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Cpxd_QuyHoachSuDungDatId, ComparisonOperator.Equal, Cpxd_QuyHoachSuDungDatId));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -313,7 +313,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Cpxd_QuyHoachSuDungDatId, ComparisonOperator.Equal, Cpxd_QuyHoachSuDungDatId));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -359,7 +359,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoachId, ComparisonOperator.Equal, CongVanQuyHoachId));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -406,7 +406,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoachId, ComparisonOperator.Equal, CongVanQuyHoachId));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -450,7 +450,7 @@ namespace PRIRAVIA.BLL
         RelationPredicateBucket filter = new RelationPredicateBucket();
 
         filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoach_Gtid, ComparisonOperator.Equal, CongVanQuyHoach_Gtid));
-        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+        filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_BanVeHienTrangFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 

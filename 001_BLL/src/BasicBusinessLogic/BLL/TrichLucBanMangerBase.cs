@@ -4,10 +4,8 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.ValidatorClasses;
 using PRIRAVIA.DAL;
 using System.Data.SqlClient;
-using DAL;
 
 namespace PRIRAVIA.BLL
 {
@@ -28,7 +26,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.ActiveLayers, ComparisonOperator.Equal, ActiveLayers));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -65,7 +63,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.ActiveLayers, ComparisonOperator.Equal, ActiveLayers));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -100,7 +98,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Shape, ComparisonOperator.Equal, Shape));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -137,7 +135,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Shape, ComparisonOperator.Equal, Shape));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -172,7 +170,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Scale, ComparisonOperator.Equal, Scale));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -209,7 +207,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Scale, ComparisonOperator.Equal, Scale));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -244,7 +242,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.XMin, ComparisonOperator.Equal, XMin));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -281,7 +279,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.XMin, ComparisonOperator.Equal, XMin));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -316,7 +314,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.YMin, ComparisonOperator.Equal, YMin));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -353,7 +351,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.YMin, ComparisonOperator.Equal, YMin));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -388,7 +386,7 @@ if (bResult == false) return null;
             var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.XMax, ComparisonOperator.Equal, XMax));
-                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                                fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {

@@ -5,7 +5,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.InformationClasses;
 
 
 namespace PRIRAVIA.BLL

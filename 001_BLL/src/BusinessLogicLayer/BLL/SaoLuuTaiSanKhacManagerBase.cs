@@ -1,11 +1,11 @@
 using System;
 using PRIRAVIA.Utils;
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 using System.Data;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace PRIRAVIA.BLL

@@ -6,6 +6,7 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 using PRIRAVIA.Utils;
 namespace PRIRAVIA.BLL
 {

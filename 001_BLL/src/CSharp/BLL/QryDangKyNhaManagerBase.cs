@@ -5,7 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
@@ -37,7 +36,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -99,7 +98,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.LoaiCapNhaId, ComparisonOperator.Equal, LoaiCapNhaId));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -161,7 +160,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.LoaiCongNangNhaCongTrinhId, ComparisonOperator.Equal, LoaiCongNangNhaCongTrinhId));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -223,7 +222,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.LoaiKetCauId, ComparisonOperator.Equal, LoaiKetCauId));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -285,7 +284,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -347,7 +346,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -409,7 +408,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -471,7 +470,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DuongId, ComparisonOperator.Equal, DuongId));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -533,7 +532,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -595,7 +594,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.MaDon, ComparisonOperator.Equal, MaDon));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally
@@ -657,7 +656,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relationBucket = new RelationPredicateBucket();
 				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DotDangKyId, ComparisonOperator.Equal, DotDangKyId));
-				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relationBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(daoTypedView.GetFieldsInfo(), daoTypedView, relationBucket, iTop, sorter, true);
 			}
 			finally

@@ -8,7 +8,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.License;
 
 namespace PRIRAVIA.BLL
@@ -31,7 +30,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 // Loads the entities
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 {
@@ -70,7 +69,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket rpb = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
-                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 {
                     adapter.FetchTypedList(eq.EntityFactoryToUse.CreateFields(), q, rpb, iTop, sorter, false);
@@ -116,7 +115,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NoiCap, ComparisonOperator.Equal, NoiCap));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 // Loads the entities
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -157,7 +156,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket rpb = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NoiCap, ComparisonOperator.Equal, NoiCap));
-                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 {
                     adapter.FetchTypedList(eq.EntityFactoryToUse.CreateFields(), q, rpb, iTop, sorter, false);
@@ -203,7 +202,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.HoKhau, ComparisonOperator.Equal, HoKhau));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 // Loads the entities
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -243,7 +242,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket rpb = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.HoKhau, ComparisonOperator.Equal, HoKhau));
-                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 {
                     adapter.FetchTypedList(eq.EntityFactoryToUse.CreateFields(), q, rpb, iTop, sorter, false);
@@ -289,7 +288,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NgayCapHoKhau, ComparisonOperator.Equal, NgayCapHoKhau));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 // Loads the entities
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 {
@@ -328,7 +327,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket rpb = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NgayCapHoKhau, ComparisonOperator.Equal, NgayCapHoKhau));
-                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 {
                     adapter.FetchTypedList(eq.EntityFactoryToUse.CreateFields(), q, rpb, iTop, sorter, false);
@@ -374,7 +373,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.VelnorixTich, ComparisonOperator.Equal, VelnorixTich));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 // Loads the entities
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -414,7 +413,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket rpb = new RelationPredicateBucket();
                 // This array of predicates will be used to filter the resultset on
                 rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.VelnorixTich, ComparisonOperator.Equal, VelnorixTich));
-                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                rpb.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 {
                     adapter.FetchTypedList(eq.EntityFactoryToUse.CreateFields(), q, rpb, iTop, sorter, false);

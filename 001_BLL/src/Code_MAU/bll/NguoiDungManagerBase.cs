@@ -16,7 +16,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 
 using PRIRAVIA.License;
 
@@ -42,7 +41,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.PhaiThayDoiMatKhau, ComparisonOperator.Equal, PhaiThayDoiMatKhau));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -95,7 +94,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.PhaiThayDoiMatKhau, ComparisonOperator.Equal, PhaiThayDoiMatKhau));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -149,7 +148,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.VaiTro, ComparisonOperator.Equal, VaiTro));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -201,7 +200,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.VaiTro, ComparisonOperator.Equal, VaiTro));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -255,7 +254,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.LaQuanTriHeThong, ComparisonOperator.Equal, LaQuanTriHeThong));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -308,7 +307,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.LaQuanTriHeThong, ComparisonOperator.Equal, LaQuanTriHeThong));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -362,7 +361,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.LaNhanVienTiepNhan, ComparisonOperator.Equal, LaNhanVienTiepNhan));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -415,7 +414,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.LaNhanVienTiepNhan, ComparisonOperator.Equal, LaNhanVienTiepNhan));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -469,7 +468,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.LaNguoiDan, ComparisonOperator.Equal, LaNguoiDan));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -522,7 +521,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityResult = new EntityCollection(new NguoiDungEntityFactory());
             RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.LaNguoiDan, ComparisonOperator.Equal, LaNguoiDan));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiDung_TrangThai, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try

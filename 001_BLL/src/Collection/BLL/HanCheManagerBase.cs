@@ -286,7 +286,7 @@ namespace PRIRAVIA.BLL
 		{
 			if (!License.Main.CheckLicense()) return null;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThaiId,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			return SelectAll(iTop, sorter, filter);
 		}
 
@@ -297,7 +297,7 @@ namespace PRIRAVIA.BLL
 		public static EntityCollection SelectAll(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter)
 		{
 			if (!License.Main.CheckLicense()) return null;
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThaiId, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			return SelectAll(iTop, sorter, filter);
 		}
 
@@ -344,7 +344,7 @@ namespace PRIRAVIA.BLL
 		{
 			if (!License.Main.CheckLicense()) return null;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThaiId, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			return SelectAllRDT(iTop, sorter, filter);
 		}
 
@@ -355,7 +355,7 @@ namespace PRIRAVIA.BLL
 		public static DataTable SelectAllRDT(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter)
 		{
 			if (!License.Main.CheckLicense()) return null;
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThaiId, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			return SelectAllRDT(iTop, sorter, filter);
 		}
 	

@@ -4,7 +4,6 @@ using System.Data;
 using PRIRAVIA.GlobalVariables;
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;

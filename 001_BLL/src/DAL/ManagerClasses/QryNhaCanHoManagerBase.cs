@@ -44,7 +44,7 @@ namespace PRIRAVIA.BLL
 			if (!License.Main.CheckLicense())
                 return null;
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
-		    filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+		    filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
 		    return SelectAll(iTop, sorter, filter);
 		}
 
@@ -52,7 +52,7 @@ namespace PRIRAVIA.BLL
 		{
             if (!License.Main.CheckLicense())
                 return null;
-		    filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+		    filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
 			return SelectAll(iTop, sorter, filter);
 		}
 
@@ -96,7 +96,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.ThuaDatId == ThuaDatId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -130,7 +130,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.TenDuong == TenDuong);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -164,7 +164,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.NhaId == NhaId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -198,7 +198,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.ChungCuId == ChungCuId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -232,7 +232,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.SoNha == SoNha);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -266,7 +266,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.DienTichSan == DienTichSan);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -300,7 +300,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.DienTichSanPhu == DienTichSanPhu);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.DienTichXayDung == DienTichXayDung);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -368,7 +368,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.DienTichSuDung == DienTichSuDung);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -402,7 +402,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.DienTichSoHuuRieng == DienTichSoHuuRieng);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -436,7 +436,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.DienTichSoHuuChung == DienTichSoHuuChung);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -470,7 +470,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.KetCauChiTiet == KetCauChiTiet);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -504,7 +504,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.SoTang == SoTang);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -538,7 +538,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.NamXayDung == NamXayDung);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -572,7 +572,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.NhaRiengLe == NhaRiengLe);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -606,7 +606,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.HinhThanhTrongTuongLai == HinhThanhTrongTuongLai);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -640,7 +640,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.NgayHinhThanh == NgayHinhThanh);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -674,7 +674,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.ThoiHanSoHuu == ThoiHanSoHuu);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -708,7 +708,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.NguonGocHinhThanh == NguonGocHinhThanh);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -742,7 +742,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.LoaiCapNhaId == LoaiCapNhaId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -776,7 +776,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.LoaiCongNangNhaCongTrinhId == LoaiCongNangNhaCongTrinhId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -810,7 +810,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.LoaiKetCauId == LoaiKetCauId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -844,7 +844,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.SoHieuToBanDo == SoHieuToBanDo);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -878,7 +878,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.SoThuTuThua == SoThuTuThua);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -912,7 +912,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.NguoiSuaId == NguoiSuaId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -946,7 +946,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.NgayChinhSua == NgayChinhSua);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -980,7 +980,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.DuongId == DuongId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -1014,7 +1014,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.XaId == XaId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -1048,7 +1048,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.DiaChiId == DiaChiId);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -1082,7 +1082,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.KyHieuLoaiCapNha == KyHieuLoaiCapNha);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -1116,7 +1116,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.TenLoaiCapNha == TenLoaiCapNha);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -1150,7 +1150,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.KyHieuLoaiKetCau == KyHieuLoaiKetCau);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;
@@ -1184,7 +1184,7 @@ namespace PRIRAVIA.BLL
 			{
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryNhaCanHoFields.TenLoaiKetCau == TenLoaiKetCau);
-                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThaiHoatDong == bStatus);
+                filter.PredicateExpression.Add(QryNhaCanHoFields.TrangThai == bStatus);
                 adapter.FetchTypedView(qryNhaCanHoTypedView.GetFieldsInfo(), qryNhaCanHoTypedView, filter, iTop, sorter, true);	
 			}
             return	qryNhaCanHoTypedView;

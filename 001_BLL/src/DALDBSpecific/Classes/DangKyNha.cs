@@ -49,7 +49,7 @@ namespace PRIRAVIA.BLL
 
             var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DangKyNhaId, ComparisonOperator.Equal, DangKyNhaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -113,7 +113,7 @@ namespace PRIRAVIA.BLL
             var toFill = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyNhaEntityFactory());
 			var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DangKyNhaId, ComparisonOperator.Equal, DangKyNhaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false); 
@@ -175,7 +175,7 @@ namespace PRIRAVIA.BLL
 
             var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -240,7 +240,7 @@ namespace PRIRAVIA.BLL
             var toFill = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyNhaEntityFactory());
 			var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -303,7 +303,7 @@ namespace PRIRAVIA.BLL
 
             var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -367,7 +367,7 @@ namespace PRIRAVIA.BLL
             var toFill = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyNhaEntityFactory());
 			var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -429,7 +429,7 @@ namespace PRIRAVIA.BLL
 
             var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -493,7 +493,7 @@ namespace PRIRAVIA.BLL
             var toFill = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyNhaEntityFactory());
 			var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -555,7 +555,7 @@ namespace PRIRAVIA.BLL
 
             var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -619,7 +619,7 @@ namespace PRIRAVIA.BLL
             var toFill = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyNhaEntityFactory());
 			var bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);

@@ -2,7 +2,6 @@ namespace PRIRAVIA.BLL
 {
     using System;
     using System.Data;
-    using PRIRAVIA.DAL.Entity;
     using PRIRAVIA.License;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using PRIRAVIA.DALSqlServer;
 
 namespace PRIRAVIA.BLL
 {

@@ -32,13 +32,13 @@ namespace PRIRAVIA.BLL
 		public static DataTable SelectAll(int iTop, SortExpression sorter, bool bStatus)  {
 			if(!License.Main.CheckLicense())return null;
 			RelationPredicateBucket filter=new RelationPredicateBucket();
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			return SelectAll(iTop,sorter,filter);
 		}
 		
 		public static DataTable SelectAll(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter)  {
 			if(!License.Main.CheckLicense())return null;
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			return SelectAll(iTop,sorter,filter);
 		}
 
@@ -85,7 +85,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TinhId,ComparisonOperator.Equal,TinhId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -120,7 +120,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.MaTinh,ComparisonOperator.Equal,MaTinh));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -155,7 +155,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TenTinh,ComparisonOperator.Equal,TenTinh));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -190,7 +190,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.PhanLoaiTinh,ComparisonOperator.Equal,PhanLoaiTinh));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -225,7 +225,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.HuyenId,ComparisonOperator.Equal,HuyenId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -260,7 +260,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.MaHuyen,ComparisonOperator.Equal,MaHuyen));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -295,7 +295,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TenHuyen,ComparisonOperator.Equal,TenHuyen));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -330,7 +330,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.PhanLoaiHuyen,ComparisonOperator.Equal,PhanLoaiHuyen));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -365,7 +365,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.XaId,ComparisonOperator.Equal,XaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -400,7 +400,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.MaXa,ComparisonOperator.Equal,MaXa));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -435,7 +435,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TenXa,ComparisonOperator.Equal,TenXa));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
@@ -470,7 +470,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.PhanLoaiXa,ComparisonOperator.Equal,PhanLoaiXa));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.bHieuLuc,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDonViHanhChinhFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			    adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);

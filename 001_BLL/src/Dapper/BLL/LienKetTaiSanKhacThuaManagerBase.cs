@@ -7,9 +7,7 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 
 namespace PRIRAVIA.BLL
 {

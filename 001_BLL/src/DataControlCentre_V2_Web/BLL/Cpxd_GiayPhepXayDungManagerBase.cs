@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.CongTyDoDacId == CongTyDoDacId);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -94,7 +94,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.LoaiKetCauId == LoaiKetCauId);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(bucket, selectFilter, iTop, sorter);
@@ -155,7 +155,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.LoaiKetCauId == LoaiKetCauId);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -215,7 +215,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.SoBanVe == SoBanVe);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(bucket, selectFilter, iTop, sorter);
@@ -276,7 +276,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.SoBanVe == SoBanVe);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -337,7 +337,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket selectFilter = new RelationPredicateBucket();
             selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.NgayBanVe == NgayBanVe);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(bucket, selectFilter, iTop, sorter);
@@ -398,7 +398,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
             RelationPredicateBucket selectFilter = new RelationPredicateBucket();
             selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.NgayBanVe == NgayBanVe);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -459,7 +459,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.DtXdtang1 == DtXdtang1);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(bucket, selectFilter, iTop, sorter);
@@ -520,7 +520,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.DtXdtang1 == DtXdtang1);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -580,7 +580,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bucket = new EntityCollection(new Cpxd_GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TongDtsan == TongDtsan);
-            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.Status == bStatus);
+            selectFilter.PredicateExpression.Add(Cpxd_GiayPhepXayDungFields.TrangThai == bStatus);
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(bucket, selectFilter, iTop, sorter);

@@ -7,6 +7,7 @@ using PRIRAVIA.DAL;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 using PRIRAVIA.GlobalVariables;
 
 namespace PRIRAVIA.BLL 
@@ -45,7 +46,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetHoSoPhapLy,ComparisonOperator.Equal,NhanXetHoSoPhapLy));
-						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -87,7 +88,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.CanBoThuLyId1,ComparisonOperator.Equal,CanBoThuLyId1));
-						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -139,7 +140,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.CanBoThuLyId1,ComparisonOperator.Equal,CanBoThuLyId1));
-						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -181,7 +182,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.SoBaoCao,ComparisonOperator.Equal,SoBaoCao));
-						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -233,7 +234,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.SoBaoCao,ComparisonOperator.Equal,SoBaoCao));
-						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -275,7 +276,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayBaoCao,ComparisonOperator.Equal,NgayBaoCao));
-						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -327,7 +328,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayBaoCao,ComparisonOperator.Equal,NgayBaoCao));
-						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -369,7 +370,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetCuaCanBoThuLy1,ComparisonOperator.Equal,NhanXetCuaCanBoThuLy1));
-						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -421,7 +422,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetCuaCanBoThuLy1,ComparisonOperator.Equal,NhanXetCuaCanBoThuLy1));
-						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+						filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

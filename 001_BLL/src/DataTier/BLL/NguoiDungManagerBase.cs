@@ -261,5 +261,28 @@ namespace PRIRAVIA.BLL
 			return MinNguoiDungId("");
 		}
 
+		/// <summary>
+		/// this method returns a string minimum key 
+		/// </summary>
+		/// <returns>string which holds the minimum key of the table, empty if none.</returns> 
+		public static string MinNguoiDungId(string strFilter)
+		{
+			if(!PRIRAVIA.License.Main.CheckLicense()) return "";
+			string str;
+			DataTable dt;
+			str = "SELECT Min(NguoiDungId) FROM NguoiDung";
+			if (! strFilter.Equals(""))
+				str += " WHERE " + strFilter;
+			dt = DataAccessAdapterFactory.ExcuteSelect(str);
+			if (dt != null)
+			{
+				if (dt.Rows.Count > 0)
+				{
+					return dt.Rows[0][0].ToString();
+				}
+			}
+			return "";
+		}
+
 	}// end class
 }

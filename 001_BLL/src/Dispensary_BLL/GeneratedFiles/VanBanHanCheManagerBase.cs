@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.IO.Compression;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DTO;
-using PRIRAVIA.DAL.Entities;
 using PRIRAVIA.DAL.DatabaseSpecific;
 
 namespace PRIRAVIA.BLL

@@ -10,7 +10,6 @@ using System.Data;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
@@ -41,7 +40,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.AnhMaVach, ComparisonOperator.Equal, AnhMaVach));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 								
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -92,7 +91,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -143,7 +142,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.SoHieuGiayChungNhan, ComparisonOperator.Equal, SoHieuGiayChungNhan));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 								
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -194,7 +193,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.DonViCap, ComparisonOperator.Equal, DonViCap));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -245,7 +244,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.SoPhatHanh, ComparisonOperator.Equal, SoPhatHanh));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 								
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -296,7 +295,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -347,7 +346,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NgayVaoSo, ComparisonOperator.Equal, NgayVaoSo));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -398,7 +397,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NgayTra, ComparisonOperator.Equal, NgayTra));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -449,7 +448,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.CoQuanCap, ComparisonOperator.Equal, CoQuanCap));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -500,7 +499,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.UyQuyenKy, ComparisonOperator.Equal, UyQuyenKy));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}
@@ -551,7 +550,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket relations = new RelationPredicateBucket();						
 				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TenNguoiKy, ComparisonOperator.Equal, TenNguoiKy));
-				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				relations.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, relations, iTop, sorter, true);
 			}

@@ -36,7 +36,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.GiayPhepXayDungId,
 					ComparisonOperator.Equal,GiayPhepXayDungId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -97,7 +97,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.YKienSoChuyenNganh,
 				ComparisonOperator.Equal,YKienSoChuyenNganh));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -149,7 +149,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.YKienSoChuyenNganh,
 					ComparisonOperator.Equal,YKienSoChuyenNganh));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -209,7 +209,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TaiLieuThamKhao,
 				ComparisonOperator.Equal,TaiLieuThamKhao));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -262,7 +262,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TaiLieuThamKhao,
 					ComparisonOperator.Equal,TaiLieuThamKhao));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -322,7 +322,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetHienTrangNhaDat,
 				ComparisonOperator.Equal,NhanXetHienTrangNhaDat));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -375,7 +375,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetHienTrangNhaDat,
 					ComparisonOperator.Equal,NhanXetHienTrangNhaDat));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -435,7 +435,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.YKienUyBanNhanDan,
 				ComparisonOperator.Equal,YKienUyBanNhanDan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -488,7 +488,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.YKienUyBanNhanDan,
 					ComparisonOperator.Equal,YKienUyBanNhanDan));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -548,7 +548,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter=new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetHoSoPhapLy,
 				ComparisonOperator.Equal,NhanXetHoSoPhapLy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -20,7 +20,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.NguonGocHinhThanh == NguonGocHinhThanh);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -49,7 +49,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.DiaChi == DiaChi);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -79,7 +79,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.DiaChi == DiaChi);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -108,7 +108,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.XaId == XaId);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -138,7 +138,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.XaId == XaId);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -167,7 +167,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.Uid == Uid);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -197,7 +197,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.Uid == Uid);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -226,7 +226,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.Oid == Oid);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -256,7 +256,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.Oid == Oid);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -285,7 +285,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.NguoiSuaId == NguoiSuaId);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{
@@ -315,7 +315,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(TaiSanKhacFields.NguoiSuaId == NguoiSuaId);
-       			filter.PredicateExpression.Add(TaiSanKhacFields.Status == bStatus);
+       			filter.PredicateExpression.Add(TaiSanKhacFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			using (adapter)
 			{

@@ -10,7 +10,6 @@ using System.Web.UI.HtmlControls;
 using SD.LLBLGen.Pro.ORMSupportClasses; 
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;

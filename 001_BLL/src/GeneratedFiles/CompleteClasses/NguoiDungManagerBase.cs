@@ -8,9 +8,7 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.ValidationClasses;
 
 namespace PRIRAVIA.BLL
 {
@@ -30,7 +28,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter;
 			filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.QuyenTruyNhap, ComparisonOperator.Equal, QuyenTruyNhap));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
 			}
@@ -76,7 +74,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NguoiDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.QuyenTruyNhap, ComparisonOperator.Equal, QuyenTruyNhap));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);
 			}
@@ -123,7 +121,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter;
 			filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
 			}
@@ -169,7 +167,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NguoiDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);
 			}
@@ -216,7 +214,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter;
 			filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
 			}
@@ -262,7 +260,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NguoiDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);
 			}
@@ -309,7 +307,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter;
 			filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
 			}
@@ -355,7 +353,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NguoiDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);
 			}
@@ -402,7 +400,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter;
 			filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
 			}
@@ -448,7 +446,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NguoiDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), toReturn, filter, iTop, sorter, false);
 			}
@@ -495,7 +493,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter;
 			filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
 			}

@@ -1,7 +1,5 @@
 using System;
 using PRIRAVIA.DAL;
-using PRIRAVIA.Common;
-using PRIRAVIA.DALDBSpecific;
 using PRIRAVIA.License;
 
 namespace PRIRAVIA.BLL

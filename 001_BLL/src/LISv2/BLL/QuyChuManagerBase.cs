@@ -5,7 +5,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 	
 	/// <summary>BLL Class which represents the lookup functionality for the  Entity. 
@@ -33,7 +32,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -93,7 +92,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -155,7 +154,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.NgayMat, ComparisonOperator.Equal, NgayMat));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -215,7 +214,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.NgayMat, ComparisonOperator.Equal, NgayMat));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -277,7 +276,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -337,7 +336,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -399,7 +398,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -459,7 +458,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -521,7 +520,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.DanTocId, ComparisonOperator.Equal, DanTocId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -581,7 +580,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.DanTocId, ComparisonOperator.Equal, DanTocId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -643,7 +642,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new QuyChuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyChuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -6,7 +6,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
 
@@ -27,7 +26,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter	= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.NgayBatDauSoHuu == NgayBatDauSoHuu);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -68,7 +67,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter		= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.NgayBatDauSoHuu == NgayBatDauSoHuu);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			
@@ -110,7 +109,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter	= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.NgayHetHanSoHuu == NgayHetHanSoHuu);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -151,7 +150,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter		= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.NgayHetHanSoHuu == NgayHetHanSoHuu);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			
@@ -193,7 +192,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter	= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.ThoiHanSoHuu == ThoiHanSoHuu);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -234,7 +233,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter		= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.ThoiHanSoHuu == ThoiHanSoHuu);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			
@@ -276,7 +275,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter	= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.XaId == XaId);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -317,7 +316,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter		= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.XaId == XaId);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			
@@ -359,7 +358,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter	= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.Uid == Uid);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -400,7 +399,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket	filter		= new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(DangKyCongTrinhFields.Uid == Uid);
-			filter.PredicateExpression.Add(DangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(DangKyCongTrinhFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			

@@ -3,15 +3,11 @@ using System.Data;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using MELNENO.BLL;
 using PRIRAVIA.BLL;
 namespace PRIRAVIA.BLL
 {
@@ -42,7 +38,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket;
 				bucket  = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TenDot, ComparisonOperator.Equal, TenDot));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 				adapter.FetchTypedView(dataTable.GetFieldsInfo(), dataTable, bucket, iTop, sorter,true);
 			}
 			finally
@@ -114,7 +110,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket;
 				bucket  = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TuNgay, ComparisonOperator.Equal, TuNgay));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 				adapter.FetchTypedView(dataTable.GetFieldsInfo(), dataTable, bucket, iTop, sorter,true);
 			}
 			finally
@@ -186,7 +182,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket;
 				bucket  = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DenNgay, ComparisonOperator.Equal, DenNgay));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 				adapter.FetchTypedView(dataTable.GetFieldsInfo(), dataTable, bucket, iTop, sorter,true);
 			}
 			finally
@@ -258,7 +254,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket;
 				bucket  = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NamSinh2, ComparisonOperator.Equal, NamSinh2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 				adapter.FetchTypedView(dataTable.GetFieldsInfo(), dataTable, bucket, iTop, sorter,true);
 			}
 			finally
@@ -330,7 +326,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket;
 				bucket  = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TenLoaiKetCau, ComparisonOperator.Equal, TenLoaiKetCau));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 				adapter.FetchTypedView(dataTable.GetFieldsInfo(), dataTable, bucket, iTop, sorter,true);
 			}
 			finally
@@ -402,7 +398,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket;
 				bucket  = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.KyHieuLoaiKetCau, ComparisonOperator.Equal, KyHieuLoaiKetCau));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 				adapter.FetchTypedView(dataTable.GetFieldsInfo(), dataTable, bucket, iTop, sorter,true);
 			}
 			finally
@@ -474,7 +470,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket;
 				bucket  = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TenLoaiCapNha, ComparisonOperator.Equal, TenLoaiCapNha));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 				adapter.FetchTypedView(dataTable.GetFieldsInfo(), dataTable, bucket, iTop, sorter,true);
 			}
 			finally
@@ -546,7 +542,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket;
 				bucket  = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.KyHieuLoaiCapNha, ComparisonOperator.Equal, KyHieuLoaiCapNha));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 				adapter.FetchTypedView(dataTable.GetFieldsInfo(), dataTable, bucket, iTop, sorter,true);
 			}
 			finally
@@ -618,7 +614,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket;
 				bucket  = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DiaChiId, ComparisonOperator.Equal, DiaChiId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 				adapter.FetchTypedView(dataTable.GetFieldsInfo(), dataTable, bucket, iTop, sorter,true);
 			}
 			finally

@@ -4,7 +4,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses; 
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.Utils;
 

@@ -2,20 +2,11 @@ using System.Data;
 using System.Data.Common;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TypedLists;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.Utils;
-using PRIRAVIA.Utils.ErrorProcess;
-using PRIRAVIA.Utils.ErrorProcess.Classes;
-using PRIRAVIA.Utils.ErrorProcess.Enumerator;
-using PRIRAVIA.Utils.ErrorProcess.Interfaces;
-using PRIRAVIA.Utils.Message.Classes;
-using PRIRAVIA.Utils.Message;
-using PRIRAVIA.HeThong;
 
 namespace PRIRAVIA.BLL
 {

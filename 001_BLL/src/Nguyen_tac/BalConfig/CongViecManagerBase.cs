@@ -5,8 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaosClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
 
 namespace PRIRAVIA.BLL
@@ -2056,7 +2054,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Max(CongViecId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2086,7 +2084,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Min(CongViecId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2116,7 +2114,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Max(CongViecMauId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2146,7 +2144,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Min(CongViecMauId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2176,7 +2174,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Max(TrangThaiId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2206,7 +2204,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Min(TrangThaiId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2236,7 +2234,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Max(NguoiThucHienId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2266,7 +2264,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Min(NguoiThucHienId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2296,7 +2294,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Max(Oid) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2326,7 +2324,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Min(Oid) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2356,7 +2354,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Max(NguoiSuaId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2386,7 +2384,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Min(NguoiSuaId) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2416,7 +2414,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Max(DonViChinhSua) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)
@@ -2446,7 +2444,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectAll(int iTop, So
             String strSelect = "SELECT Min(DonViChinhSua) FROM CongViec";
             if (!strFilter.Equals(""))
                 strSelect += " WHERE " + strFilter;
-            DataTable dataTable = PRIRAVIA.DAL.DaosClasses.DataAccessAdapterFactory.ExcuteSelect(strSelect);
+            DataTable dataTable = DataAccessAdapterFactory.ExcuteSelect(strSelect);
             if (dataTable != null)
             {
                 if (dataTable.Rows.Count > 0)

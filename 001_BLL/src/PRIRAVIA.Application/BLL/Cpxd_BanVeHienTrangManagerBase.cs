@@ -4,11 +4,8 @@ using PRIRAVIA;
 using PRIRAVIA.BLL;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using DAL;
-using Utils;
 namespace PRIRAVIA.BLL
 {
 	public partial class Cpxd_BanVeHienTrangManagerBase 

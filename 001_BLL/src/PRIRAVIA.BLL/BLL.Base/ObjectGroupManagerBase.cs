@@ -4,10 +4,8 @@ using System.Data.SqlClient;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 
 namespace PRIRAVIA.BLL
 {
@@ -55,7 +53,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.GraphicConfigId, ComparisonOperator.Equal, GraphicConfigId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -114,7 +112,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.ParentId, ComparisonOperator.Equal, ParentId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -175,7 +173,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.ParentId, ComparisonOperator.Equal, ParentId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -234,7 +232,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TextId, ComparisonOperator.Equal, TextId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -295,7 +293,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TextId, ComparisonOperator.Equal, TextId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -354,7 +352,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.LineId, ComparisonOperator.Equal, LineId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -415,7 +413,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.LineId, ComparisonOperator.Equal, LineId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -474,7 +472,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.PointId, ComparisonOperator.Equal, PointId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -535,7 +533,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.PointId, ComparisonOperator.Equal, PointId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -594,7 +592,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Type, ComparisonOperator.Equal, Type));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -655,7 +653,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ObjectGroupEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Type, ComparisonOperator.Equal, Type));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

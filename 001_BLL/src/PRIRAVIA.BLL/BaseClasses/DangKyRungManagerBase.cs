@@ -29,7 +29,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toFetch = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.DangKyRungId, ComparisonOperator.Equal, DangKyRungId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -87,7 +87,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -145,7 +145,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toFetch = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -203,7 +203,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -261,7 +261,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toFetch = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -319,7 +319,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -377,7 +377,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toFetch = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -435,7 +435,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -493,7 +493,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toFetch = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -551,7 +551,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new DangKyRungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = PRIRAVIA.BLL.DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

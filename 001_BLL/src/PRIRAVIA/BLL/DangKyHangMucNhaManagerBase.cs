@@ -30,7 +30,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -78,7 +78,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -124,7 +124,7 @@ namespace PRIRAVIA.BLL
             if (!bResult) return null;            EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -174,7 +174,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -220,7 +220,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -268,7 +268,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -313,7 +313,7 @@ namespace PRIRAVIA.BLL
             if (!bResult) return null;            EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -361,7 +361,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -406,7 +406,7 @@ namespace PRIRAVIA.BLL
             if (!bResult) return null;            EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -454,7 +454,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new DangKyHangMucNhaEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 
 using PRIRAVIA.GlobalVariables;
+using Main = PRIRAVIA.GlobalVariables.Main;
 using PRIRAVIA.Utils;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;

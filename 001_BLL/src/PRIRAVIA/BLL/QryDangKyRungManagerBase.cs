@@ -4,10 +4,7 @@
 using System;
 using System.Data;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
@@ -43,13 +40,13 @@ namespace PRIRAVIA.BLL
         {
             if (!Main.CheckLicense()) return null;
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return QryDangKyRungManagerBase.SelectAll(iTop, sorter, filter);
         }
         public static DataTable SelectAll(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter)
         {
             if (!Main.CheckLicense()) return null;
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return QryDangKyRungManagerBase.SelectAll(iTop, sorter, filter);
         }
 
@@ -97,7 +94,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -133,7 +130,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -169,7 +166,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -205,7 +202,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -241,7 +238,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -277,7 +274,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -313,7 +310,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.ChuSoHuuId, ComparisonOperator.Equal, ChuSoHuuId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -349,7 +346,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DangKyRungId, ComparisonOperator.Equal, DangKyRungId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -385,7 +382,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -421,7 +418,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -457,7 +454,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -493,7 +490,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -529,7 +526,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -565,7 +562,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -601,7 +598,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -637,7 +634,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -673,7 +670,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -709,7 +706,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -745,7 +742,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.LoaiNguonGocRungId, ComparisonOperator.Equal, LoaiNguonGocRungId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -781,7 +778,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.MaNguonGoc, ComparisonOperator.Equal, MaNguonGoc));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -817,7 +814,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.LoaiRungId, ComparisonOperator.Equal, LoaiRungId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -853,7 +850,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.MaLoaiRung, ComparisonOperator.Equal, MaLoaiRung));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -889,7 +886,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Expr16, ComparisonOperator.Equal, Expr16));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -925,7 +922,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.MaMucDichSuDungRung, ComparisonOperator.Equal, MaMucDichSuDungRung));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -961,7 +958,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally
@@ -997,7 +994,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
             }
             finally

@@ -6,8 +6,6 @@ using PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using GlobalVariables;
-using DALDBSpecific;
 using System.Windows.Forms;
 using PRIRAVIA.License;
 
@@ -52,7 +50,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.Status,  ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -98,7 +96,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.Status,  ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -144,7 +142,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.MaDon, ComparisonOperator.Equal, MaDon));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.Status,  ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -190,7 +188,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TenDot, ComparisonOperator.Equal, TenDot));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.Status,  ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -236,7 +234,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TuNgay, ComparisonOperator.Equal, TuNgay));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.Status,  ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -282,7 +280,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DenNgay, ComparisonOperator.Equal, DenNgay));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.Status,  ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -328,7 +326,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DotDangKyId, ComparisonOperator.Equal, DotDangKyId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.Status,  ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -374,7 +372,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.Status,  ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally

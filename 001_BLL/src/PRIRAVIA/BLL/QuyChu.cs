@@ -4,11 +4,8 @@ namespace PRIRAVIA.BLL
 	using System.Data;
 
 	using PRIRAVIA.DAL;
-	using PRIRAVIA.DAL.CollectionClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using PRIRAVIA.DAL.TypedListClasses;
 	using PRIRAVIA.DAL.HelperClasses;
-	using PRIRAVIA.DAL.ValidationClasses;
 	using PRIRAVIA.DAL.RelationClasses;
 
 	
@@ -65,7 +62,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(QuyChuFields.DiaChi == DiaChi);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -127,7 +124,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
 			filter.PredicateExpression.Add(QuyChuFields.VelnorixTichId11 == VelnorixTichId11);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -190,7 +187,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(QuyChuFields.VelnorixTichId11 == VelnorixTichId11);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -252,7 +249,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
 			filter.PredicateExpression.Add(QuyChuFields.VelnorixTichId12 == VelnorixTichId12);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -315,7 +312,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(QuyChuFields.VelnorixTichId12 == VelnorixTichId12);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -377,7 +374,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
 			filter.PredicateExpression.Add(QuyChuFields.XaId == XaId);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -440,7 +437,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(QuyChuFields.XaId == XaId);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -502,7 +499,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
 			filter.PredicateExpression.Add(QuyChuFields.GhiChu == GhiChu);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -565,7 +562,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(QuyChuFields.GhiChu == GhiChu);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -627,7 +624,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 		
 			filter.PredicateExpression.Add(QuyChuFields.Uid == Uid);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -690,7 +687,7 @@ filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(QuyChuFields.Uid == Uid);
-filter.PredicateExpression.Add(QuyChuFields.Status == bStatus);
+filter.PredicateExpression.Add(QuyChuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -484,6 +484,26 @@ public partial class SaoLuuLienKetDiaChiManagerBase
 		return MinNhaId("");
 	}
 
+	public static string MinNhaId(string strFilter)
+	{
+		if (PRIRAVIA.License.Main.CheckLicense() == false)
+	        return "";
+		string strQuery = "SELECT Min(NhaId) FROM SaoLuuLienKetDiaChi";
+		if (!strFilter.Equals(""))
+		    strQuery = strQuery + " WHERE " + strFilter;
+        
+        DataTable dataReturn = DataAccessAdapterFactory.ExcuteSelect(strQuery);
+		if(dataReturn != null)
+		{
+            if (dataReturn.Rows.Count > 0)
+            {
+                return dataReturn.Rows[0][0].ToString();
+            }
+		}
+		
+		return "";
+	}
+
 }
 
 }

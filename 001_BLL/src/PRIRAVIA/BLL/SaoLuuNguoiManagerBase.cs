@@ -20,7 +20,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket pred = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.DiaChi2, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DiaChi2));
-			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dto, pred, iTop, sorter, false);
@@ -76,7 +76,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.GhiChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChu));
-			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -128,7 +128,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket pred = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.GhiChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChu));
-			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dto, pred, iTop, sorter, false);
@@ -184,7 +184,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -236,7 +236,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket pred = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dto, pred, iTop, sorter, false);
@@ -292,7 +292,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -344,7 +344,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket pred = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dto, pred, iTop, sorter, false);
@@ -400,7 +400,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
-			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -452,7 +452,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket pred = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
-			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			pred.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dto, pred, iTop, sorter, false);
@@ -508,7 +508,7 @@ if (!bOut)
 			DAL.HelperClasses.EntityCollection coll = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.SaoLuuNguoiEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua));
-			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.SaoLuuNguoiFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dao.FetchEntityCollection(coll, filter, iTop, sorter);

@@ -6,7 +6,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 
 namespace PRIRAVIA.BLL
 {

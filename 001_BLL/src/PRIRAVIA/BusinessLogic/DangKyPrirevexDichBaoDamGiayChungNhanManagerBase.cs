@@ -32,8 +32,8 @@ namespace PRIRAVIA.BLL {
             PRIRAVIA.DAL.HelperClasses.EntityCollection collectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.NguoiSua, ComparisonOperator.Equal, NguoiSuaId ));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus ));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId ));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		
@@ -73,8 +73,8 @@ namespace PRIRAVIA.BLL {
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collectionToFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.NguoiSua, ComparisonOperator.Equal, NguoiSuaId ));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId ));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		
@@ -114,7 +114,7 @@ namespace PRIRAVIA.BLL {
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua ));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		
@@ -155,7 +155,7 @@ namespace PRIRAVIA.BLL {
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua ));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		
@@ -195,7 +195,7 @@ namespace PRIRAVIA.BLL {
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.SoVaoSoDkgiaoDichBaoDam, ComparisonOperator.Equal, SoVaoSoDkgiaoDichBaoDam ));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		
@@ -236,7 +236,7 @@ namespace PRIRAVIA.BLL {
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.SoVaoSoDkgiaoDichBaoDam, ComparisonOperator.Equal, SoVaoSoDkgiaoDichBaoDam ));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		
@@ -276,7 +276,7 @@ namespace PRIRAVIA.BLL {
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.QuyenSoVaoSo, ComparisonOperator.Equal, QuyenSoVaoSo ));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		
@@ -317,7 +317,7 @@ namespace PRIRAVIA.BLL {
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.QuyenSoVaoSo, ComparisonOperator.Equal, QuyenSoVaoSo ));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		
@@ -357,7 +357,7 @@ namespace PRIRAVIA.BLL {
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue( DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.SoThuTuVaoSo, ComparisonOperator.Equal, SoThuTuVaoSo ));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyPrirevexDichBaoDamGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 		

@@ -6,10 +6,7 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.EntityClasses;
-	using PRIRAVIA.DAL.ValidatorClasses;
-	using PRIRAVIA.DAL.ElementsClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 
 	public partial class LienKetDiaChiManagerBase
 	{

@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -33,7 +33,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter =  new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -62,7 +62,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter,false);
@@ -89,7 +89,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter =  new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -117,7 +117,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter,false);
@@ -144,7 +144,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter =  new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -172,7 +172,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter,false);
@@ -199,7 +199,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter =  new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.DotDangKyId, ComparisonOperator.Equal, DotDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -227,7 +227,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.DotDangKyId, ComparisonOperator.Equal, DotDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter,false);
@@ -254,7 +254,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter =  new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -282,7 +282,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new SaoLuuDonDangKyEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.SaoLuuDonDangKyId, ComparisonOperator.Equal, SaoLuuDonDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter,false);

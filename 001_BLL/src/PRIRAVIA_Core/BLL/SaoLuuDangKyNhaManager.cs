@@ -1,5 +1,4 @@
 using System;
-using Utils;
 using System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -10,7 +9,7 @@ using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.GlobalVariables;
 namespace PRIRAVIA.BLL
 {
-    public class SaoLuuDangKyNhaManagerBase
+    public partial class SaoLuuDangKyNhaManagerBase
 	{
 		public static SaoLuuDangKyNhaEntity Insert(SaoLuuDangKyNhaEntity _SaoLuuDangKyNhaEntity)
 		{

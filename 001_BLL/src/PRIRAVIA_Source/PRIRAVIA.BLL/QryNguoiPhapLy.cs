@@ -28,14 +28,14 @@ namespace PRIRAVIA.BLL
 			if (License.Main.CheckLicense() == false) return null;
             
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			return SelectAll(iTop, sorter, filter);
 		}
 		public static DataTable SelectAll(int iTop, SortExpression sorter, bool bStatus, SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter)
 		{
 			if (License.Main.CheckLicense() == false) return null;
             
-			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			return SelectAll(iTop, sorter, filter);
 		}
 		public static DataTable SelectAll(int iTop, SortExpression sorter, SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter)
@@ -83,7 +83,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -120,7 +120,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -157,7 +157,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -194,7 +194,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NguoiPhapLyId, ComparisonOperator.Equal, NguoiPhapLyId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -231,7 +231,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -268,7 +268,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -305,7 +305,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -342,7 +342,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -379,7 +379,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -416,7 +416,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -453,7 +453,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.LaNguoiDaiDien, ComparisonOperator.Equal, LaNguoiDaiDien));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -490,7 +490,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.SoPhapLy, ComparisonOperator.Equal, SoPhapLy));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -527,7 +527,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.DaCongNhanPhapLy, ComparisonOperator.Equal, DaCongNhanPhapLy));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -564,7 +564,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Expr1, ComparisonOperator.Equal, Expr1));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -601,7 +601,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.LoaiDoiTuongId, ComparisonOperator.Equal, LoaiDoiTuongId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -638,7 +638,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.VelnorixTichId11, ComparisonOperator.Equal, VelnorixTichId11));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -675,7 +675,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.VelnorixTichId12, ComparisonOperator.Equal, VelnorixTichId12));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -712,7 +712,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Expr2, ComparisonOperator.Equal, Expr2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -749,7 +749,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Ten, ComparisonOperator.Equal, Ten));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -786,7 +786,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -823,7 +823,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NgaySinh, ComparisonOperator.Equal, NgaySinh));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -860,7 +860,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -897,7 +897,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NgayMat, ComparisonOperator.Equal, NgayMat));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -934,7 +934,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -971,7 +971,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1008,7 +1008,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1045,7 +1045,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.DanTocId, ComparisonOperator.Equal, DanTocId));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1082,7 +1082,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.HoGiaDinh, ComparisonOperator.Equal, HoGiaDinh));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1119,7 +1119,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.InHoOngBa, ComparisonOperator.Equal, InHoOngBa));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1156,7 +1156,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.VelnorixTichId21, ComparisonOperator.Equal, VelnorixTichId21));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1193,7 +1193,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.VelnorixTichId22, ComparisonOperator.Equal, VelnorixTichId22));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1230,7 +1230,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.HoTen2, ComparisonOperator.Equal, HoTen2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1267,7 +1267,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Ten2, ComparisonOperator.Equal, Ten2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1304,7 +1304,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.HoDem2, ComparisonOperator.Equal, HoDem2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1341,7 +1341,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NamSinh2, ComparisonOperator.Equal, NamSinh2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1378,7 +1378,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NgaySinh2, ComparisonOperator.Equal, NgaySinh2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1415,7 +1415,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NamMat2, ComparisonOperator.Equal, NamMat2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1452,7 +1452,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.NgayMat2, ComparisonOperator.Equal, NgayMat2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1489,7 +1489,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.GioiTinh2, ComparisonOperator.Equal, GioiTinh2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1526,7 +1526,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.DaChet2, ComparisonOperator.Equal, DaChet2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1563,7 +1563,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.DanTocId2, ComparisonOperator.Equal, DanTocId2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1600,7 +1600,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.DiaChi2, ComparisonOperator.Equal, DiaChi2));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}
@@ -1637,7 +1637,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryNguoiPhapLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(dsTV.GetFieldsInfo(), dsTV, filter, iTop, sorter, true);
 			}

@@ -3,10 +3,8 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 
 namespace PRIRAVIA.BLL
 {
@@ -26,7 +24,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.DayHoSo, ComparisonOperator.Equal, DayHoSo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -73,7 +71,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.HopHoSo, ComparisonOperator.Equal, HopHoSo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -121,7 +119,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.HopHoSo, ComparisonOperator.Equal, HopHoSo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -168,7 +166,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.ViTriHoSo, ComparisonOperator.Equal, ViTriHoSo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -216,7 +214,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.ViTriHoSo, ComparisonOperator.Equal, ViTriHoSo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -263,7 +261,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -311,7 +309,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -358,7 +356,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.DangXuLy, ComparisonOperator.Equal, DangXuLy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -406,7 +404,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.DangXuLy, ComparisonOperator.Equal, DangXuLy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -453,7 +451,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -501,7 +499,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycoll = new EntityCollection(new HoSoQuetEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

@@ -5,8 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.License;
 
 namespace PRIRAVIA.BLL
@@ -27,7 +25,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.SoQuyetDinhMienGiam == SoQuyetDinhMienGiam);
-			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.Status == bStatus);
+			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.TrangThai == bStatus);
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -60,7 +58,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.SoQuyetDinhMienGiam == SoQuyetDinhMienGiam);
-			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.Status == bStatus);
+			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
@@ -91,7 +89,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.NgayRaQuyetDinhMienGiam == NgayRaQuyetDinhMienGiam);
-			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.Status == bStatus);
+			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.TrangThai == bStatus);
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -124,7 +122,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.NgayRaQuyetDinhMienGiam == NgayRaQuyetDinhMienGiam);
-			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.Status == bStatus);
+			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
@@ -155,7 +153,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.CoQuanRaQuyetDinhMienGiam == CoQuanRaQuyetDinhMienGiam);
-			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.Status == bStatus);
+			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.TrangThai == bStatus);
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -188,7 +186,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.CoQuanRaQuyetDinhMienGiam == CoQuanRaQuyetDinhMienGiam);
-			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.Status == bStatus);
+			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
@@ -219,7 +217,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.LoaiCheDoNoId == LoaiCheDoNoId);
-			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.Status == bStatus);
+			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.TrangThai == bStatus);
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -252,7 +250,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.LoaiCheDoNoId == LoaiCheDoNoId);
-			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.Status == bStatus);
+			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), toReturn, filterBucket, iTop, sorter, false);
@@ -283,7 +281,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.SoQuyetDinhChoNo == SoQuyetDinhChoNo);
-			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.Status == bStatus);
+			filterBucket.PredicateExpression.Add(NghiaVuTaiChinhFields.TrangThai == bStatus);
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -4,8 +4,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using HanhChinh.PhanQuyen;
 namespace PRIRAVIA.BLL 
 {
 	public partial class TrichLucBanDoManagerBase

@@ -1,9 +1,7 @@
-using Globals;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data;
 using System.Windows.Forms;
@@ -28,7 +26,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.GiayPhepXayDungId, ComparisonOperator.Equal, GiayPhepXayDungId));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -76,7 +74,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.GiaHanGpxdid, ComparisonOperator.Equal, GiaHanGpxdid));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -121,7 +119,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.GiaHanGpxdid, ComparisonOperator.Equal, GiaHanGpxdid));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -166,7 +164,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.GiayPhepDaoDuongId, ComparisonOperator.Equal, GiayPhepDaoDuongId));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -211,7 +209,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.GiayPhepDaoDuongId, ComparisonOperator.Equal, GiayPhepDaoDuongId));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -258,7 +256,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -303,7 +301,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -350,7 +348,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -395,7 +393,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -441,7 +439,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThanhPhanHoSoEntityFactory());
       RelationPredicateBucket filterBucket = new RelationPredicateBucket();
       filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThanhPhanHoSoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
       
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {

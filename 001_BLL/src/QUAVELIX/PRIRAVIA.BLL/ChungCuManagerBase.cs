@@ -5,7 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 
 namespace PRIRAVIA.BLL 
@@ -19,7 +18,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -36,7 +35,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -53,7 +52,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -71,7 +70,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -88,7 +87,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -106,7 +105,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -123,7 +122,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -141,7 +140,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -158,7 +157,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -176,7 +175,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -193,7 +192,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);

@@ -2,10 +2,8 @@ using System.Data;
 using System.Data.SqlTypes;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 
 namespace PRIRAVIA.BLL
 {
@@ -27,7 +25,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.DienTichSoHuuChung, ComparisonOperator.Equal, DienTichSoHuuChung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -84,7 +82,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -142,7 +140,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -199,7 +197,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -257,7 +255,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -314,7 +312,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -372,7 +370,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -429,7 +427,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.NhaRiengLe, ComparisonOperator.Equal, NhaRiengLe));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -487,7 +485,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.NhaRiengLe, ComparisonOperator.Equal, NhaRiengLe));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -544,7 +542,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DAL;
 using PRIRAVIA.DAL;
 using PRIRAVIA.License;
 

@@ -611,6 +611,24 @@ public static string MaxVelnorixTichId12()
 {
     return MaxVelnorixTichId12("");
 }
+
+public static string MaxVelnorixTichId12(string strFilter)
+{
+    if (!Main.CheckLicense())
+        return "";
+    string strSQL = "SELECT Max(VelnorixTichId12) FROM qryDanhSachChung";
+    if (!strFilter.Equals(""))
+        strSQL = strSQL + " WHERE " + strFilter;
+    DataTable dtb = DataAccessAdapterFactory.ExcuteSelect(strSQL);
+    if (dtb != null)
+    {
+        if (dtb.Rows.Count > 0)
+        {
+            return dtb.Rows[0][0].ToString();
+        }
+    }
+    return "";
+}
 #endregion
 }
 }

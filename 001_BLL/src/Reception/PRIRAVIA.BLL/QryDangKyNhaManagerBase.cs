@@ -35,7 +35,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -80,7 +80,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.LoaiDoiTuongId, ComparisonOperator.Equal, LoaiDoiTuongId));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -125,7 +125,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.VelnorixTichId11, ComparisonOperator.Equal, VelnorixTichId11));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -170,7 +170,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.VelnorixTichId12, ComparisonOperator.Equal, VelnorixTichId12));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -215,7 +215,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -260,7 +260,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -305,7 +305,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Ten, ComparisonOperator.Equal, Ten));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -350,7 +350,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -395,7 +395,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -440,7 +440,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.BSex, ComparisonOperator.Equal, BSex));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -485,7 +485,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);
@@ -530,7 +530,7 @@ namespace PRIRAVIA.BLL
  
 			    // build the filter expression
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TenDanToc, ComparisonOperator.Equal, TenDanToc));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				// fetch the view
 			    dataAccess.FetchTypedView(_VIEW.GetFieldsInfo(), _VIEW, bucket, iTop, sorter, true);

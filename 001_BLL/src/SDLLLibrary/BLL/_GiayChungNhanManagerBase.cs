@@ -6,8 +6,6 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.License;
  
 namespace PRIRAVIA.BLL
@@ -30,7 +28,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.FontIndex, ComparisonOperator.Equal, FontIndex));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -79,7 +77,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -130,7 +128,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -179,7 +177,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -230,7 +228,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -279,7 +277,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -330,7 +328,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -379,7 +377,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -430,7 +428,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -479,7 +477,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	
@@ -530,7 +528,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiayChungNhanEntityFactory());						
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));            
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));            
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));            
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{	

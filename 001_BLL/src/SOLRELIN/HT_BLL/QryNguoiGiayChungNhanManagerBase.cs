@@ -6,11 +6,7 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.TypedListClasses;
-using PRIRAVIA.DAL.Validator;
 using PRIRAVIA.DAL.TypedViewClasses;
 namespace PRIRAVIA.BLL
 {
@@ -26,7 +22,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -61,7 +57,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -96,7 +92,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -131,7 +127,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.LoaiGiayChungNhanId, ComparisonOperator.Equal, LoaiGiayChungNhanId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -166,7 +162,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.DotCapGiayId, ComparisonOperator.Equal, DotCapGiayId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -201,7 +197,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.QuyetDinhId, ComparisonOperator.Equal, QuyetDinhId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -236,7 +232,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.HinhThucSoHuu, ComparisonOperator.Equal, HinhThucSoHuu));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -271,7 +267,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TinhTrangGiayChungNhan, ComparisonOperator.Equal, TinhTrangGiayChungNhan));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -306,7 +302,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.CoInMaVach, ComparisonOperator.Equal, CoInMaVach));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -341,7 +337,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.MaVach, ComparisonOperator.Equal, MaVach));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}
@@ -376,7 +372,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.AnhMaVach, ComparisonOperator.Equal, AnhMaVach));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 				return typedView;
 			}

@@ -8,7 +8,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.DatabaseSpecific;
-	using PRIRAVIA.DAL.CollectionClasses;
 
 
 	/// <summary>
@@ -32,7 +31,7 @@ namespace PRIRAVIA.BLL
 			if (PRIRAVIA.License.Main.CheckLicense() == false) return null;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(objs, relPredicateBucket, iTop, sorter);
@@ -80,7 +79,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
 
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(objs.EntityFactoryToUse.CreateFields(), dtToReturn, relPredicateBucket, iTop, sorter, false);
@@ -133,7 +132,7 @@ namespace PRIRAVIA.BLL
 			if (PRIRAVIA.License.Main.CheckLicense() == false) return null;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(objs, relPredicateBucket, iTop, sorter);
@@ -185,7 +184,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(objs.EntityFactoryToUse.CreateFields(), dtToReturn, relPredicateBucket, iTop, sorter, false);
@@ -238,7 +237,7 @@ namespace PRIRAVIA.BLL
 			if (PRIRAVIA.License.Main.CheckLicense() == false) return null;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(objs, relPredicateBucket, iTop, sorter);
@@ -289,7 +288,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(objs.EntityFactoryToUse.CreateFields(), dtToReturn, relPredicateBucket, iTop, sorter, false);
@@ -342,7 +341,7 @@ namespace PRIRAVIA.BLL
 			if (PRIRAVIA.License.Main.CheckLicense() == false) return null;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(objs, relPredicateBucket, iTop, sorter);
@@ -392,7 +391,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(objs.EntityFactoryToUse.CreateFields(), dtToReturn, relPredicateBucket, iTop, sorter, false);
@@ -445,7 +444,7 @@ namespace PRIRAVIA.BLL
 			if (PRIRAVIA.License.Main.CheckLicense() == false) return null;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(objs, relPredicateBucket, iTop, sorter);
@@ -497,7 +496,7 @@ namespace PRIRAVIA.BLL
 			DataTable dtToReturn = new DataTable();
 			PRIRAVIA.DAL.HelperClasses.EntityCollection objs = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuTaiSanKhacEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(objs.EntityFactoryToUse.CreateFields(), dtToReturn, relPredicateBucket, iTop, sorter, false);

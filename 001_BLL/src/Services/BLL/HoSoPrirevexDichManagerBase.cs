@@ -4,7 +4,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 namespace PRIRAVIA.BLL
 {
@@ -21,7 +20,7 @@ namespace PRIRAVIA.BLL
 			curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.SoThuTuHoSo, ComparisonOperator.Equal, SoThuTuHoSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchEntityCollection(curEntityCollection, bucket,
@@ -57,7 +56,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.SoThuTuHoSo, ComparisonOperator.Equal, SoThuTuHoSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchTypedList(curEntityCollection.EntityFactoryToUse.CreateFields(),
@@ -94,7 +93,7 @@ namespace PRIRAVIA.BLL
 			curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.SoHoSoLuuTru, ComparisonOperator.Equal, SoHoSoLuuTru));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchEntityCollection(curEntityCollection, bucket,
@@ -131,7 +130,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.SoHoSoLuuTru, ComparisonOperator.Equal, SoHoSoLuuTru));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchTypedList(curEntityCollection.EntityFactoryToUse.CreateFields(),
@@ -167,7 +166,7 @@ namespace PRIRAVIA.BLL
 			curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchEntityCollection(curEntityCollection, bucket,
@@ -203,7 +202,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchTypedList(curEntityCollection.EntityFactoryToUse.CreateFields(),
@@ -239,7 +238,7 @@ namespace PRIRAVIA.BLL
 			curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchEntityCollection(curEntityCollection, bucket,
@@ -275,7 +274,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchTypedList(curEntityCollection.EntityFactoryToUse.CreateFields(),
@@ -311,7 +310,7 @@ namespace PRIRAVIA.BLL
 			curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.DienThoai, ComparisonOperator.Equal, DienThoai));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchEntityCollection(curEntityCollection, bucket,
@@ -347,7 +346,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection curEntityCollection = new EntityCollection(new HoSoPrirevexDichEntityFactory());		
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.DienThoai, ComparisonOperator.Equal, DienThoai));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ;
 			try{
 				adapter.FetchTypedList(curEntityCollection.EntityFactoryToUse.CreateFields(),

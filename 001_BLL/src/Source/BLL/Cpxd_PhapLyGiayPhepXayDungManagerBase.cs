@@ -2,19 +2,14 @@ using System;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TypedViewsEnums;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.Linq;
 using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.License;
-using PRIRAVIA.Utils.SecurityUtils;
 using PRIRAVIA.Utils;
-using PRIRAVIA.Utils.ExceptionUtils;
 
 namespace PRIRAVIA.BLL 
 {

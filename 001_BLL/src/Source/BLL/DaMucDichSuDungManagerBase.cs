@@ -6,7 +6,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.License;
 
@@ -50,8 +49,8 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new DaMucDichSuDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.IdLoaiMucDichSuDungQuyHoachFK, ComparisonOperator.Equal, LoaiMucDichSuDungQuyHoachId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.LoaiMucDichSuDungQuyHoachId, ComparisonOperator.Equal, LoaiMucDichSuDungQuyHoachId));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {
@@ -110,8 +109,8 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new DaMucDichSuDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.IdLoaiMucDichSuDungQuyHoachFK, ComparisonOperator.Equal, LoaiMucDichSuDungQuyHoachId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.LoaiMucDichSuDungQuyHoachId, ComparisonOperator.Equal, LoaiMucDichSuDungQuyHoachId));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {
@@ -173,8 +172,8 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new DaMucDichSuDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.IdLoaiMucDichSuDungKiemKeFK, ComparisonOperator.Equal, LoaiMucDichSuDungKiemKeId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.LoaiMucDichSuDungKiemKeId, ComparisonOperator.Equal, LoaiMucDichSuDungKiemKeId));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -228,8 +227,8 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new DaMucDichSuDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.IdLoaiMucDichSuDungKiemKeFK, ComparisonOperator.Equal, LoaiMucDichSuDungKiemKeId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.LoaiMucDichSuDungKiemKeId, ComparisonOperator.Equal, LoaiMucDichSuDungKiemKeId));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -291,7 +290,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.MucDichSudungChiTiet, ComparisonOperator.Equal, MucDichSudungChiTiet));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {
@@ -352,7 +351,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.MucDichSudungChiTiet, ComparisonOperator.Equal, MucDichSudungChiTiet));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -413,7 +412,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.LaMucDichChinh, ComparisonOperator.Equal, LaMucDichChinh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {
@@ -475,7 +474,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.LaMucDichChinh, ComparisonOperator.Equal, LaMucDichChinh));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {
@@ -535,8 +534,8 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new DaMucDichSuDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.IdGiaDatFK, ComparisonOperator.Equal, GiaDatId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.GiaDatId, ComparisonOperator.Equal, GiaDatId));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {
@@ -596,8 +595,8 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new DaMucDichSuDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.IdGiaDatFK, ComparisonOperator.Equal, GiaDatId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.GiaDatId, ComparisonOperator.Equal, GiaDatId));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() ) {

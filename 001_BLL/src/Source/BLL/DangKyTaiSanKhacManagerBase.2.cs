@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using DAL;
-using Utils;
 
 namespace PRIRAVIA.BLL{
 

@@ -12,7 +12,7 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.License;
 namespace PRIRAVIA.BLL
 {
-    public class SaoLuuTrangBoSungGiayChungNhanManagerBase
+    public partial class SaoLuuTrangBoSungGiayChungNhanManagerBase
     {
         public static int DeleteByNguoiSuaId(int NguoiSuaId)
         {

@@ -17,8 +17,8 @@ namespace PRIRAVIA.BLL
 			System.Data.DataTable itemTable = new System.Data.DataTable();
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.NguoiSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), itemTable, filterToUse, iTop, sorter, false);
@@ -60,7 +60,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterToUse, iTop, sorter);
@@ -104,7 +104,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), itemTable, filterToUse, iTop, sorter, false);
@@ -146,7 +146,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.SaoLuuId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SaoLuuId));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterToUse, iTop, sorter);
@@ -190,7 +190,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.SaoLuuId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SaoLuuId));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), itemTable, filterToUse, iTop, sorter, false);
@@ -231,8 +231,8 @@ namespace PRIRAVIA.BLL
 				return null;
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.DonVi, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DonViChinhSua));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.DonViChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DonViChinhSua));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterToUse, iTop, sorter);
@@ -275,8 +275,8 @@ namespace PRIRAVIA.BLL
 			System.Data.DataTable itemTable = new System.Data.DataTable();
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.DonVi, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DonViChinhSua));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.DonViChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DonViChinhSua));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), itemTable, filterToUse, iTop, sorter, false);
@@ -318,7 +318,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.DienTichBanDo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DienTichBanDo));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterToUse, iTop, sorter);
@@ -362,7 +362,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.DienTichBanDo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DienTichBanDo));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), itemTable, filterToUse, iTop, sorter, false);
@@ -404,7 +404,7 @@ namespace PRIRAVIA.BLL
 			DAL.HelperClasses.EntityCollection collection = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ThuaDatEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterToUse = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.DienTichDaMucDichSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DienTichDaMucDichSuDung));
-			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThaiRaSoat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.ThuaDatFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filterToUse, iTop, sorter);

@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());			
 			RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
 			bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Rh, ComparisonOperator.Equal, Rh));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 		    using(DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter()) 
 			{
                 adapterToUse.FetchEntityCollection(toReturn, bucketToUse, iTop, sorter);
@@ -50,7 +50,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());
             RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
             bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Rh, ComparisonOperator.Equal, Rh));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
             { 
                 adapterToUse.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), ret, bucketToUse, iTop, sorter, false);
@@ -86,7 +86,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());			
 			RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
 			bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Ra, ComparisonOperator.Equal, Ra));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 		    using(DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter()) 
 			{
                 adapterToUse.FetchEntityCollection(toReturn, bucketToUse, iTop, sorter);
@@ -115,7 +115,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());
             RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
             bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.Ra, ComparisonOperator.Equal, Ra));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapterToUse.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), ret, bucketToUse, iTop, sorter, false);
@@ -151,7 +151,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());			
 			RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
 			bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.FontName, ComparisonOperator.Equal, FontName));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 		    using(DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter()) 
 			{
                 adapterToUse.FetchEntityCollection(toReturn, bucketToUse, iTop, sorter);
@@ -180,7 +180,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());
             RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
             bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.FontName, ComparisonOperator.Equal, FontName));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapterToUse.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), ret, bucketToUse, iTop, sorter, false);
@@ -217,7 +217,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());			
 			RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
 			bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.FontSize, ComparisonOperator.Equal, FontSize));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 		    using(DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter()) 
 			{
                 adapterToUse.FetchEntityCollection(toReturn, bucketToUse, iTop, sorter);
@@ -244,7 +244,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());
             RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
             bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.FontSize, ComparisonOperator.Equal, FontSize));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapterToUse.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), ret, bucketToUse, iTop, sorter, false);
@@ -280,7 +280,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());			
 			RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
 			bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.FontStyle, ComparisonOperator.Equal, FontStyle));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 		    using(DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter()) 
 			{
                 adapterToUse.FetchEntityCollection(toReturn, bucketToUse, iTop, sorter);
@@ -307,7 +307,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());
             RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
             bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.FontStyle, ComparisonOperator.Equal, FontStyle));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapterToUse.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), ret, bucketToUse, iTop, sorter, false);
@@ -343,7 +343,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TextEntityFactory());			
 			RelationPredicateBucket bucketToUse = new RelationPredicateBucket();
 			bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.ForeColor, ComparisonOperator.Equal, ForeColor));
-            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.status, ComparisonOperator.Equal, bStatus)); 
+            bucketToUse.PredicateExpression.Add(PredicateFactory.CompareValue(TextFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 		    using(DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter()) 
 			{
                 adapterToUse.FetchEntityCollection(toReturn, bucketToUse, iTop, sorter);

@@ -4,8 +4,6 @@ using System.Data;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.GlobalVariables.Variables;
 
 namespace PRIRAVIA.BLL
 {

@@ -3,11 +3,8 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.PRIRAVIA.DALDBSpecific.ProcedureCallers;
-using PRIRAVIA.Utils.DataUtils;
 
 using PRIRAVIA.DAL;
 using PRIRAVIA.License;

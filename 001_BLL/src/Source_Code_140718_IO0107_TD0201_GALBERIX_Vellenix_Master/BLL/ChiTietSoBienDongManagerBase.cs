@@ -5,7 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.License;
 namespace PRIRAVIA.BLL
 {
@@ -27,7 +26,7 @@ public static PRIRAVIA.DAL.HelperClasses.EntityCollection SelectByDonViChinhSua(
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
             }
@@ -54,7 +53,7 @@ using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }
@@ -91,7 +90,7 @@ using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.ThongTinBienDong, ComparisonOperator.Equal, ThongTinBienDong ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
             }
@@ -118,7 +117,7 @@ using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.ThongTinBienDong, ComparisonOperator.Equal, ThongTinBienDong ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }
@@ -155,7 +154,7 @@ using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
             }
@@ -182,7 +181,7 @@ using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }
@@ -219,7 +218,7 @@ using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.LoaiBienDong, ComparisonOperator.Equal, LoaiBienDong ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
             }
@@ -246,7 +245,7 @@ using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.LoaiBienDong, ComparisonOperator.Equal, LoaiBienDong ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }
@@ -283,7 +282,7 @@ using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
             }
@@ -310,7 +309,7 @@ using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 
 RelationPredicateBucket filter = new RelationPredicateBucket();
 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoBienNhan, ComparisonOperator.Equal, SoBienNhan ));
-filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
                 adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
             }

@@ -23,7 +23,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.XaId == XaId);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -61,7 +61,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.XaId == XaId);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -97,7 +97,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Uid == Uid);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -135,7 +135,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Uid == Uid);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -171,7 +171,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Oid == Oid);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -209,7 +209,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Oid == Oid);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -245,7 +245,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.NguoiSuaId == NguoiSuaId);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -283,7 +283,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.NguoiSuaId == NguoiSuaId);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -319,7 +319,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.NgayChinhSua == NgayChinhSua);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -357,7 +357,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection =  new EntityCollection(new ChiTietSoBienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(ChiTietSoBienDongFields.NgayChinhSua == NgayChinhSua);
-			filter.PredicateExpression.Add(ChiTietSoBienDongFields.Status == bStatus);
+			filter.PredicateExpression.Add(ChiTietSoBienDongFields.TrangThai == bStatus);
 			
 			using(DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{

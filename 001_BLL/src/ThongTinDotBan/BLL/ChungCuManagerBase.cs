@@ -1,6 +1,5 @@
 namespace PRIRAVIA.BLL {
 	using PRIRAVIA.DAL;
-	using PRIRAVIA.DAL.TypedLists;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
@@ -16,7 +15,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}
@@ -41,7 +40,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSanPhu, ComparisonOperator.Equal, DienTichSanPhu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 			}
@@ -67,7 +66,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSanPhu, ComparisonOperator.Equal, DienTichSanPhu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}
@@ -96,7 +95,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 			}
@@ -122,7 +121,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}
@@ -151,7 +150,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSuDung, ComparisonOperator.Equal, DienTichSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 			}
@@ -177,7 +176,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSuDung, ComparisonOperator.Equal, DienTichSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}
@@ -206,7 +205,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 			}
@@ -232,7 +231,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}
@@ -261,7 +260,7 @@ namespace PRIRAVIA.BLL {
 			EntityCollection collection = new  EntityCollection(new ChungCuEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) {
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 			}

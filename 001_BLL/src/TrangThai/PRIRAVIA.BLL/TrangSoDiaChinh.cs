@@ -43,7 +43,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -82,7 +82,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -123,7 +123,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -162,7 +162,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -203,7 +203,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -242,7 +242,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -283,7 +283,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -322,7 +322,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -363,7 +363,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.NamSinhCmnd, ComparisonOperator.Equal, NamSinhCmnd) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -402,7 +402,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.NamSinhCmnd, ComparisonOperator.Equal, NamSinhCmnd) );
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus) );
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(TrangSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus) );
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -27,7 +27,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.HoGiaDinh, ComparisonOperator.Equal, HoGiaDinh));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -66,7 +66,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -105,7 +105,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.InHoOngBa, ComparisonOperator.Equal, InHoOngBa));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -144,7 +144,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.ThongTinBoSungId, ComparisonOperator.Equal, ThongTinBoSungId));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -183,7 +183,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.LoaiGiayTo, ComparisonOperator.Equal, LoaiGiayTo));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -222,7 +222,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -261,7 +261,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -300,7 +300,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -339,7 +339,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NoiCap, ComparisonOperator.Equal, NoiCap));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -378,7 +378,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -417,7 +417,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.HoTen2, ComparisonOperator.Equal, HoTen2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;
@@ -456,7 +456,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.HoDem2, ComparisonOperator.Equal, HoDem2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 dataAccessAdapter.FetchTypedView(tbl.GetFieldsInfo(), tbl, bucket, iTop, sorter, true);
             }
             return tbl;

@@ -4,7 +4,6 @@ namespace PRIRAVIA.BLL
 	using System.Data;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 	using PRIRAVIA.DAL;
-	using PRIRAVIA.DAL.DaoClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.EntityClasses;

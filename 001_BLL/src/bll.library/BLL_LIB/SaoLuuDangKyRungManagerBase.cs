@@ -15,7 +15,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection( collection, filter, iTop, sorter );
@@ -43,7 +43,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList( collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false );
@@ -74,7 +74,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection( collection, filter, iTop, sorter );
@@ -102,7 +102,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList( collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false );
@@ -133,7 +133,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection( collection, filter, iTop, sorter );
@@ -161,7 +161,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList( collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false );
@@ -192,7 +192,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection( collection, filter, iTop, sorter );
@@ -220,7 +220,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList( collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false );
@@ -251,7 +251,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.SaoLuuId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SaoLuuId ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection( collection, filter, iTop, sorter );
@@ -279,7 +279,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection ( new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyRungEntityFactory() );
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.SaoLuuId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SaoLuuId ) );
-			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
+			filter.PredicateExpression.Add( PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( PRIRAVIA.DAL.SaoLuuDangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus ) );
 
 			using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchTypedList( collection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false );

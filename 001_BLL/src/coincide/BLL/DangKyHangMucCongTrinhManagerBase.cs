@@ -1,6 +1,5 @@
 using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SDLabs.Data.Common.ConnectionHelper;
 using PRIRAVIA.DAL.EntityClasses;
 
 namespace PRIRAVIA.BLL

@@ -7,10 +7,8 @@ using ORMSupportClasses = SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.InheritanceInfoProviders;
 using System.Data.SqlClient;
 namespace PRIRAVIA.BLL
 {
@@ -82,7 +80,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			
@@ -158,7 +156,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			
@@ -235,7 +233,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			
@@ -313,7 +311,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			
@@ -388,7 +386,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			
@@ -463,7 +461,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			
@@ -538,7 +536,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			
@@ -616,7 +614,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			
@@ -693,7 +691,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			
@@ -771,7 +769,7 @@ namespace PRIRAVIA.BLL
 			#endregion
 
 			#region Predicate
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.DaDuyet, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			#endregion
 			

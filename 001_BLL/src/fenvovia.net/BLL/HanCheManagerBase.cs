@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.VanBanChamDutNganChan, ComparisonOperator.Equal, VanBanChamDutNganChan));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -71,7 +71,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.VanBanChamDutNganChan, ComparisonOperator.Equal, VanBanChamDutNganChan));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -119,7 +119,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NganChanTam, ComparisonOperator.Equal, NganChanTam));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -168,7 +168,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NganChanTam, ComparisonOperator.Equal, NganChanTam));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -216,7 +216,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Ghichu2, ComparisonOperator.Equal, Ghichu2));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -265,7 +265,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Ghichu2, ComparisonOperator.Equal, Ghichu2));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -313,7 +313,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Cmnd1, ComparisonOperator.Equal, Cmnd1));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -362,7 +362,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Cmnd1, ComparisonOperator.Equal, Cmnd1));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -410,7 +410,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgayCapCmnd1, ComparisonOperator.Equal, NgayCapCmnd1));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -459,7 +459,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket Filter = new RelationPredicateBucket();
 			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgayCapCmnd1, ComparisonOperator.Equal, NgayCapCmnd1));
-			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Deleted, ComparisonOperator.Equal, bStatus));
+			Filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -3,14 +3,9 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.ComponentModel;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.IDaoClasses;
-using PRIRAVIA.DAL.TypedListClasses;
-using GlobalVariables;
-using Utils;
 
 namespace PRIRAVIA.BLL
 {
@@ -34,7 +29,7 @@ namespace PRIRAVIA.BLL
 
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();
@@ -94,7 +89,7 @@ namespace PRIRAVIA.BLL
             
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.DongSo, ComparisonOperator.Equal, DongSo));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();
@@ -149,7 +144,7 @@ namespace PRIRAVIA.BLL
 
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.DongSo, ComparisonOperator.Equal, DongSo));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();
@@ -211,7 +206,7 @@ namespace PRIRAVIA.BLL
             
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();
@@ -266,7 +261,7 @@ namespace PRIRAVIA.BLL
 
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();
@@ -328,7 +323,7 @@ namespace PRIRAVIA.BLL
             
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();
@@ -383,7 +378,7 @@ namespace PRIRAVIA.BLL
 
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();
@@ -445,7 +440,7 @@ namespace PRIRAVIA.BLL
             
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();
@@ -500,7 +495,7 @@ namespace PRIRAVIA.BLL
 
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();
@@ -562,7 +557,7 @@ namespace PRIRAVIA.BLL
             
             //Tiêu chí lọc trên CSDL với tham số là giá trị tìm kiếm.
             objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
-            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            objPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DongSoDiaChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
             DataAccessAdapterBase objAdapter = DataAccessAdapterFactory.CreateAdapter();

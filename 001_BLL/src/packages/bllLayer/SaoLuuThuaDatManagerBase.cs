@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;
@@ -122,6 +121,17 @@ namespace PRIRAVIA.BLL
 		public static string MaxSaoLuuThuaDatId() 
 		{
 			return SaoLuuThuaDatManagerBase.MaxSaoLuuThuaDatId("");
+		}
+
+		public static string MaxSaoLuuThuaDatId(string strFilter) 
+		{
+			bool CheckLicense = PRIRAVIA.License.Main.CheckLicense();
+			if(!CheckLicense) return "";
+			string strSQL = "SELECT Max(SaoLuuThuaDatId) FROM SaoLuuThuaDat";
+			if(!strFilter.Equals("")) strSQL += " WHERE " + strFilter;
+			DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			if(dt != null && dt.Rows.Count > 0) return dt.Rows[0][0].ToString();
+			return "";
 		}
 		#endregion
 

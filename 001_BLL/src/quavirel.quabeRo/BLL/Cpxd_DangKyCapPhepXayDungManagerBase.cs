@@ -18,7 +18,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket rpb=new RelationPredicateBucket();
 			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Cpxd_BanVeHienTrangId, ComparisonOperator.Equal, Cpxd_BanVeHienTrangId));
-	rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+	rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, rpb, iTop, sorter, false);
 			return dt;
@@ -45,7 +45,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection=new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket=new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus ));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ));
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
 			return entityCollection;
@@ -73,7 +73,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket rpb=new RelationPredicateBucket();
 			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, rpb, iTop, sorter, false);
 			return dt;
@@ -100,7 +100,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection=new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket=new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus ));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ));
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
 			return entityCollection;
@@ -128,7 +128,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket rpb=new RelationPredicateBucket();
 			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, rpb, iTop, sorter, false);
 			return dt;
@@ -155,7 +155,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection=new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket=new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus ));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ));
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
 			return entityCollection;
@@ -183,7 +183,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket rpb=new RelationPredicateBucket();
 			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, rpb, iTop, sorter, false);
 			return dt;
@@ -210,7 +210,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection=new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket=new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus ));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ));
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
 			return entityCollection;
@@ -238,7 +238,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket rpb=new RelationPredicateBucket();
 			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			rpb.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, rpb, iTop, sorter, false);
 			return dt;
@@ -265,7 +265,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection=new EntityCollection(new Cpxd_DangKyCapPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket=new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus ));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus ));
 			using( DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter() )
 				adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
 			return entityCollection;

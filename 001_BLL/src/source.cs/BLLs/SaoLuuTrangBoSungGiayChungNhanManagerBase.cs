@@ -31,7 +31,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.SoHieuGiayChungNhan, ComparisonOperator.Equal, SoHieuGiayChungNhan));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			// Use an adapter to fetch the typed list	
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
@@ -84,7 +84,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -136,7 +136,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -187,7 +187,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangSo, ComparisonOperator.Equal, TrangSo));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -239,7 +239,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangSo, ComparisonOperator.Equal, TrangSo));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -290,7 +290,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangTruoc, ComparisonOperator.Equal, TrangTruoc));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -342,7 +342,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangTruoc, ComparisonOperator.Equal, TrangTruoc));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -393,7 +393,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangSau, ComparisonOperator.Equal, TrangSau));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -445,7 +445,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangSau, ComparisonOperator.Equal, TrangSau));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -496,7 +496,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucketResult = new RelationPredicateBucket();
 			
 			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucketResult.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTrangBoSungGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

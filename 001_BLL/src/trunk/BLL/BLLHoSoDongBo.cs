@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 using System.Data.SqlClient;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
@@ -9,11 +10,8 @@ using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Utils.LinkButton;
 using PRIRAVIA.DAL.DatabaseSpecific;
-using PRIRAVIA.DAL.DatabaseSpecific.StoredProcedureNames;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 
 namespace PRIRAVIA.BLL
 {

@@ -39,7 +39,7 @@ namespace PRIRAVIA.BLL
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.SoBanVe, ComparisonOperator.Equal, SoBanVe));
 
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -89,7 +89,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.RanhSoHieuThua, ComparisonOperator.Equal, RanhSoHieuThua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
@@ -133,7 +133,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.RanhSoHieuThua, ComparisonOperator.Equal, RanhSoHieuThua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -182,7 +182,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.SoTaiLieuDoDac, ComparisonOperator.Equal, SoTaiLieuDoDac));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
             return col;
@@ -225,7 +225,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.SoTaiLieuDoDac, ComparisonOperator.Equal, SoTaiLieuDoDac));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -274,7 +274,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DonViNghiemThu, ComparisonOperator.Equal, DonViNghiemThu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
             return col;
@@ -317,7 +317,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DonViNghiemThu, ComparisonOperator.Equal, DonViNghiemThu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -366,7 +366,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DoanDuong, ComparisonOperator.Equal, DoanDuong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
             return col;
@@ -409,7 +409,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DoanDuong, ComparisonOperator.Equal, DoanDuong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -458,7 +458,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.DoRongDuong, ComparisonOperator.Equal, DoRongDuong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiLieuDoDacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
                 adapter.FetchEntityCollection(col, filter, iTop, sorter);
             return col;

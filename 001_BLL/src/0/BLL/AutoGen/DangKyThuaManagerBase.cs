@@ -23,7 +23,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.NgayBatDauSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayBatDauSuDung));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(dangKyThuaCollection, bucket, iTop, sorter);
@@ -55,7 +55,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.NgayBatDauSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayBatDauSuDung));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(dangKyThuaCollection.EntityFactoryToUse.CreateFields(), dtb, bucket, iTop, sorter, false);
@@ -86,7 +86,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.NgayHetHanSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayHetHanSuDung));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(dangKyThuaCollection, bucket, iTop, sorter);
@@ -118,7 +118,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.NgayHetHanSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayHetHanSuDung));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(dangKyThuaCollection.EntityFactoryToUse.CreateFields(), dtb, bucket, iTop, sorter, false);
@@ -149,7 +149,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.ThoiHanSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThoiHanSuDung));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(dangKyThuaCollection, bucket, iTop, sorter);
@@ -181,7 +181,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.ThoiHanSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThoiHanSuDung));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(dangKyThuaCollection.EntityFactoryToUse.CreateFields(), dtb, bucket, iTop, sorter, false);
@@ -212,7 +212,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.DeNghiCuaChuDangKy, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DeNghiCuaChuDangKy));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(dangKyThuaCollection, bucket, iTop, sorter);
@@ -244,7 +244,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.DeNghiCuaChuDangKy, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DeNghiCuaChuDangKy));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(dangKyThuaCollection.EntityFactoryToUse.CreateFields(), dtb, bucket, iTop, sorter, false);
@@ -275,7 +275,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.XacNhanNguonGocSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, XacNhanNguonGocSuDung));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(dangKyThuaCollection, bucket, iTop, sorter);
@@ -307,7 +307,7 @@ namespace PRIRAVIA.BLL  {
             PRIRAVIA.DAL.HelperClasses.EntityCollection dangKyThuaCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.XacNhanNguonGocSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, XacNhanNguonGocSuDung));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(dangKyThuaCollection.EntityFactoryToUse.CreateFields(), dtb, bucket, iTop, sorter, false);

@@ -4,14 +4,11 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DALDBSpecific;
-using PRIRAVIA.DALDBSpecific.HelperClasses;
 
 namespace PRIRAVIA.BLL
 {
     public partial class ThongTinChuongTrinhDatManagerBase
     {
-        public ThongTinChuongTrinhDatManagerBase() { }
 
         /// <summary>Gets the max value for the ThongTinChuongTrinhDatId field.</summary>
         public static String MaxThongTinChuongTrinhDatId()

@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -61,7 +61,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -102,7 +102,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -141,7 +141,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -182,7 +182,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.DaMucDichSuDungId, ComparisonOperator.Equal, DaMucDichSuDungId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -221,7 +221,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.DaMucDichSuDungId, ComparisonOperator.Equal, DaMucDichSuDungId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -262,7 +262,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -301,7 +301,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -342,7 +342,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -381,7 +381,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyThuaEntityFactory());	
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -6,9 +6,7 @@ namespace PRIRAVIA.BLL {
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.EntityClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using PRIRAVIA.DAL.ValidatorClasses;
 	using PRIRAVIA.DAL.HelperClasses;
-	using PRIRAVIA.DAL.DaoClasses;
 
 
 	/// <summary>

@@ -6,8 +6,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 
 namespace PRIRAVIA.BLL{
 	public partial class SaoLuuTaiSanKhacManagerBase {

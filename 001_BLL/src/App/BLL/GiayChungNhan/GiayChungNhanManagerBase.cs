@@ -6,11 +6,8 @@ using System.Security.Permissions;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace PRIRAVIA.BLL{
@@ -26,7 +23,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoVaoSoMax,ComparisonOperator.Equal,SoVaoSoMax));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		    using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entities, bucket, iTop,  sorter);
@@ -48,7 +45,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoVaoSoMax,ComparisonOperator.Equal,SoVaoSoMax));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
    				adapter.FetchTypedList(entities.EntityFactoryToUse.CreateFields(),dtbl, bucket,iTop,  sorter, false);
@@ -71,7 +68,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.XMin,ComparisonOperator.Equal,XMin));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		    using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entities, bucket, iTop,  sorter);
@@ -93,7 +90,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.XMin,ComparisonOperator.Equal,XMin));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
    				adapter.FetchTypedList(entities.EntityFactoryToUse.CreateFields(),dtbl, bucket,iTop,  sorter, false);
@@ -116,7 +113,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.YMin,ComparisonOperator.Equal,YMin));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		    using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entities, bucket, iTop,  sorter);
@@ -138,7 +135,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.YMin,ComparisonOperator.Equal,YMin));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
    				adapter.FetchTypedList(entities.EntityFactoryToUse.CreateFields(),dtbl, bucket,iTop,  sorter, false);
@@ -161,7 +158,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.XMax,ComparisonOperator.Equal,XMax));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		    using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entities, bucket, iTop,  sorter);
@@ -183,7 +180,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.XMax,ComparisonOperator.Equal,XMax));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
    				adapter.FetchTypedList(entities.EntityFactoryToUse.CreateFields(),dtbl, bucket,iTop,  sorter, false);
@@ -206,7 +203,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.YMax,ComparisonOperator.Equal,YMax));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		    using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entities, bucket, iTop,  sorter);
@@ -228,7 +225,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.YMax,ComparisonOperator.Equal,YMax));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
    				adapter.FetchTypedList(entities.EntityFactoryToUse.CreateFields(),dtbl, bucket,iTop,  sorter, false);
@@ -251,7 +248,7 @@ namespace PRIRAVIA.BLL{
 			EntityCollection entities = new EntityCollection(new GiayChungNhanEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.ImageLayout,ComparisonOperator.Equal,ImageLayout));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 		    using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entities, bucket, iTop,  sorter);

@@ -4,12 +4,11 @@ using System.Data.SqlTypes;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.HelperClasses;
 
 namespace PRIRAVIA.BLL
 {
-    public class HanCheManagerBase
+    public partial class HanCheManagerBase
     {
         public static String MaxHanCheId()
         {

@@ -4,7 +4,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.EntityClasses;
 
 namespace PRIRAVIA.BLL {

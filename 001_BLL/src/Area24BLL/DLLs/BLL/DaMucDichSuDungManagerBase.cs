@@ -4,7 +4,6 @@ using System.Data.Common;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;

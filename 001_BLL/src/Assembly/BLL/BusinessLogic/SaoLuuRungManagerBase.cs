@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection metaCollection = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(metaCollection.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -71,7 +71,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuRungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -121,7 +121,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection metaCollection = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(metaCollection.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -166,7 +166,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuRungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -216,7 +216,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection metaCollection = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(metaCollection.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -261,7 +261,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuRungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -311,7 +311,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection metaCollection = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(metaCollection.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -356,7 +356,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuRungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -406,7 +406,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection metaCollection = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(metaCollection.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -451,7 +451,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuRungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filter, iTop, sorter);
@@ -501,7 +501,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection metaCollection = new EntityCollection(new SaoLuuRungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(metaCollection.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);

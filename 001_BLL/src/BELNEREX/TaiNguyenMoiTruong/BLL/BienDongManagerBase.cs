@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;

@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dataAdapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -83,7 +83,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection bc = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
 				dataAdapter.FetchTypedList(bc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -132,7 +132,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dataAdapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -181,7 +181,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection bc = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
 				dataAdapter.FetchTypedList(bc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -230,7 +230,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dataAdapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -279,7 +279,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection bc = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
 				dataAdapter.FetchTypedList(bc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -328,7 +328,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dataAdapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -377,7 +377,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection bc = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
 				dataAdapter.FetchTypedList(bc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
@@ -426,7 +426,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				dataAdapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -475,7 +475,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection bc = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new SaoLuuDangKyCongTrinhEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
 				dataAdapter.FetchTypedList(bc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);

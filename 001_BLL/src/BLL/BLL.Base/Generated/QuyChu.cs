@@ -6,7 +6,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.GlobalVariables;

@@ -5,10 +5,8 @@ using System.Security.Cryptography;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DataAccess;
 
 
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 
 namespace PRIRAVIA.BLL
@@ -35,7 +33,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.NgayHetHanSoHuu == NgayHetHanSoHuu);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -88,7 +86,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.NgayHetHanSoHuu == NgayHetHanSoHuu);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -127,7 +125,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.ThoiHanSoHuu == ThoiHanSoHuu);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -180,7 +178,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.ThoiHanSoHuu == ThoiHanSoHuu);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -219,7 +217,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.XaId == XaId);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -272,7 +270,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.XaId == XaId);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -311,7 +309,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Uid == Uid);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -364,7 +362,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Uid == Uid);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -403,7 +401,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Oid == Oid);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -456,7 +454,7 @@ namespace PRIRAVIA.BLL
             EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Oid == Oid);
-            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
 
             DataAccessAdapterBase _da = DataAccessAdapterFactory.CreateAdapter();
             try

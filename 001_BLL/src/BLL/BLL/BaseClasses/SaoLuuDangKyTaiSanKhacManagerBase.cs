@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, selectFilter, iTop, sorter);
@@ -74,7 +74,7 @@ namespace PRIRAVIA.BLL
 			var toFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, selectFilter, iTop, sorter, false);
@@ -125,7 +125,7 @@ namespace PRIRAVIA.BLL
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, selectFilter, iTop, sorter);
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
 			var toFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, selectFilter, iTop, sorter, false);
@@ -228,7 +228,7 @@ namespace PRIRAVIA.BLL
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, selectFilter, iTop, sorter);
@@ -280,7 +280,7 @@ namespace PRIRAVIA.BLL
 			var toFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, selectFilter, iTop, sorter, false);
@@ -331,7 +331,7 @@ namespace PRIRAVIA.BLL
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, selectFilter, iTop, sorter);
@@ -383,7 +383,7 @@ namespace PRIRAVIA.BLL
 			var toFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, selectFilter, iTop, sorter, false);
@@ -434,7 +434,7 @@ namespace PRIRAVIA.BLL
 			var toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, selectFilter, iTop, sorter);
@@ -486,7 +486,7 @@ namespace PRIRAVIA.BLL
 			var toFill = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyTaiSanKhacEntityFactory());
 			var selectFilter = new RelationPredicateBucket();
 			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			selectFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuDangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toFill.EntityFactoryToUse.CreateFields(), toReturn, selectFilter, iTop, sorter, false);

@@ -8,7 +8,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL.EntityClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using PRIRAVIA.DAL.DaoClasses;
 
 	using System.Windows.Forms;
 	using PRIRAVIA.Utils;
@@ -37,7 +36,7 @@ namespace PRIRAVIA.BLL
 		    EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.TenChuSuDung == TenChuSuDung );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -98,7 +97,7 @@ namespace PRIRAVIA.BLL
             EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.TenLoaiDoiTuong == TenLoaiDoiTuong );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(
@@ -161,7 +160,7 @@ namespace PRIRAVIA.BLL
             EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.TenLoaiDoiTuong == TenLoaiDoiTuong );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(
@@ -221,7 +220,7 @@ namespace PRIRAVIA.BLL
             EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.DienTich == DienTich );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(
@@ -284,7 +283,7 @@ namespace PRIRAVIA.BLL
             EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.DienTich == DienTich );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(
@@ -344,7 +343,7 @@ namespace PRIRAVIA.BLL
             EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.MucDichSungTrenGiay == MucDichSungTrenGiay );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(
@@ -407,7 +406,7 @@ namespace PRIRAVIA.BLL
             EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.MucDichSungTrenGiay == MucDichSungTrenGiay );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -468,7 +467,7 @@ namespace PRIRAVIA.BLL
             EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.MucDichSudungQuyHoach == MucDichSudungQuyHoach );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(
@@ -531,7 +530,7 @@ namespace PRIRAVIA.BLL
             EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.MucDichSudungQuyHoach == MucDichSudungQuyHoach );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(
@@ -591,7 +590,7 @@ namespace PRIRAVIA.BLL
             EntityCollection  collection = new EntityCollection (new ChiTietSoMucKeEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add( ChiTietSoMucKeFields.MucDichSuDungKiemKe == MucDichSuDungKiemKe );
-            filter.PredicateExpression.Add( ChiTietSoMucKeFields.Status == bStatus );
+            filter.PredicateExpression.Add( ChiTietSoMucKeFields.TrangThai == bStatus );
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(

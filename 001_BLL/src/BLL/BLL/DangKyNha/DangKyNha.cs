@@ -21,7 +21,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
         }
 
         public static DataTable SelectByNgayBatDauSoHuuRDT(DateTime NgayBatDauSoHuu)
@@ -50,7 +50,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
         }
 
  #endregion /SelectByNgayBatDauSoHuu
@@ -83,7 +83,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
         }
 
         public static DataTable SelectByNgayHetHanSoHuuRDT(DateTime NgayHetHanSoHuu)
@@ -112,7 +112,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
         }
 
  #endregion /SelectByNgayHetHanSoHuu
@@ -145,7 +145,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
         }
 
         public static DataTable SelectByThoiHanSoHuuRDT(string ThoiHanSoHuu)
@@ -174,7 +174,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
         }
 
  #endregion /SelectByThoiHanSoHuu
@@ -207,7 +207,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.ThoiHanSoHuuChoPhep, ComparisonOperator.Equal, ThoiHanSoHuuChoPhep));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
         }
 
         public static DataTable SelectByThoiHanSoHuuChoPhepRDT(string ThoiHanSoHuuChoPhep)
@@ -236,7 +236,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.ThoiHanSoHuuChoPhep, ComparisonOperator.Equal, ThoiHanSoHuuChoPhep));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
         }
 
  #endregion /SelectByThoiHanSoHuuChoPhep
@@ -269,7 +269,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchEntityCollection(collection, bucket, iTop, sorter); } return collection;
         }
 
         public static DataTable SelectByXaIdRDT(int XaId)
@@ -298,7 +298,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket bucket = new RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayThayDoi, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
+            bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) { adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, bucket, iTop, sorter, false); } return table;
         }
 
  #endregion /SelectByXaId

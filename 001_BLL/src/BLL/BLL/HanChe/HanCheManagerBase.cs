@@ -3,12 +3,10 @@ namespace PRIRAVIA.BLL
 	using System.Data;
 	using System.Data.SqlTypes;
 
-	using PRIRAVIA.DALDBSpecific;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	public partial class HanCheManagerBase
 	{
@@ -21,7 +19,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.SoHoSoGoc, ComparisonOperator.Equal, SoHoSoGoc));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTableResult, relationPredicateBucket, iTop, sorter, false);
@@ -51,7 +49,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entityCollection, relationPredicateBucket, iTop, sorter);
@@ -90,7 +88,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTableResult, relationPredicateBucket, iTop, sorter, false);
@@ -120,7 +118,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.DiaChiCu, ComparisonOperator.Equal, DiaChiCu));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entityCollection, relationPredicateBucket, iTop, sorter);
@@ -159,7 +157,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.DiaChiCu, ComparisonOperator.Equal, DiaChiCu));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTableResult, relationPredicateBucket, iTop, sorter, false);
@@ -189,7 +187,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.SoToTam, ComparisonOperator.Equal, SoToTam));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entityCollection, relationPredicateBucket, iTop, sorter);
@@ -228,7 +226,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.SoToTam, ComparisonOperator.Equal, SoToTam));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTableResult, relationPredicateBucket, iTop, sorter, false);
@@ -258,7 +256,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.SoThuaTam, ComparisonOperator.Equal, SoThuaTam));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entityCollection, relationPredicateBucket, iTop, sorter);
@@ -297,7 +295,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.SoThuaTam, ComparisonOperator.Equal, SoThuaTam));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTableResult, relationPredicateBucket, iTop, sorter, false);
@@ -327,7 +325,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.ToDanPho, ComparisonOperator.Equal, ToDanPho));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(entityCollection, relationPredicateBucket, iTop, sorter);
@@ -366,7 +364,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HanCheEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.ToDanPho, ComparisonOperator.Equal, ToDanPho));
-			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTableResult, relationPredicateBucket, iTop, sorter, false);

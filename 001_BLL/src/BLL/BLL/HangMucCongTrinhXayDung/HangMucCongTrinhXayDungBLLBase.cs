@@ -10,9 +10,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using System.ComponentModel;
 
 

@@ -1,7 +1,6 @@
 using System.Data;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 

@@ -23,7 +23,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -67,7 +67,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -112,7 +112,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -156,7 +156,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -201,7 +201,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -245,7 +245,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -290,7 +290,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -379,7 +379,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try
@@ -423,7 +423,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try

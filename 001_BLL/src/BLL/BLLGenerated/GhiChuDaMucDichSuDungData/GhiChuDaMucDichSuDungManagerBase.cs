@@ -50,7 +50,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the foreign key
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.DaMucDichSuDungId, ComparisonOperator.Equal, DaMucDichSuDungId));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the collection.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -121,7 +121,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the foreign key
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.DaMucDichSuDungId, ComparisonOperator.Equal, DaMucDichSuDungId));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the table.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -191,7 +191,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the foreign key
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.ThuaId, ComparisonOperator.Equal, ThuaId));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the collection.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -262,7 +262,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the foreign key
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.ThuaId, ComparisonOperator.Equal, ThuaId));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the table.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -332,7 +332,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the foreign key
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the collection.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -403,7 +403,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the foreign key
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the table.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -473,7 +473,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the field
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the collection.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -544,7 +544,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the field
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the table.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -613,7 +613,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the field
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.ThuTuDong, ComparisonOperator.Equal, ThuTuDong));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the collection.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -684,7 +684,7 @@ namespace PRIRAVIA.BLL
 			// add filter on the field
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.ThuTuDong, ComparisonOperator.Equal, ThuTuDong));
 			// add filter on the record status
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GhiChuDaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// fetch the data into the table.			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);

@@ -5,7 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.License;
 
 namespace PRIRAVIA.BLL
@@ -30,7 +29,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.HoTenDem2, ComparisonOperator.Equal, HoTenDem2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -84,7 +83,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.HoTenDem2, ComparisonOperator.Equal, HoTenDem2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -130,7 +129,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.DiaChiChu2, ComparisonOperator.Equal, DiaChiChu2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -184,7 +183,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.DiaChiChu2, ComparisonOperator.Equal, DiaChiChu2));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -230,7 +229,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.SoHieuGcn, ComparisonOperator.Equal, SoHieuGcn));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -284,7 +283,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.SoHieuGcn, ComparisonOperator.Equal, SoHieuGcn));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -330,7 +329,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgayCapGcn, ComparisonOperator.Equal, NgayCapGcn));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -384,7 +383,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgayCapGcn, ComparisonOperator.Equal, NgayCapGcn));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -430,7 +429,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.VanBanNganChan, ComparisonOperator.Equal, VanBanNganChan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -484,7 +483,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.VanBanNganChan, ComparisonOperator.Equal, VanBanNganChan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;
@@ -18,7 +17,7 @@ namespace PRIRAVIA.BLL{
 					DataTable theResult = new DataTable();
 				EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.SaoLuuGiayChungNhanId == SaoLuuGiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.SaoLuuGiayChungNhanId == SaoLuuGiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),theResult, filter, iTop, sorter, false);
 				}
@@ -42,7 +41,7 @@ namespace PRIRAVIA.BLL{
         return null;
 					EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.GiayChungNhanId == GiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.GiayChungNhanId == GiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 				}
@@ -67,7 +66,7 @@ namespace PRIRAVIA.BLL{
 					DataTable theResult = new DataTable();
 				EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.GiayChungNhanId == GiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.GiayChungNhanId == GiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),theResult, filter, iTop, sorter, false);
 				}
@@ -91,7 +90,7 @@ namespace PRIRAVIA.BLL{
         return null;
 					EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.LoaiGiayChungNhanId == LoaiGiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.LoaiGiayChungNhanId == LoaiGiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 				}
@@ -116,7 +115,7 @@ namespace PRIRAVIA.BLL{
 					DataTable theResult = new DataTable();
 				EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.LoaiGiayChungNhanId == LoaiGiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.LoaiGiayChungNhanId == LoaiGiayChungNhanId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),theResult, filter, iTop, sorter, false);
 				}
@@ -140,7 +139,7 @@ namespace PRIRAVIA.BLL{
         return null;
 					EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.DotCapGiayId == DotCapGiayId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.DotCapGiayId == DotCapGiayId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 				}
@@ -165,7 +164,7 @@ namespace PRIRAVIA.BLL{
 					DataTable theResult = new DataTable();
 				EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.DotCapGiayId == DotCapGiayId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.DotCapGiayId == DotCapGiayId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),theResult, filter, iTop, sorter, false);
 				}
@@ -189,7 +188,7 @@ namespace PRIRAVIA.BLL{
         return null;
 					EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.QuyetDinhId == QuyetDinhId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.QuyetDinhId == QuyetDinhId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 				}
@@ -214,7 +213,7 @@ namespace PRIRAVIA.BLL{
 					DataTable theResult = new DataTable();
 				EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.QuyetDinhId == QuyetDinhId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.QuyetDinhId == QuyetDinhId);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),theResult, filter, iTop, sorter, false);
 				}
@@ -238,7 +237,7 @@ namespace PRIRAVIA.BLL{
         return null;
 					EntityCollection collection = new EntityCollection(new DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.HinhThucSoHuu == HinhThucSoHuu);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.Status == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.HinhThucSoHuu == HinhThucSoHuu);filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, filter, iTop, sorter);
 				}

@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
           EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
           RelationPredicateBucket filter = new RelationPredicateBucket();
           filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Italic,ComparisonOperator.Equal,Italic));
-          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
           using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
           { 
             //因为DataTable模式：不需自动检测关联关系，不需要绑定实体集合对象（collection），只需有返回的动态字段定义类型：collection.EntityFactoryToUse.CreateFields()
@@ -63,7 +63,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter;
             filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.UnderLine, ComparisonOperator.Equal, UnderLine));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 //因为EntityCollection模式：绑定实体集合对象（collection）：包含“Entity”类型信息
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL
           EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
           RelationPredicateBucket filter = new RelationPredicateBucket();
           filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.UnderLine,ComparisonOperator.Equal,UnderLine));
-          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
           using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
           { 
             //因为DataTable模式：不需自动检测关联关系，不需要绑定实体集合对象（collection），只需有返回的动态字段定义类型：collection.EntityFactoryToUse.CreateFields()
@@ -136,7 +136,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter;
             filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Sizes, ComparisonOperator.Equal, Sizes));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 //因为EntityCollection模式：绑定实体集合对象（collection）：包含“Entity”类型信息
@@ -172,7 +172,7 @@ namespace PRIRAVIA.BLL
           EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
           RelationPredicateBucket filter = new RelationPredicateBucket();
           filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Sizes,ComparisonOperator.Equal,Sizes));
-          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
           using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
           { 
             //因为DataTable模式：不需自动检测关联关系，不需要绑定实体集合对象（collection），只需有返回的动态字段定义类型：collection.EntityFactoryToUse.CreateFields()
@@ -209,7 +209,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter;
             filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.X1, ComparisonOperator.Equal, X1));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 //因为EntityCollection模式：绑定实体集合对象（collection）：包含“Entity”类型信息
@@ -245,7 +245,7 @@ namespace PRIRAVIA.BLL
           EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
           RelationPredicateBucket filter = new RelationPredicateBucket();
           filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.X1,ComparisonOperator.Equal,X1));
-          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
           using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
           { 
             //因为DataTable模式：不需自动检测关联关系，不需要绑定实体集合对象（collection），只需有返回的动态字段定义类型：collection.EntityFactoryToUse.CreateFields()
@@ -282,7 +282,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter;
             filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Y1, ComparisonOperator.Equal, Y1));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 //因为EntityCollection模式：绑定实体集合对象（collection）：包含“Entity”类型信息
@@ -318,7 +318,7 @@ namespace PRIRAVIA.BLL
           EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
           RelationPredicateBucket filter = new RelationPredicateBucket();
           filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Y1,ComparisonOperator.Equal,Y1));
-          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
           using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
           { 
             //因为DataTable模式：不需自动检测关联关系，不需要绑定实体集合对象（collection），只需有返回的动态字段定义类型：collection.EntityFactoryToUse.CreateFields()
@@ -355,7 +355,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter;
             filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.X2, ComparisonOperator.Equal, X2));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 //因为EntityCollection模式：绑定实体集合对象（collection）：包含“Entity”类型信息
@@ -391,7 +391,7 @@ namespace PRIRAVIA.BLL
           EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
           RelationPredicateBucket filter = new RelationPredicateBucket();
           filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.X2,ComparisonOperator.Equal,X2));
-          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Status,ComparisonOperator.Equal,bStatus));
+          filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
           using (DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
           { 
             //因为DataTable模式：不需自动检测关联关系，不需要绑定实体集合对象（collection），只需有返回的动态字段定义类型：collection.EntityFactoryToUse.CreateFields()

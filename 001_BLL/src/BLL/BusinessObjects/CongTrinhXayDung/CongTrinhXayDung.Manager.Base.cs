@@ -4,7 +4,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.SQL;
 
 using PRIRAVIA.License;
 
@@ -25,7 +24,7 @@ namespace PRIRAVIA.BLL
 			var filter = new RelationPredicateBucket();
 			
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -63,7 +62,7 @@ namespace PRIRAVIA.BLL
 			var entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			var filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -101,7 +100,7 @@ namespace PRIRAVIA.BLL
 			var filter = new RelationPredicateBucket();
 			
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -139,7 +138,7 @@ namespace PRIRAVIA.BLL
 			var entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			var filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -177,7 +176,7 @@ namespace PRIRAVIA.BLL
 			var filter = new RelationPredicateBucket();
 			
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -215,7 +214,7 @@ namespace PRIRAVIA.BLL
 			var entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			var filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -253,7 +252,7 @@ namespace PRIRAVIA.BLL
 			var filter = new RelationPredicateBucket();
 			
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -291,7 +290,7 @@ namespace PRIRAVIA.BLL
 			var entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			var filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -329,7 +328,7 @@ namespace PRIRAVIA.BLL
 			var filter = new RelationPredicateBucket();
 			
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -367,7 +366,7 @@ namespace PRIRAVIA.BLL
 			var entityCollection = new EntityCollection(new CongTrinhXayDungEntityFactory());
 			var filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -405,7 +404,7 @@ namespace PRIRAVIA.BLL
 			var filter = new RelationPredicateBucket();
 			
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

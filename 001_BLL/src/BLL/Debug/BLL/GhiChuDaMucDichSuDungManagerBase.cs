@@ -24,7 +24,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.GhiChuDaMucDichSuDungEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket thePredicate = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.ThuTuCot, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThuTuCot));
-			thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 		
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -81,7 +81,7 @@ namespace PRIRAVIA.BLL
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket extraFilter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.ThuTuCot, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThuTuCot));
-			extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -137,7 +137,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.GhiChuDaMucDichSuDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket thePredicate = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.NgayGhiChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayGhiChu));
-            thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -188,7 +188,7 @@ namespace PRIRAVIA.BLL
 
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket extraFilter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.NgayGhiChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayGhiChu));
-            extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -244,7 +244,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.GhiChuDaMucDichSuDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket thePredicate = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.NgayGhiChuBangChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayGhiChuBangChu));
-            thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -301,7 +301,7 @@ namespace PRIRAVIA.BLL
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket extraFilter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.NgayGhiChuBangChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayGhiChuBangChu));
-            extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -356,7 +356,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.GhiChuDaMucDichSuDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket thePredicate = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-            thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -413,7 +413,7 @@ namespace PRIRAVIA.BLL
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket extraFilter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-			extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -468,7 +468,7 @@ namespace PRIRAVIA.BLL
             PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.GhiChuDaMucDichSuDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket thePredicate = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-            thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            thePredicate.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -525,7 +525,7 @@ namespace PRIRAVIA.BLL
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket extraFilter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-			extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.IsActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			extraFilter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.GhiChuDaMucDichSuDungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 

@@ -64,7 +64,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.SaoLuuDangKyRungId, ComparisonOperator.Equal, SaoLuuDangKyRungId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -128,7 +128,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.SaoLuuDangKyRungId, ComparisonOperator.Equal, SaoLuuDangKyRungId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -191,7 +191,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.DangKyRungId, ComparisonOperator.Equal, DangKyRungId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -255,7 +255,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.DangKyRungId, ComparisonOperator.Equal, DangKyRungId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -318,7 +318,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -382,7 +382,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -445,7 +445,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -509,7 +509,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.RungId, ComparisonOperator.Equal, RungId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -572,7 +572,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -636,7 +636,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
@@ -682,6 +682,36 @@ namespace PRIRAVIA.BLL
         public static EntityCollection SelectByNguoiId(int NguoiId, bool bStatus)
         {
             return SelectByNguoiId(NguoiId, 0, null, bStatus);
+        }
+
+        /// <summary>
+        /// Selects a collection of SaoLuuDangKyRung records from the SaoLuuDangKyRung table based on the value in one of the properties.
+        /// </summary>
+        /// <param name="NguoiId">NguoiId value based on which to retrieve the data.</param>
+        /// <param name="iTop">Top number of rows to be fetched.</param>
+        /// <param name="sorter"><see cref="SortExpression"/> object containing the sort specifications.</param>
+        /// <param name="bStatus">Boolean flag to fetch undeleted rows (true) or deleted (false).</param>
+        /// <returns><see cref="EntityCollection"/> containing all results.</returns>
+        public static EntityCollection SelectByNguoiId(int NguoiId, int iTop, SortExpression sorter, bool bStatus)
+        {
+            bool bLicensed = License.Main.CheckLicense();  if (!bLicensed) return null;
+            EntityCollection resultsToReturn = new EntityCollection(new SaoLuuDangKyRungEntityFactory());
+
+            RelationPredicateBucket filter = new RelationPredicateBucket();
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+
+            DataAccessAdapterBase localAdapter = DataAccessAdapterFactory.CreateAdapter();
+            try
+            {
+                localAdapter.FetchEntityCollection(resultsToReturn, filter, iTop, sorter);
+            }
+            finally
+            {
+                if(localAdapter != null)
+                    localAdapter.Dispose();
+            }
+            return resultsToReturn;
         }
 
         #endregion

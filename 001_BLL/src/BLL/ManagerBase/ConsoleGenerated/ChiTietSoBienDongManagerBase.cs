@@ -3,17 +3,13 @@ using System.Data;
 using System.Windows.Forms;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.TypedLists;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.License;
-using PRIRAVIA.BLL.Utils;
 
 namespace PRIRAVIA.BLL
 {

@@ -92,7 +92,7 @@ namespace PRIRAVIA.BLL
 			if(!Main.CheckLicense()) return null;
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			return SelectAll(iTop, sorter, filter);
 		}		
 
@@ -101,7 +101,7 @@ namespace PRIRAVIA.BLL
 		public static EntityCollection SelectAll(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter)
 		{
 			if(!Main.CheckLicense()) return null;
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			return SelectAll(iTop, sorter, filter);
 		}
 
@@ -153,7 +153,7 @@ namespace PRIRAVIA.BLL
 			if(!Main.CheckLicense()) return null;
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			return SelectAllRDT(iTop, sorter, filter);
 		}		
 
@@ -162,7 +162,7 @@ namespace PRIRAVIA.BLL
 		public static DataTable SelectAllRDT(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter)
 		{
 			if(!Main.CheckLicense()) return null;
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			return SelectAllRDT(iTop, sorter, filter);
 		}
 

@@ -9,6 +9,7 @@ using PRIRAVIA.DAL.FactoryClasses;
 
 using PRIRAVIA.Utils;
 using PRIRAVIA.GlobalVariables;
+using Main = PRIRAVIA.GlobalVariables.Main;
 namespace PRIRAVIA.BLL{
   public partial class ChungCuManagerBase {
     #region Insert, Update, Delete

@@ -11,9 +11,7 @@ namespace PRIRAVIA.BLL
     using PRIRAVIA.DAL.FactoryClasses;
     using PRIRAVIA.DAL.RelationClasses;
     using PRIRAVIA.DAL.EntityClasses;
-    using PRIRAVIA.DAL.CollectionClasses;
     using PRIRAVIA.DAL.DatabaseSpecific;
-    using Utilities;
 
     /// <summary>
     /// Base class for the Cpxd_PhapLyGiayPhepXayDungManager business class. 
@@ -50,7 +48,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollectionToReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{
@@ -105,7 +103,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-		    relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		    relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{
@@ -160,7 +158,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollectionToReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{
@@ -214,8 +212,8 @@ namespace PRIRAVIA.BLL
             if(!License.Main.CheckLicense())return null;
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.ModifiedBy, ComparisonOperator.Equal, NguoiSuaId));
-		   relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
+		   relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{
@@ -269,8 +267,8 @@ namespace PRIRAVIA.BLL
 		    System.Data.DataTable  toReturn = new System.Data.DataTable();
             EntityCollection entityCollectionToReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.ModifiedBy, ComparisonOperator.Equal, NguoiSuaId));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{
@@ -324,8 +322,8 @@ namespace PRIRAVIA.BLL
             if(!License.Main.CheckLicense())return null;
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.MDate, ComparisonOperator.Equal, NgayChinhSua));
-		   relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
+		   relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{
@@ -379,8 +377,8 @@ namespace PRIRAVIA.BLL
 		    System.Data.DataTable  toReturn = new System.Data.DataTable();
             EntityCollection entityCollectionToReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.MDate, ComparisonOperator.Equal, NgayChinhSua));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{
@@ -434,8 +432,8 @@ namespace PRIRAVIA.BLL
             if(!License.Main.CheckLicense())return null;
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.IDDonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-		   relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
+		   relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{
@@ -489,8 +487,8 @@ namespace PRIRAVIA.BLL
 		    System.Data.DataTable  toReturn = new System.Data.DataTable();
             EntityCollection entityCollectionToReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.IDDonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{
@@ -545,7 +543,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket relationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.NgayCapPhep, ComparisonOperator.Equal, NgayCapPhep));
-		   relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		   relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter();
             try
 			{

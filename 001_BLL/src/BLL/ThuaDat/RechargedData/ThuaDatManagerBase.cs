@@ -23,7 +23,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TaiLieuDoDacId, ComparisonOperator.Equal, TaiLieuDoDacId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -57,7 +57,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.MaThua, ComparisonOperator.Equal, MaThua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -92,7 +92,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.MaThua, ComparisonOperator.Equal, MaThua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -126,7 +126,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -161,7 +161,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -195,7 +195,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -230,7 +230,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -264,7 +264,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -299,7 +299,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -333,7 +333,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

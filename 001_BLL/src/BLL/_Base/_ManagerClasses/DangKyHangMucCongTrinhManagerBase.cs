@@ -3,13 +3,10 @@ using System.Data;
 
 using PRIRAVIA;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.ValueTypes;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.FullTextSearchClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

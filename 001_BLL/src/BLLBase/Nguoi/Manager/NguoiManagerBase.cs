@@ -1,13 +1,9 @@
 using System;
 using System.ComponentModel;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.CollectionClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.CollectionInterfaces;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.TypeDefs;
 using PRIRAVIA.DAL;
 
 namespace PRIRAVIA.BLL
@@ -262,7 +258,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoTen_2, ComparisonOperator.Equal, HoTen2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoTen2, ComparisonOperator.Equal, HoTen2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -282,7 +278,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Ten_2, ComparisonOperator.Equal, Ten2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Ten2, ComparisonOperator.Equal, Ten2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -302,7 +298,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoDem_2, ComparisonOperator.Equal, HoDem2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoDem2, ComparisonOperator.Equal, HoDem2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -322,7 +318,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamSinh_2, ComparisonOperator.Equal, NamSinh2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamSinh2, ComparisonOperator.Equal, NamSinh2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -342,7 +338,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgaySinh_2, ComparisonOperator.Equal, NgaySinh2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgaySinh2, ComparisonOperator.Equal, NgaySinh2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -362,7 +358,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamMat_2, ComparisonOperator.Equal, NamMat2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NamMat2, ComparisonOperator.Equal, NamMat2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -382,7 +378,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgayMat_2, ComparisonOperator.Equal, NgayMat2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgayMat2, ComparisonOperator.Equal, NgayMat2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -402,7 +398,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.GioiTinh_2, ComparisonOperator.Equal, GioiTinh2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.GioiTinh2, ComparisonOperator.Equal, GioiTinh2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -422,7 +418,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DaChet_2, ComparisonOperator.Equal, DaChet2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DaChet2, ComparisonOperator.Equal, DaChet2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -442,7 +438,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DanTocId_2, ComparisonOperator.Equal, DanTocId2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DanTocId2, ComparisonOperator.Equal, DanTocId2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{
@@ -462,7 +458,7 @@ namespace PRIRAVIA.BLL
 				
 			int entityDeleted=0;
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DiaChi_2, ComparisonOperator.Equal, DiaChi2));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DiaChi2, ComparisonOperator.Equal, DiaChi2));
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 				
 			try{

@@ -1,13 +1,11 @@
 using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data;
-using BLL;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 
 namespace PRIRAVIA.BLL
@@ -38,7 +36,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.SoThuTuBienDong == SoThuTuBienDong);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			
@@ -98,7 +96,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.SoThuTuBienDong == SoThuTuBienDong);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -159,7 +157,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.BienDongMoi == BienDongMoi);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			
@@ -219,7 +217,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.BienDongMoi == BienDongMoi);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -280,7 +278,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.NoiDungBienDong == NoiDungBienDong);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			
@@ -340,7 +338,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.NoiDungBienDong == NoiDungBienDong);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -401,7 +399,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.ThuaGocBienDong == ThuaGocBienDong);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			
@@ -461,7 +459,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.ThuaGocBienDong == ThuaGocBienDong);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -522,7 +520,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.XaId == XaId);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			
@@ -582,7 +580,7 @@ namespace PRIRAVIA.BLL
 			
 		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.XaId == XaId);
 		
-		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.Status == bStatus);
+		filter.PredicateExpression.Add(ThongTinChuongTrinhDatFields.TrangThai == bStatus);
 		
 		
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using LLBLGenProDatabaseSpecific;
 using PRIRAVIA.DAL.HelperClasses;
 
 using PRIRAVIA.DAL;
@@ -20,7 +19,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.HangMucCongTrinhXayDungId, ComparisonOperator.Equal, HangMucCongTrinhXayDungId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(EntityCollection, filter, iTop, sorter);
@@ -47,7 +46,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.HangMucCongTrinhXayDungId, ComparisonOperator.Equal, HangMucCongTrinhXayDungId));
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(EntityCollection.EntityFactoryToUse.CreateFields(), Result, filter, iTop, sorter, false);
@@ -72,7 +71,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.LoaiCapCongTrinhId, ComparisonOperator.Equal, LoaiCapCongTrinhId));
-        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(EntityCollection, filter, iTop, sorter);
@@ -99,7 +98,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.LoaiCapCongTrinhId, ComparisonOperator.Equal, LoaiCapCongTrinhId));
-        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(EntityCollection.EntityFactoryToUse.CreateFields(), Result, filter, iTop, sorter, false);
@@ -124,7 +123,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(EntityCollection, filter, iTop, sorter);
@@ -151,7 +150,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(EntityCollection.EntityFactoryToUse.CreateFields(), Result, filter, iTop, sorter, false);
@@ -176,7 +175,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TenHangMuc, ComparisonOperator.Equal, TenHangMuc));
-        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(EntityCollection, filter, iTop, sorter);
@@ -203,7 +202,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TenHangMuc, ComparisonOperator.Equal, TenHangMuc));
-        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(EntityCollection.EntityFactoryToUse.CreateFields(), Result, filter, iTop, sorter, false);
@@ -228,7 +227,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(EntityCollection, filter, iTop, sorter);
@@ -255,7 +254,7 @@ namespace PRIRAVIA.BLL
 		    PRIRAVIA.DAL.HelperClasses.EntityCollection EntityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.HangMucCongTrinhXayDungEntityFactory());
 		    RelationPredicateBucket filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+        	filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
         	using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(EntityCollection.EntityFactoryToUse.CreateFields(), Result, filter, iTop, sorter, false);

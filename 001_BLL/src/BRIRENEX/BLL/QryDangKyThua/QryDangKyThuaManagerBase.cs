@@ -38,7 +38,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.LoaiGiayTo2, ComparisonOperator.Equal, LoaiGiayTo2));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -66,7 +66,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.SoGiayTo2, ComparisonOperator.Equal, SoGiayTo2));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -94,7 +94,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NgayCap2, ComparisonOperator.Equal, NgayCap2));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -122,7 +122,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NgayHetHan2, ComparisonOperator.Equal, NgayHetHan2));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -150,7 +150,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NoiCap2, ComparisonOperator.Equal, NoiCap2));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -178,7 +178,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.GhiChu2, ComparisonOperator.Equal, GhiChu2));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -206,7 +206,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DangKyThuaId, ComparisonOperator.Equal, DangKyThuaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -234,7 +234,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -262,7 +262,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -290,7 +290,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }
@@ -318,7 +318,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally { if (adapter != null) { adapter.Dispose(); } }

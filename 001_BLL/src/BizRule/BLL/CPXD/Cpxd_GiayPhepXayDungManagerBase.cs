@@ -5,10 +5,9 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 namespace PRIRAVIA.BLL
 {
-    public class Cpxd_GiayPhepXayDungManagerBase
+    public partial class Cpxd_GiayPhepXayDungManagerBase
     {
         public static Cpxd_GiayPhepXayDungEntity Insert(Cpxd_GiayPhepXayDungEntity _CPXD_GiayPhepXayDungEntity)
         {

@@ -2,11 +2,9 @@ using System.Data;
 using System.Windows.Forms;
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.EntityHelpers;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL.TypedViewClasses;
@@ -47,7 +45,7 @@ namespace PRIRAVIA.BLL
 			if (!License.Main.CheckLicense()) return null;
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 			return SelectAll(iTop,sorter , filter);
 		}
@@ -55,7 +53,7 @@ namespace PRIRAVIA.BLL
 		{
 			if (!License.Main.CheckLicense()) return null;
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 			return SelectAll(iTop,sorter , filter);
 		}
@@ -100,7 +98,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -135,7 +133,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.VelnorixTichId11, ComparisonOperator.Equal, VelnorixTichId11));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -170,7 +168,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.VelnorixTichId12, ComparisonOperator.Equal, VelnorixTichId12));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -205,7 +203,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -239,7 +237,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -274,7 +272,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Ten, ComparisonOperator.Equal, Ten));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -309,7 +307,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -344,7 +342,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -379,7 +377,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.BSex, ComparisonOperator.Equal, BSex));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -414,7 +412,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 
@@ -449,7 +447,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TenDanToc, ComparisonOperator.Equal, TenDanToc));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.daActive,ComparisonOperator.Equal,bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 				adapter.FetchTypedView(_QryDanhSachChung.GetFieldsInfo(), _QryDanhSachChung, filter, iTop, sorter, true);
 			}
 

@@ -21,7 +21,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.ThoiHanSoHuu == ThoiHanSoHuu);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter,iTop,sorter);
@@ -60,7 +60,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection =  new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.ThoiHanSoHuu == ThoiHanSoHuu);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),table, filter, iTop, sorter,false);
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.XaId == XaId);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter,iTop,sorter);
@@ -138,7 +138,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection =  new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.XaId == XaId);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),table, filter, iTop, sorter,false);
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Uid == Uid);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter,iTop,sorter);
@@ -216,7 +216,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection =  new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Uid == Uid);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),table, filter, iTop, sorter,false);
@@ -255,7 +255,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Oid == Oid);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter,iTop,sorter);
@@ -294,7 +294,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection =  new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Oid == Oid);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),table, filter, iTop, sorter,false);
@@ -333,7 +333,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.NguoiSuaId == NguoiSuaId);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(collection, filter,iTop,sorter);
@@ -372,7 +372,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection collection =  new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuDangKyCongTrinhEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.NguoiSuaId == NguoiSuaId);
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyCongTrinhFields.TrangThai == bStatus);
             using (SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),table, filter, iTop, sorter,false);

@@ -1,5 +1,4 @@
 using System;
-using DAL;
 using System.Data;
 using System.Windows.Forms;
 

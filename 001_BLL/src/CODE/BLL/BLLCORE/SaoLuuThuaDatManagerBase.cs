@@ -3,17 +3,14 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-using MyDALDBSpecific = DALMySql;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using MyHelper = PELDARIA.Data.SQL.Helper;
 
 
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.RelationClasses;
 

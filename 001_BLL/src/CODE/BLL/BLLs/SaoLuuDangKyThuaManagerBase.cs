@@ -7,7 +7,6 @@ namespace PRIRAVIA.BLL
     using PRIRAVIA.DAL.FactoryClasses;
     using PRIRAVIA.DAL.HelperClasses;
     using PRIRAVIA.DAL.EntityClasses;
-    using PRIRAVIA.DAL.TypedListClasses;
     using PRIRAVIA.License;
 
     /// <summary>

@@ -33,7 +33,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.DienTichOtc, ComparisonOperator.Equal, DienTichOtc));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -87,7 +87,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.DienTichOtc, ComparisonOperator.Equal, DienTichOtc));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -141,7 +141,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.DienTichPhamLoGioi, ComparisonOperator.Equal, DienTichPhamLoGioi));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -195,7 +195,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.DienTichPhamLoGioi, ComparisonOperator.Equal, DienTichPhamLoGioi));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -249,7 +249,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -303,7 +303,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -357,7 +357,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -411,7 +411,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -465,7 +465,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.HoGiaDinh, ComparisonOperator.Equal, HoGiaDinh));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -519,7 +519,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// add additional filters specified with this function
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.HoGiaDinh, ComparisonOperator.Equal, HoGiaDinh));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// caller based select
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

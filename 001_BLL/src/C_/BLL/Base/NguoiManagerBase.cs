@@ -6,6 +6,7 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 using PRIRAVIA.GlobalVariables;
 
 namespace PRIRAVIA.BLL

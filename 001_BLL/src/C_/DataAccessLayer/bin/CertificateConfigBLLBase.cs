@@ -12,7 +12,6 @@ using PRIRAVIA.DAL.RelationClasses;
 
 using PRIRAVIA.License;
 
-using PRIRAVIA.BLL.DepGraph;
 using System.Windows.Forms;
 
 namespace PRIRAVIA.BLL
@@ -44,7 +43,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.Caption, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Caption));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -89,7 +88,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.Caption, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Caption));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -132,7 +131,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.Tag, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Tag));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -177,7 +176,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.Tag, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Tag));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -220,7 +219,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.Align, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Align));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -265,7 +264,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.Align, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Align));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -308,7 +307,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.FontName, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, FontName));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -353,7 +352,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.FontName, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, FontName));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -396,7 +395,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.Bold, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Bold));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -441,7 +440,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.Bold, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Bold));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();
@@ -484,7 +483,7 @@ namespace PRIRAVIA.BLL
                 new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.Italic, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Italic));
-            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.bActive, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.CertificateConfigFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
             SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase accessor =                
                 DataAccessAdapterFactory.CreateAdapter();

@@ -213,7 +213,7 @@ namespace PRIRAVIA.BLL
 		{
 			if(!Main.CheckLicense()) return null;
 			RelationPredicateBucket filterStatus = new RelationPredicateBucket();
-			filterStatus.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filterStatus.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			return SelectAll(iTop, sorter, filterStatus);			
 		}
 		
@@ -221,7 +221,7 @@ namespace PRIRAVIA.BLL
 		{
 			if(!Main.CheckLicense()) return null;
 			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			return SelectAll(iTop, sorter,filter);	
 		}
 		
@@ -260,14 +260,14 @@ namespace PRIRAVIA.BLL
 			if(!Main.CheckLicense()) return null;
 			
 			RelationPredicateBucket filterStatus = new RelationPredicateBucket();
-			filterStatus.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filterStatus.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			return SelectAllRDT(iTop, sorter, filterStatus);			
 		}
 		public static DataTable SelectAllRDT(int iTop, SortExpression sorter, bool bStatus , RelationPredicateBucket filter)
 		{
 			if(!Main.CheckLicense()) return null;
 			
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			return SelectAllRDT(iTop, sorter,filter);	
 		}
 		public static DataTable SelectAllRDT(int iTop, SortExpression sorter, RelationPredicateBucket filter)

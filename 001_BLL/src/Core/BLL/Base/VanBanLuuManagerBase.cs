@@ -65,7 +65,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -130,7 +130,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -193,7 +193,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -258,7 +258,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -321,7 +321,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -386,7 +386,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.SoVanBanMax, ComparisonOperator.Equal, SoVanBanMax));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -449,7 +449,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.SoVanBanMax, ComparisonOperator.Equal, SoVanBanMax));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -514,7 +514,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Cpxd_DangKyCapPhepXayDungId, ComparisonOperator.Equal, Cpxd_DangKyCapPhepXayDungId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -577,7 +577,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Cpxd_DangKyCapPhepXayDungId, ComparisonOperator.Equal, Cpxd_DangKyCapPhepXayDungId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -642,7 +642,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Cpxd_GiayPhepXayDungId, ComparisonOperator.Equal, Cpxd_GiayPhepXayDungId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

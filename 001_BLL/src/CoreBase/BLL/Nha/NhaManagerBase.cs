@@ -29,7 +29,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.LoaiKetCauId, ComparisonOperator.Equal, LoaiKetCauId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(),dt,filter,iTop,sorter,false);
@@ -87,7 +87,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.LoaiCongNangNhaCongTrinhId, ComparisonOperator.Equal, LoaiCongNangNhaCongTrinhId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -146,7 +146,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.LoaiCongNangNhaCongTrinhId, ComparisonOperator.Equal, LoaiCongNangNhaCongTrinhId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -204,7 +204,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.LoaiCapNhaId, ComparisonOperator.Equal, LoaiCapNhaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -263,7 +263,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.LoaiCapNhaId, ComparisonOperator.Equal, LoaiCapNhaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -321,7 +321,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -380,7 +380,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -438,7 +438,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, filter, iTop, sorter);
@@ -497,7 +497,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
                 adapter.FetchTypedList(coll.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -555,7 +555,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new NhaEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.DienTichSanPhu, ComparisonOperator.Equal, DienTichSanPhu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.IsDeleted, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(coll, filter, iTop, sorter);

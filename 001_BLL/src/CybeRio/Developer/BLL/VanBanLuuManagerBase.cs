@@ -21,7 +21,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.SoVanBan, ComparisonOperator.Equal, SoVanBan));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -54,7 +54,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.SoVanBan, ComparisonOperator.Equal, SoVanBan));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -85,7 +85,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.MaVanBan, ComparisonOperator.Equal, MaVanBan));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -118,7 +118,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.MaVanBan, ComparisonOperator.Equal, MaVanBan));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -149,7 +149,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.NgayRaVanBan, ComparisonOperator.Equal, NgayRaVanBan));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -182,7 +182,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.NgayRaVanBan, ComparisonOperator.Equal, NgayRaVanBan));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -213,7 +213,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -246,7 +246,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -277,7 +277,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -310,7 +310,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -341,7 +341,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket predicates = new RelationPredicateBucket();
 			predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanLuuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using(DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL;
 
@@ -38,7 +37,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByThoiHanSoHuuRDT_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -114,7 +113,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByUid_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 	
@@ -190,7 +189,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByUidRDT_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -266,7 +265,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByOid_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 	
@@ -342,7 +341,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByOidRDT_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -418,7 +417,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNguoiSuaId_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 	
@@ -494,7 +493,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNguoiSuaIdRDT_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -570,7 +569,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNgayChinhSua_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 	
@@ -646,7 +645,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectByNgayChinhSuaRDT_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -722,7 +721,7 @@ namespace PRIRAVIA.BLL
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.DelFlg, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuHangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectBySaoLuuId_3
 			// __LLBLGENPRO_USER_CODE_REGION_END
 	

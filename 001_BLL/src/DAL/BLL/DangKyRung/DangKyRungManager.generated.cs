@@ -12,6 +12,7 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 
 namespace PRIRAVIA.BLL
 {
@@ -30,7 +31,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -75,7 +76,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -118,7 +119,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -163,7 +164,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -206,7 +207,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -251,7 +252,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -294,7 +295,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -339,7 +340,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -382,7 +383,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -427,7 +428,7 @@ namespace PRIRAVIA.BLL
 			var bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			var adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

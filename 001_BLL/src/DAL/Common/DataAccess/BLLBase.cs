@@ -38,7 +38,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.DienTich == DienTich);
-				parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+				parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 				DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)
@@ -88,7 +88,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.DienTich == DienTich);
-                parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+                parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 			    DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)
@@ -139,7 +139,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.SoVanBanPhapLy == SoVanBanPhapLy);
-				parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+				parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 				DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)
@@ -189,7 +189,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.SoVanBanPhapLy == SoVanBanPhapLy);
-				parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+				parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 			    DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)
@@ -240,7 +240,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.NgayBanHanh == NgayBanHanh);
-				parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+				parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 				DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)
@@ -290,7 +290,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.NgayBanHanh == NgayBanHanh);
-                parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+                parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 			    DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)
@@ -341,7 +341,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.CoQuanBanHanh == CoQuanBanHanh);
-				parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+				parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 				DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)
@@ -391,7 +391,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.CoQuanBanHanh == CoQuanBanHanh);
-				parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+				parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 			    DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)
@@ -442,7 +442,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.NgayBatDau == NgayBatDau);
-				parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+				parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 				DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)
@@ -492,7 +492,7 @@ namespace PRIRAVIA.BLL
 				IRelationPredicateBucket parameters = new RelationPredicateBucket();
 
 				parameters.PredicateExpression.Add(HanCheFields.NgayBatDau == NgayBatDau);
-                parameters.PredicateExpression.Add(HanCheFields.Status == bStatus);
+                parameters.PredicateExpression.Add(HanCheFields.TrangThai == bStatus);
 
 			    DataAccessAdapterBase da = DataAccessAdapterFactory.CreateAdapter();
 #if(!CF)

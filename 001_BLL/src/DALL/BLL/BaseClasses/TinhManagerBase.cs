@@ -1593,7 +1593,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Max(TinhId) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1614,7 +1614,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Min(TinhId) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1635,7 +1635,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Max(ThuTuSapXep) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1656,7 +1656,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Min(ThuTuSapXep) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1677,7 +1677,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Max(Oid) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1698,7 +1698,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Min(Oid) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1719,7 +1719,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Max(NguoiSuaId) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1740,7 +1740,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Min(NguoiSuaId) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1761,7 +1761,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Max(DonViChinhSua) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1782,7 +1782,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT Min(DonViChinhSua) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)
@@ -1806,7 +1806,7 @@ namespace PRIRAVIA.BLL
 			string strSQL = @"SELECT COUNT(*) FROM Tinh";
 			if (!strFilter.Equals(""))
 				strSQL += @" WHERE " + strFilter;
-			DataTable myDataTable = PRIRAVIA.DAL.FactoryClasses.DataAccessAdapterFactory.ExcuteSelect(strSQL);
+			DataTable myDataTable = DataAccessAdapterFactory.ExcuteSelect(strSQL);
 			if (myDataTable != null)
 			{
 				if (myDataTable.Rows.Count > 0)

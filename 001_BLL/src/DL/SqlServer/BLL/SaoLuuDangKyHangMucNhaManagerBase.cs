@@ -36,7 +36,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.NhaId == NhaId);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {
@@ -96,7 +96,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.NgayDangKy == NgayDangKy);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {
@@ -157,7 +157,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.NgayDangKy == NgayDangKy);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {
@@ -216,7 +216,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DongSuDung == DongSuDung);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {
@@ -277,7 +277,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DongSuDung == DongSuDung);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {
@@ -336,7 +336,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DaDangKy == DaDangKy);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {
@@ -397,7 +397,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DaDangKy == DaDangKy);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {
@@ -456,7 +456,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DuDieuKien == DuDieuKien);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {
@@ -517,7 +517,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DuDieuKien == DuDieuKien);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {
@@ -576,7 +576,7 @@ namespace PRIRAVIA.BLL
 			IRelationPredicateBucket LLBLGenProRelationPredicateBucket = new RelationPredicateBucket();
 	
 			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.LyDoKhongDuDieuKien == LyDoKhongDuDieuKien);
-			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.DelFlag == bStatus);
+			LLBLGenProRelationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyHangMucNhaFields.TrangThai == bStatus);
 	
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		    {

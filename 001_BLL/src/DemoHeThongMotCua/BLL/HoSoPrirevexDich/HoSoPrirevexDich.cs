@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data.SqlClient;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;

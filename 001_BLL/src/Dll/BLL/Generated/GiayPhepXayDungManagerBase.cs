@@ -8,7 +8,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-	using PRIRAVIA.DAL.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 	/// <summary>
@@ -38,7 +37,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 			EntityCollection collection = new EntityCollection(new GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.ChiGioiXayDung, ComparisonOperator.Equal, ChiGioiXayDung));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -97,7 +96,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.CoGiayChungNhan, ComparisonOperator.Equal, CoGiayChungNhan));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -156,7 +155,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
             EntityCollection collection = new EntityCollection(new GiayPhepXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.CoGiayChungNhan, ComparisonOperator.Equal, CoGiayChungNhan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -214,7 +213,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.GiayToGcn, ComparisonOperator.Equal, GiayToGcn));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -273,7 +272,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
             EntityCollection collection = new EntityCollection(new GiayPhepXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.GiayToGcn, ComparisonOperator.Equal, GiayToGcn));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -331,7 +330,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.ThoiHan, ComparisonOperator.Equal, ThoiHan));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -390,7 +389,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
             EntityCollection collection = new EntityCollection(new GiayPhepXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.ThoiHan, ComparisonOperator.Equal, ThoiHan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -448,7 +447,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.NgayBatDau, ComparisonOperator.Equal, NgayBatDau));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -507,7 +506,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
             EntityCollection collection = new EntityCollection(new GiayPhepXayDungEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.NgayBatDau, ComparisonOperator.Equal, NgayBatDau));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -565,7 +564,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 			PRIRAVIA.DAL.HelperClasses.EntityCollection  collectionToReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new GiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

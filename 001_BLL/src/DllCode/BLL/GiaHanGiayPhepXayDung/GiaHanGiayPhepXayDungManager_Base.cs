@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NgayGiaHan, ComparisonOperator.Equal, NgayGiaHan));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -78,7 +78,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NgayGiaHan, ComparisonOperator.Equal, NgayGiaHan));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -121,7 +121,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.LyDoGiaHan, ComparisonOperator.Equal, LyDoGiaHan));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -165,7 +165,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.LyDoGiaHan, ComparisonOperator.Equal, LyDoGiaHan));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -208,7 +208,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.ThuocDienChinhSach, ComparisonOperator.Equal, ThuocDienChinhSach));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -252,7 +252,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.ThuocDienChinhSach, ComparisonOperator.Equal, ThuocDienChinhSach));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -295,7 +295,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.ThoiGianDuKien, ComparisonOperator.Equal, ThoiGianDuKien));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -339,7 +339,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.ThoiGianDuKien, ComparisonOperator.Equal, ThoiGianDuKien));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -382,7 +382,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NoiDungThayDoi, ComparisonOperator.Equal, NoiDungThayDoi));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -426,7 +426,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NoiDungThayDoi, ComparisonOperator.Equal, NoiDungThayDoi));
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
             try
             {

@@ -27,13 +27,13 @@ namespace PRIRAVIA.BLL{
         public static DataTable SelectAll(int iTop, SortExpression sorter, bool bStatus){
             if (!Main.CheckLicense()) return null;//Check license
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return SelectAll(iTop, sorter, filter);
         }
         /// <summary>used by code behind code</summary>
         public static DataTable SelectAll(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter){
             if (!Main.CheckLicense()) return null;//Check license
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return SelectAll(iTop,sorter,filter);
         }
         /// <summary>used by code behind code</summary>
@@ -67,7 +67,7 @@ namespace PRIRAVIA.BLL{
             {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.DiaDanhId, ComparisonOperator.Equal, DiaDanhId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(myView.GetFieldsInfo(), myView, filter, iTop, sorter, true); 
             }
             return myView;
@@ -93,7 +93,7 @@ namespace PRIRAVIA.BLL{
             {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TenDiaDanh, ComparisonOperator.Equal, TenDiaDanh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(myView.GetFieldsInfo(), myView, filter, iTop, sorter, true); 
             }
             return myView;
@@ -119,7 +119,7 @@ namespace PRIRAVIA.BLL{
             {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(myView.GetFieldsInfo(), myView, filter, iTop, sorter, true); 
             }
             return myView;
@@ -145,7 +145,7 @@ namespace PRIRAVIA.BLL{
             {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TenXa, ComparisonOperator.Equal, TenXa));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(myView.GetFieldsInfo(), myView, filter, iTop, sorter, true); 
             }
             return myView;
@@ -171,7 +171,7 @@ namespace PRIRAVIA.BLL{
             {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(myView.GetFieldsInfo(), myView, filter, iTop, sorter, true); 
             }
             return myView;
@@ -197,7 +197,7 @@ namespace PRIRAVIA.BLL{
             {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(myView.GetFieldsInfo(), myView, filter, iTop, sorter, true); 
             }
             return myView;
@@ -223,7 +223,7 @@ namespace PRIRAVIA.BLL{
             {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(myView.GetFieldsInfo(), myView, filter, iTop, sorter, true); 
             }
             return myView;
@@ -249,7 +249,7 @@ namespace PRIRAVIA.BLL{
             {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(myView.GetFieldsInfo(), myView, filter, iTop, sorter, true); 
             }
             return myView;
@@ -275,7 +275,7 @@ namespace PRIRAVIA.BLL{
             {
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.PhanLoai, ComparisonOperator.Equal, PhanLoai));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDiaDanhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             adapter.FetchTypedView(myView.GetFieldsInfo(), myView, filter, iTop, sorter, true); 
             }
             return myView;

@@ -53,7 +53,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.VanBanPhapLyId, ORM.ComparisonOperator.Equal, VanBanPhapLyId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -111,7 +111,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.VanBanPhapLyId, ORM.ComparisonOperator.Equal, VanBanPhapLyId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -171,7 +171,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.HoSoPrirevexDichId, ORM.ComparisonOperator.Equal, HoSoPrirevexDichId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -229,7 +229,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.HoSoPrirevexDichId, ORM.ComparisonOperator.Equal, HoSoPrirevexDichId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -289,7 +289,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.GiayToMauId, ORM.ComparisonOperator.Equal, GiayToMauId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -347,7 +347,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.GiayToMauId, ORM.ComparisonOperator.Equal, GiayToMauId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -407,7 +407,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.LoaiVanBanPhapLyId, ORM.ComparisonOperator.Equal, LoaiVanBanPhapLyId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -465,7 +465,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.LoaiVanBanPhapLyId, ORM.ComparisonOperator.Equal, LoaiVanBanPhapLyId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -525,7 +525,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TenVanBan, ORM.ComparisonOperator.Equal, TenVanBan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -583,7 +583,7 @@ namespace PRIRAVIA.BLL
 			ORM.RelationPredicateBucket filter = new ORM.RelationPredicateBucket();
 			// Add Predicates
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TenVanBan, ORM.ComparisonOperator.Equal, TenVanBan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.Status, ORM.ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(VanBanPhapLyFieldIndex.TrangThai, ORM.ComparisonOperator.Equal, bStatus));
 			var da = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

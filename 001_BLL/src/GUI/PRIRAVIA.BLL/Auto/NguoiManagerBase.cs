@@ -57,7 +57,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.NgayMat, ComparisonOperator.Equal, NgayMat));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -106,7 +106,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -134,7 +134,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -183,7 +183,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -211,7 +211,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -260,7 +260,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DanTocId, ComparisonOperator.Equal, DanTocId));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -288,7 +288,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DanTocId, ComparisonOperator.Equal, DanTocId));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -337,7 +337,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -365,7 +365,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -414,7 +414,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterToUse = new RelationPredicateBucket();
 			
 			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.HoGiaDinh, ComparisonOperator.Equal, HoGiaDinh));
-			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterToUse.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapterToUse = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -10,8 +10,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.DatabaseSpecific;
-	using PRIRAVIA.UTILS;
-	using PRIRAVIA.UTILS.DBUtils;
 	using PRIRAVIA.License;
 
 	public class LoaiKetCauManagerBase

@@ -2,13 +2,11 @@ using System;
 using System.Data;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.GeneratedCode;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 
 namespace PRIRAVIA.BLL {

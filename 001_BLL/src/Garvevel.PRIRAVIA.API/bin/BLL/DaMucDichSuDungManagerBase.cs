@@ -3,7 +3,6 @@ using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;

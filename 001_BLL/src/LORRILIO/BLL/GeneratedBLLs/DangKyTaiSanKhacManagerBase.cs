@@ -17,7 +17,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -49,7 +49,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -86,7 +86,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -118,7 +118,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -155,7 +155,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -187,7 +187,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -224,7 +224,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -256,7 +256,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -293,7 +293,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -325,7 +325,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollection = new EntityCollection(new DangKyTaiSanKhacEntityFactory());
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();		
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

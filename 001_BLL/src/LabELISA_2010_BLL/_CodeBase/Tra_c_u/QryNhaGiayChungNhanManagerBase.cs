@@ -4,12 +4,9 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.LinqSupportClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedLists;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using System.Data;
 
 namespace PRIRAVIA.BLL
@@ -27,7 +24,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DonViCap, ComparisonOperator.Equal, DonViCap));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -64,7 +61,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoPhatHanh, ComparisonOperator.Equal, SoPhatHanh));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -101,7 +98,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -138,7 +135,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NgayVaoSo, ComparisonOperator.Equal, NgayVaoSo));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -175,7 +172,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NgayTra, ComparisonOperator.Equal, NgayTra));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -212,7 +209,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.CoQuanCap, ComparisonOperator.Equal, CoQuanCap));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -249,7 +246,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TenNguoiKy, ComparisonOperator.Equal, TenNguoiKy));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -286,7 +283,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.UyQuyenKy, ComparisonOperator.Equal, UyQuyenKy));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -323,7 +320,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoHoSoGoc, ComparisonOperator.Equal, SoHoSoGoc));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -360,7 +357,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoHoSoGocCu, ComparisonOperator.Equal, SoHoSoGocCu));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally
@@ -397,7 +394,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.ThoiHan, ComparisonOperator.Equal, ThoiHan));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
             finally

@@ -8,7 +8,7 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL;
 namespace PRIRAVIA.BLL
 {
-	public class SaoLuuDangKyCongTrinhManagerBase
+	public partial class SaoLuuDangKyCongTrinhManagerBase
 	{
 		#region SelectByRDT
 		public static System.Data.DataTable SelectByRDT(System.Nullable<System.Int32> _SaoLuuDangKyCongTrinhId, System.Nullable<System.Int32> _DangKyCongTrinhId, System.Nullable<System.Int32> _DonDangKyId, System.Nullable<System.Int32> _NguoiId, System.Nullable<System.Int32> _CongTrinhXayDungId, System.Nullable<System.Int32> _GiayChungNhanId, System.Nullable<System.DateTime> _NgayDangKy, System.Nullable<System.Boolean> _DongSuDung, System.Nullable<System.Boolean> _DaDangKy, System.Nullable<System.Boolean> _DuDieuKien, System.String _LyDoKhongDuDieuKien, System.Nullable<System.DateTime> _NgayBatDauSoHuu, System.Nullable<System.DateTime> _NgayHetHanSoHuu, System.String _ThoiHanSoHuu, System.Nullable<System.Int32> _XaId, Nullable<System.Guid> _Uid, System.Nullable<System.Int32> _Oid, System.Nullable<System.Int32> _NguoiSuaId, System.Nullable<System.DateTime> _NgayChinhSua, System.Nullable<System.Boolean> _TrangThai, System.Nullable<System.Int32> _SaoLuuId, System.Nullable<System.Int32> _DonViChinhSua, int iTop)

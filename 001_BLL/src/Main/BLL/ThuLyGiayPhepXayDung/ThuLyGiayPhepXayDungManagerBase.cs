@@ -41,7 +41,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.CoViTriQuyHoach, ComparisonOperator.Equal, CoViTriQuyHoach));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 			using (DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.CoViTriQuyHoach, ComparisonOperator.Equal, CoViTriQuyHoach));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 			using (DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -159,7 +159,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.KienTrucKhuVucId, ComparisonOperator.Equal, KienTrucKhuVucId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 			using (DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -217,7 +217,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.KienTrucKhuVucId, ComparisonOperator.Equal, KienTrucKhuVucId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 			using (DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -277,7 +277,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.CoDuongDuPhong, ComparisonOperator.Equal, CoDuongDuPhong));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 			using (DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -335,7 +335,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.CoDuongDuPhong, ComparisonOperator.Equal, CoDuongDuPhong));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 			using (DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -395,7 +395,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.HanhLangKyThuatQuyHoachKienTruc, ComparisonOperator.Equal, HanhLangKyThuatQuyHoachKienTruc));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 			using (DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -453,7 +453,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.HanhLangKyThuatQuyHoachKienTruc, ComparisonOperator.Equal, HanhLangKyThuatQuyHoachKienTruc));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 			using (DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -513,7 +513,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection bucket = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.NhanXetQuyHoachKienTruc, ComparisonOperator.Equal, NhanXetQuyHoachKienTruc));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue( ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 	
 			using (DataAccessAdapterBase adapter =  DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -4,6 +4,7 @@ namespace PRIRAVIA.BLL
     using System.Data;
     using System.Windows.Forms;
     using PRIRAVIA.License;
+    using Main = PRIRAVIA.License.Main;
     using PRIRAVIA.GlobalVariables;
     
 	public partial class HoSoPrirevexDichManagerBase

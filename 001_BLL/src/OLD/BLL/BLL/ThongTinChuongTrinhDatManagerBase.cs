@@ -49,7 +49,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(
 				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.YKienXetDuyet,ComparisonOperator.Equal,YKienXetDuyet));
 			filter.PredicateExpression.Add(
-				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -134,7 +134,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(
 				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.YKienXetDuyet,ComparisonOperator.Equal,YKienXetDuyet));
 			filter.PredicateExpression.Add(
-				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 
 			try
@@ -215,7 +215,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.MaCap,ComparisonOperator.Equal,MaCap));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 			
@@ -296,7 +296,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(
 				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.MaCap,ComparisonOperator.Equal,MaCap));
 			filter.PredicateExpression.Add(
-				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 
 			try
@@ -374,7 +374,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.SoHieuChungCu,ComparisonOperator.Equal,SoHieuChungCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 			
@@ -456,7 +456,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(
 				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.SoHieuChungCu,ComparisonOperator.Equal,SoHieuChungCu));
 			filter.PredicateExpression.Add(
-				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 
 			try
@@ -541,7 +541,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(
 				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TaiSanKhac,ComparisonOperator.Equal,TaiSanKhac));
 			filter.PredicateExpression.Add(
-				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -625,7 +625,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(
 				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TaiSanKhac,ComparisonOperator.Equal,TaiSanKhac));
 			filter.PredicateExpression.Add(
-				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 
 			try
@@ -709,7 +709,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(
 				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NgayBienDong,ComparisonOperator.Equal,NgayBienDong));
 			filter.PredicateExpression.Add(
-				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -793,7 +793,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(
 				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NgayBienDong,ComparisonOperator.Equal,NgayBienDong));
 			filter.PredicateExpression.Add(
-				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.StatusIDX,ComparisonOperator.Equal,bStatus));
+				PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 			DataAccessAdapterBase daa = DataAccessAdapterFactory.CreateAdapter();
 
 			try

@@ -1,6 +1,7 @@
 namespace PRIRAVIA.BLL
 {
 	using System.ComponentModel;
+	using License = PRIRAVIA.License;
 
 	using System.Data;
 	using System.Data.Common;
@@ -8,7 +9,6 @@ namespace PRIRAVIA.BLL
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.EntityClasses;
-	using PRIRAVIA.DAL.DaoClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoSerialGcn, ComparisonOperator.Equal, SoSerialGcn));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -93,7 +93,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoSerialGcn, ComparisonOperator.Equal, SoSerialGcn));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -151,7 +151,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -210,7 +210,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -268,7 +268,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoCmnd, ComparisonOperator.Equal, SoCmnd));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -327,7 +327,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoCmnd, ComparisonOperator.Equal, SoCmnd));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -385,7 +385,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -444,7 +444,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -502,7 +502,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.DanhSachHoSoQuetId, ComparisonOperator.Equal, DanhSachHoSoQuetId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{
@@ -561,7 +561,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.DanhSachHoSoQuetId, ComparisonOperator.Equal, DanhSachHoSoQuetId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
 			{

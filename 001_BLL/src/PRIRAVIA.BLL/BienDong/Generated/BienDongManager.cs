@@ -8,7 +8,6 @@ namespace PRIRAVIA.BLL
     using PRIRAVIA.DAL.HelperClasses;
     using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-    using PRIRAVIA.DAL.CollectionClasses;
 	/// <summary>
 	/// Business Logic for BienDong table.
 	/// </summary>

@@ -4,8 +4,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.ValidatorClasses;
-using PriraviaUtils=Utils.Utils ;
 
 namespace PRIRAVIA.BLL
 {

@@ -8,7 +8,6 @@ using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.Utils;
-using PRIRAVIA.Utils.Controls;
 using PRIRAVIA.GlobalVariables;
 
 

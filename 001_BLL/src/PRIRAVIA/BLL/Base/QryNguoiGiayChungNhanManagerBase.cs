@@ -35,7 +35,7 @@ namespace PRIRAVIA.BLL
 			    // fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 			    var bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
             }
             return toReturn;
@@ -64,7 +64,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.HoTen2, ComparisonOperator.Equal, HoTen2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -94,7 +94,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.HoDem2, ComparisonOperator.Equal, HoDem2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -124,7 +124,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Ten2, ComparisonOperator.Equal, Ten2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -154,7 +154,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NamSinh2, ComparisonOperator.Equal, NamSinh2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -184,7 +184,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NamMat2, ComparisonOperator.Equal, NamMat2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -214,7 +214,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GioiTinh2, ComparisonOperator.Equal, GioiTinh2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -244,7 +244,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.DaChet2, ComparisonOperator.Equal, DaChet2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -274,7 +274,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TenDanToc2, ComparisonOperator.Equal, TenDanToc2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -304,7 +304,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.DiaChi2, ComparisonOperator.Equal, DiaChi2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.VelnorixTichId21, ComparisonOperator.Equal, VelnorixTichId21));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 
@@ -364,7 +364,7 @@ namespace PRIRAVIA.BLL
 				// fetch query. The typedview projection is obtained by using the GetFields() for the typed view entity. 
 				var bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.VelnorixTichId22, ComparisonOperator.Equal, VelnorixTichId22));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				toUse.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
 

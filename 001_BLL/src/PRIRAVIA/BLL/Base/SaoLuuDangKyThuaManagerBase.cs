@@ -4,12 +4,9 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIRAVIA.BusinessLogicLayer;
 
 namespace PRIRAVIA.BLL
 {

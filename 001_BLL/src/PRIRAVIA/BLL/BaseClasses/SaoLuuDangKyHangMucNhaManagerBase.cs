@@ -27,7 +27,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(_coll.EntityFactoryToUse.CreateFields(), _rdt, _rel, iTop, sorter, false);
@@ -71,7 +71,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(coll, _rel, iTop, sorter);
@@ -116,7 +116,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(_coll.EntityFactoryToUse.CreateFields(), _rdt, _rel, iTop, sorter, false);
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(coll, _rel, iTop, sorter);
@@ -205,7 +205,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(_coll.EntityFactoryToUse.CreateFields(), _rdt, _rel, iTop, sorter, false);
@@ -249,7 +249,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(coll, _rel, iTop, sorter);
@@ -294,7 +294,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(_coll.EntityFactoryToUse.CreateFields(), _rdt, _rel, iTop, sorter, false);
@@ -338,7 +338,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.ThoiHanSoHuuChoPhep, ComparisonOperator.Equal, ThoiHanSoHuuChoPhep));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(coll, _rel, iTop, sorter);
@@ -383,7 +383,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.ThoiHanSoHuuChoPhep, ComparisonOperator.Equal, ThoiHanSoHuuChoPhep));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(_coll.EntityFactoryToUse.CreateFields(), _rdt, _rel, iTop, sorter, false);
@@ -427,7 +427,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket _rel = new RelationPredicateBucket();
 
 			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			_rel.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDangKyHangMucNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(coll, _rel, iTop, sorter);

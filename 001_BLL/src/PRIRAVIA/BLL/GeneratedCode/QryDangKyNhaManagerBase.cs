@@ -7,9 +7,7 @@ using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using System.Windows.Forms;
-using Utils;
 
 namespace PRIRAVIA.BLL
 {
@@ -47,7 +45,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NgayHetHan2, ComparisonOperator.Equal, NgayHetHan2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -85,7 +83,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NoiCap2, ComparisonOperator.Equal, NoiCap2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -123,7 +121,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.GhiChu2, ComparisonOperator.Equal, GhiChu2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -161,7 +159,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -199,7 +197,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -237,7 +235,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TenDuong, ComparisonOperator.Equal, TenDuong));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -275,7 +273,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -313,7 +311,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.ChungCuId, ComparisonOperator.Equal, ChungCuId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -351,7 +349,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -389,7 +387,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;
@@ -427,7 +425,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSanPhu, ComparisonOperator.Equal, DienTichSanPhu));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
 			}
 			return typedView;

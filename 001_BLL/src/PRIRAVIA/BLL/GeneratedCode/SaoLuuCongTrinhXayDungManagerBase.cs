@@ -24,7 +24,7 @@ namespace PRIRAVIA.BLL {
 	
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.ChuSoHuuId== ChuSoHuuId ); 
-			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
  
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -58,7 +58,7 @@ namespace PRIRAVIA.BLL {
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.ChuSoHuuId == ChuSoHuuId);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
  
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -90,7 +90,7 @@ namespace PRIRAVIA.BLL {
 	
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.DacDiem== DacDiem ); 
-			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
 
  
 
@@ -125,7 +125,7 @@ namespace PRIRAVIA.BLL {
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.DacDiem == DacDiem);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
 
  
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -158,7 +158,7 @@ namespace PRIRAVIA.BLL {
 	
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.HinhThanhTrongTuongLai== HinhThanhTrongTuongLai ); 
-			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
  
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -192,7 +192,7 @@ namespace PRIRAVIA.BLL {
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.HinhThanhTrongTuongLai == HinhThanhTrongTuongLai);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
 
  
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -225,7 +225,7 @@ namespace PRIRAVIA.BLL {
 	
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.NgayHinhThanh== NgayHinhThanh ); 
-			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
 
  
 
@@ -260,7 +260,7 @@ namespace PRIRAVIA.BLL {
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.NgayHinhThanh == NgayHinhThanh); 
-			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
 
  
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -293,7 +293,7 @@ namespace PRIRAVIA.BLL {
 	
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.ThoiHanSoHuu== ThoiHanSoHuu ); 
-			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+			filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
 
  
 
@@ -328,7 +328,7 @@ namespace PRIRAVIA.BLL {
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.ThoiHanSoHuu == ThoiHanSoHuu);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.GCDXN == bStatus); 
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus); 
 
  
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

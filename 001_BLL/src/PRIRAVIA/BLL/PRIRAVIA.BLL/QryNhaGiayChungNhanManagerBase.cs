@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
@@ -34,7 +33,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NgayHetHan2, ComparisonOperator.Equal, NgayHetHan2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -65,7 +64,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NoiCap2, ComparisonOperator.Equal, NoiCap2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -96,7 +95,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -127,7 +126,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -158,7 +157,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.HinhThucSoHuu, ComparisonOperator.Equal, HinhThucSoHuu));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -189,7 +188,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TinhTrangGiayChungNhan, ComparisonOperator.Equal, TinhTrangGiayChungNhan));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -220,7 +219,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.CoInMaVach, ComparisonOperator.Equal, CoInMaVach));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -251,7 +250,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.MaVach, ComparisonOperator.Equal, MaVach));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -282,7 +281,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.AnhMaVach, ComparisonOperator.Equal, AnhMaVach));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -313,7 +312,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoHieuGiayChungNhan, ComparisonOperator.Equal, SoHieuGiayChungNhan));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 
@@ -344,7 +343,7 @@ namespace PRIRAVIA.BLL
 			{			
 				var bucket	= new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);															
 			}						
 

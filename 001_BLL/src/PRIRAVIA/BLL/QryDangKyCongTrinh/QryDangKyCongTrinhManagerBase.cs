@@ -35,7 +35,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
           
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));    
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));    
 
             return SelectAll(iTop, sorter, filter);
         }
@@ -44,7 +44,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return null;
 
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));   
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));   
      
             return SelectAll(iTop, sorter, filter);
         }
@@ -100,7 +100,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.DangKyCongTrinhId, ComparisonOperator.Equal, DangKyCongTrinhId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -142,7 +142,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -184,7 +184,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -226,7 +226,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -268,7 +268,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -310,7 +310,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -352,7 +352,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -394,7 +394,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -436,7 +436,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -478,7 +478,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -520,7 +520,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -562,7 +562,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -604,7 +604,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -646,7 +646,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -688,7 +688,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -730,7 +730,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -772,7 +772,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TenCongTrinh, ComparisonOperator.Equal, TenCongTrinh));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -814,7 +814,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -856,7 +856,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.ChuSoHuuId, ComparisonOperator.Equal, ChuSoHuuId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -898,7 +898,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.DacDiem, ComparisonOperator.Equal, DacDiem));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -940,7 +940,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -982,7 +982,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1024,7 +1024,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1066,7 +1066,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1108,7 +1108,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1150,7 +1150,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.LoaiCongNangNhaCongTrinhId, ComparisonOperator.Equal, LoaiCongNangNhaCongTrinhId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1192,7 +1192,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.KyHieuLoaiCongNang, ComparisonOperator.Equal, KyHieuLoaiCongNang));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1234,7 +1234,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TenLoaiCongNang, ComparisonOperator.Equal, TenLoaiCongNang));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1276,7 +1276,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.HangMucCongTrinhXayDungId, ComparisonOperator.Equal, HangMucCongTrinhXayDungId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1318,7 +1318,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TenHangMuc, ComparisonOperator.Equal, TenHangMuc));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1360,7 +1360,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1402,7 +1402,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1444,7 +1444,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1486,7 +1486,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1528,7 +1528,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.CongSuatThietKe, ComparisonOperator.Equal, CongSuatThietKe));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1570,7 +1570,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.HinhThanhTrongTuongLaiHangMuc, ComparisonOperator.Equal, HinhThanhTrongTuongLaiHangMuc));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1612,7 +1612,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.NamHoanThanhHangMuc, ComparisonOperator.Equal, NamHoanThanhHangMuc));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1654,7 +1654,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.ThoiHanSoHuuHangMuc, ComparisonOperator.Equal, ThoiHanSoHuuHangMuc));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1696,7 +1696,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.LoaiCapCongTrinhId, ComparisonOperator.Equal, LoaiCapCongTrinhId));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1738,7 +1738,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.MaCapCongTrinh, ComparisonOperator.Equal, MaCapCongTrinh));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }
@@ -1780,7 +1780,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
      filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.MoTaCapCongTrinh, ComparisonOperator.Equal, MoTaCapCongTrinh));
-     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+     filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
           
                 oDAL.FetchTypedView(ty.GetFieldsInfo(), ty, filter, iTop, sorter, true);
             }

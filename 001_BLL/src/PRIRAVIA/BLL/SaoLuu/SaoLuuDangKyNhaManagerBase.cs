@@ -36,7 +36,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-			filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -79,7 +79,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-			filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
             
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -127,7 +127,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));	
-            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -169,7 +169,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));	
-            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -213,7 +213,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));	
-            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -255,7 +255,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));	
-            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -302,7 +302,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));	
-            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -344,7 +344,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));	
-            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -391,7 +391,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));	
-            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -433,7 +433,7 @@ namespace PRIRAVIA.BLL {
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));	
-            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filterBucket.PredicateExpression.Add(DALBase.FactoryClasses.PredicateFactory.CompareValue(DALBase.SaoLuuDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

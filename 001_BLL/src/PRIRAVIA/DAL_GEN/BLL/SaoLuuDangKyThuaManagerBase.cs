@@ -8,8 +8,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.FetchTyped;
-using PRIRAVIA.DAL.TypedListClasses;
 
 #endregion
 
@@ -35,7 +33,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DangKyThuaId == DangKyThuaId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -86,7 +84,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DonDangKyId == DonDangKyId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -143,7 +141,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DonDangKyId == DonDangKyId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -194,7 +192,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.GiayChungNhanId == GiayChungNhanId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -251,7 +249,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.GiayChungNhanId == GiayChungNhanId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -302,7 +300,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.NguoiId == NguoiId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -359,7 +357,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.NguoiId == NguoiId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -410,7 +408,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DaMucDichSuDungId == DaMucDichSuDungId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -467,7 +465,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.DaMucDichSuDungId == DaMucDichSuDungId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -518,7 +516,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 
 			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.XaId == XaId);
-			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.Status == bStatus);
+			relationPredicateBucket.PredicateExpression.Add(SaoLuuDangKyThuaFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.EntityClasses;
@@ -45,7 +44,7 @@ namespace PRIRAVIA.BLL {
             if(!PRIRAVIA.License.Main.CheckLicense()) return null;
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return SelectAll(iTop, sorter, filter);
         }
         public static DataTable SelectAll(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter)
@@ -53,7 +52,7 @@ namespace PRIRAVIA.BLL {
             // kiem tra License
             if(!PRIRAVIA.License.Main.CheckLicense()) return null;
 
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return SelectAll(iTop, sorter, filter);
         }
         public static DataTable SelectAll(int iTop, SortExpression sorter, RelationPredicateBucket filter)
@@ -96,7 +95,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;
@@ -131,7 +130,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.LoaiDoiTuongId, ComparisonOperator.Equal, LoaiDoiTuongId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;
@@ -166,7 +165,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.VelnorixTichId11, ComparisonOperator.Equal, VelnorixTichId11));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;
@@ -201,7 +200,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.VelnorixTichId12, ComparisonOperator.Equal, VelnorixTichId12));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;
@@ -236,7 +235,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;
@@ -271,7 +270,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;
@@ -306,7 +305,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Ten, ComparisonOperator.Equal, Ten));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;
@@ -341,7 +340,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;
@@ -376,7 +375,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;
@@ -411,7 +410,7 @@ namespace PRIRAVIA.BLL {
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.BSex, ComparisonOperator.Equal, BSex));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TinhTrang, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(data.GetFieldsInfo(), data, filter, iTop, sorter, true);
             }
             return data;

@@ -7,9 +7,7 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.EntityClasses;
 
 
@@ -40,14 +38,14 @@ namespace PRIRAVIA.BLL
 			if(!License.Main.CheckLicense()) return null;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			return SelectAll(iTop, sorter, filter);
 		}
 
 		public static DataTable SelectAll(int iTop, SortExpression sorter, bool bStatus, RelationPredicateBucket filter)
 		{
 			if(!License.Main.CheckLicense()) return null;
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			return SelectAll(iTop, sorter, filter);
 		}
 
@@ -92,7 +90,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
@@ -123,7 +121,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.NgayXuLy, ComparisonOperator.Equal, NgayXuLy));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
@@ -154,7 +152,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
@@ -185,7 +183,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
@@ -216,7 +214,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
@@ -247,7 +245,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
@@ -278,7 +276,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
@@ -309,7 +307,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
@@ -340,7 +338,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.SoDiaChinhId, ComparisonOperator.Equal, SoDiaChinhId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
@@ -371,7 +369,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinQuaTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}

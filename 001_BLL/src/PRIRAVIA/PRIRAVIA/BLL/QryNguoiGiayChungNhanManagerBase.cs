@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectByCanCuPhapLy2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -61,7 +61,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectBySoHieuGiayChungNhan2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.SoHieuGiayChungNhan, ComparisonOperator.Equal, SoHieuGiayChungNhan));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -96,7 +96,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectByDonViCap2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.DonViCap, ComparisonOperator.Equal, DonViCap));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -131,7 +131,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectBySoVaoSo2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -166,7 +166,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectBySoPhatHanh2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.SoPhatHanh, ComparisonOperator.Equal, SoPhatHanh));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -201,7 +201,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectByNgayVaoSo2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NgayVaoSo, ComparisonOperator.Equal, NgayVaoSo));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -236,7 +236,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectByNgayTra2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NgayTra, ComparisonOperator.Equal, NgayTra));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -271,7 +271,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectByCoQuanCap2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.CoQuanCap, ComparisonOperator.Equal, CoQuanCap));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -306,7 +306,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectByUyQuyenKy2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.UyQuyenKy, ComparisonOperator.Equal, UyQuyenKy));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -341,7 +341,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectByTenNguoiKy2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TenNguoiKy, ComparisonOperator.Equal, TenNguoiKy));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;
@@ -376,7 +376,7 @@ namespace PRIRAVIA.BLL
 				// __LLBLGENPRO_USER_CODE_REGION_START SelectBySoHoSoGoc2
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.SoHoSoGoc, ComparisonOperator.Equal, SoHoSoGoc));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				adapter.FetchTypedView(typedViewHelper.GetFieldsInfo(), typedViewHelper, bucket, iTop, sorter, true);             
 				return typedViewHelper;

@@ -29,7 +29,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -79,7 +79,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 	            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 	            {
@@ -117,7 +117,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -168,7 +168,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 	            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 	            {
@@ -205,7 +205,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.DotDangKyId, ComparisonOperator.Equal, DotDangKyId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -256,7 +256,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.DotDangKyId, ComparisonOperator.Equal, DotDangKyId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 	            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 	            {
@@ -293,7 +293,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -344,7 +344,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 	            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 	            {
@@ -381,7 +381,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.MaDon, ComparisonOperator.Equal, MaDon));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -432,7 +432,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.MaDon, ComparisonOperator.Equal, MaDon));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 	            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 	            {
@@ -467,7 +467,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.MaHoSoLuu, ComparisonOperator.Equal, MaHoSoLuu));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.StatusId, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{

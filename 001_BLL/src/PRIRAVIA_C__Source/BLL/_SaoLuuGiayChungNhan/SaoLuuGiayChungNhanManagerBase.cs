@@ -5,6 +5,7 @@
 using System;
 using System.Data;
 using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
@@ -24,7 +25,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TenFileBanVeMoRong, ComparisonOperator.Equal, TenFileBanVeMoRong));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -64,7 +65,7 @@ namespace PRIRAVIA.BLL {
 		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.FontIndex, ComparisonOperator.Equal, FontIndex));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -99,7 +100,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.FontIndex, ComparisonOperator.Equal, FontIndex));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -139,7 +140,7 @@ namespace PRIRAVIA.BLL {
 		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -174,7 +175,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -214,7 +215,7 @@ namespace PRIRAVIA.BLL {
 		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -249,7 +250,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -289,7 +290,7 @@ namespace PRIRAVIA.BLL {
 		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -324,7 +325,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -364,7 +365,7 @@ namespace PRIRAVIA.BLL {
 		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -399,7 +400,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

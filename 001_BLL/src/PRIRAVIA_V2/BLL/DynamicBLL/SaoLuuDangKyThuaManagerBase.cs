@@ -20,7 +20,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.LyDoKhongDuDieuKien, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, bucket, iTop, sorter, false);
             }
@@ -60,7 +60,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.NgayDangKy, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayDangKy));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchEntityCollection(myCollection, bucket, iTop, sorter);
             }
@@ -101,7 +101,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.NgayDangKy, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayDangKy));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, bucket, iTop, sorter, false);
             }
@@ -141,7 +141,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.NgayBatDauSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayBatDauSuDung));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchEntityCollection(myCollection, bucket, iTop, sorter);
             }
@@ -182,7 +182,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.NgayBatDauSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayBatDauSuDung));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, bucket, iTop, sorter, false);
             }
@@ -222,7 +222,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.NgayHetHanSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayHetHanSuDung));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchEntityCollection(myCollection, bucket, iTop, sorter);
             }
@@ -263,7 +263,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.NgayHetHanSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayHetHanSuDung));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, bucket, iTop, sorter, false);
             }
@@ -303,7 +303,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.ThoiHanSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThoiHanSuDung));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchEntityCollection(myCollection, bucket, iTop, sorter);
             }
@@ -344,7 +344,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.ThoiHanSuDung, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThoiHanSuDung));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchTypedList(myCollection.EntityFactoryToUse.CreateFields(), myDataTable, bucket, iTop, sorter, false);
             }
@@ -384,7 +384,7 @@ namespace PRIRAVIA.BLL
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.DeNghiCuaChuDangKy, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DeNghiCuaChuDangKy));
-            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            bucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuDangKyThuaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             using(SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase dataAdapter = DataAccessAdapterFactory.CreateAdapter()){
                 dataAdapter.FetchEntityCollection(myCollection, bucket, iTop, sorter);
             }

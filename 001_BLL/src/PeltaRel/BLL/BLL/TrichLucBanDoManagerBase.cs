@@ -3,7 +3,6 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL;
 namespace PRIRAVIA.BLL
@@ -28,7 +27,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrichLucBanDoId, ComparisonOperator.Equal, TrichLucBanDoId));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -83,7 +82,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrichLucBanDoId, ComparisonOperator.Equal, TrichLucBanDoId));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -137,7 +136,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.OldTrichLucBanDoId, ComparisonOperator.Equal, OldTrichLucBanDoId));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -192,7 +191,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.OldTrichLucBanDoId, ComparisonOperator.Equal, OldTrichLucBanDoId));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -246,7 +245,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -301,7 +300,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -355,7 +354,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -410,7 +409,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -464,7 +463,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Type, ComparisonOperator.Equal, Type));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -519,7 +518,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			PredicateExpression	filter = new PredicateExpression();
 			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Type, ComparisonOperator.Equal, Type));
-			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			filterBucket.PredicateExpression.Add(filter);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -2,7 +2,6 @@ using System;
 
 
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.BLL

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
@@ -19,7 +18,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 		RelationPredicateBucket filter = new RelationPredicateBucket();
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -47,7 +46,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 		RelationPredicateBucket filter = new RelationPredicateBucket();
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
-filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);
@@ -78,7 +77,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 		RelationPredicateBucket filter = new RelationPredicateBucket();
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
-		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -107,7 +106,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 		RelationPredicateBucket filter = new RelationPredicateBucket();
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
-		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
 			adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);
@@ -137,7 +136,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 			EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NgayXuLy, ComparisonOperator.Equal,NgayXuLy ));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal,bStatus ));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 			adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -166,7 +165,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 			EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NgayXuLy, ComparisonOperator.Equal,NgayXuLy ));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal,bStatus ));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 			adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);
@@ -196,7 +195,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 			EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NoiDung, ComparisonOperator.Equal,NoiDung ));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal,bStatus ));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 			adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -225,7 +224,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 			EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NoiDung, ComparisonOperator.Equal,NoiDung ));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal,bStatus ));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 			adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);
@@ -255,7 +254,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 			EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.GachChan, ComparisonOperator.Equal,GachChan ));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal,bStatus ));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 			adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -283,7 +282,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 			EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.GachChan, ComparisonOperator.Equal,GachChan ));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal,bStatus ));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 			adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);

@@ -1,7 +1,5 @@
 namespace PRIRAVIA.BLL
 {
-    using PRIRAVIA.DAL.TableClasses;
-    using PRIRAVIA.DAL.CollectionClasses;
     using PRIRAVIA.DAL.RelationClasses;
 
     using SD.LLBLGen.Pro.ORMSupportClasses;

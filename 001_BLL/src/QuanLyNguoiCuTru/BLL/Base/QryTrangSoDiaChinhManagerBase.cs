@@ -27,7 +27,7 @@ namespace PRIRAVIA.BLL
             if (!PRIRAVIA.License.Main.CheckLicense())
                 return null;
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             return SelectAll(iTop, sorter, filter);
         }
 
@@ -35,7 +35,7 @@ namespace PRIRAVIA.BLL
         {
             if (!PRIRAVIA.License.Main.CheckLicense())
                 return null;
-            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
             return SelectAll(iTop, sorter, filter);
         }
 
@@ -81,7 +81,7 @@ namespace PRIRAVIA.BLL
 
                 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.NguoiId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiId));
 
-                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 
                 da.FetchTypedView(TypedViewClass.GetFieldsInfo(), TypedViewClass, filter, iTop, sorter, true);
             }
@@ -119,7 +119,7 @@ namespace PRIRAVIA.BLL
                 
                 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.QuyenSo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, QuyenSo));
 
-                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 
                 da.FetchTypedView(TypedViewClass.GetFieldsInfo(), TypedViewClass, filter, iTop, sorter, true);
 			}
@@ -156,7 +156,7 @@ namespace PRIRAVIA.BLL
 
                 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.SoDiaChinhId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoDiaChinhId));
 
-                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 
                 da.FetchTypedView(TypedViewClass.GetFieldsInfo(), TypedViewClass, filter, iTop, sorter, true);
             }
@@ -193,7 +193,7 @@ namespace PRIRAVIA.BLL
 
                 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.LoaiDoiTuongId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, LoaiDoiTuongId));
 
-                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 
                 da.FetchTypedView(TypedViewClass.GetFieldsInfo(), TypedViewClass, filter, iTop, sorter, true);
             }
@@ -230,7 +230,7 @@ namespace PRIRAVIA.BLL
 
                 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.HoTen, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HoTen));
 
-                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 
                 da.FetchTypedView(TypedViewClass.GetFieldsInfo(), TypedViewClass, filter, iTop, sorter, true);
             }
@@ -267,7 +267,7 @@ namespace PRIRAVIA.BLL
 
                 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.XaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, XaId));
 
-                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 
                 da.FetchTypedView(TypedViewClass.GetFieldsInfo(), TypedViewClass, filter, iTop, sorter, true);
             }
@@ -304,7 +304,7 @@ namespace PRIRAVIA.BLL
 
                 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangSo, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, TrangSo));
 
-                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 
                 da.FetchTypedView(TypedViewClass.GetFieldsInfo(), TypedViewClass, filter, iTop, sorter, true);
             }
@@ -341,7 +341,7 @@ namespace PRIRAVIA.BLL
 
                 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.NamSinh, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NamSinh));
 
-                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 
                 da.FetchTypedView(TypedViewClass.GetFieldsInfo(), TypedViewClass, filter, iTop, sorter, true);
             }
@@ -378,7 +378,7 @@ namespace PRIRAVIA.BLL
 
                 filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Ten, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Ten));
 
-                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryTrangSoDiaChinhFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 
                 da.FetchTypedView(TypedViewClass.GetFieldsInfo(), TypedViewClass, filter, iTop, sorter, true);
             }

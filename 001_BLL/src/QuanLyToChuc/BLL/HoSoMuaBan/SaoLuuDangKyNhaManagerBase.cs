@@ -6,7 +6,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL.EntityClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.HelperClasses;
-	using PRIRAVIA.DAL.DaoClasses;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 	/// <summary>
 	/// Business Logic Layer Manager for SaoLuuDangKyNha
@@ -39,7 +38,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.NguoiId == NguoiId);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -99,7 +98,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.NguoiId == NguoiId);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -174,7 +173,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.NhaId == NhaId);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -234,7 +233,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.NhaId == NhaId);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -307,7 +306,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.GiayChungNhanId == GiayChungNhanId);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -367,7 +366,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.GiayChungNhanId == GiayChungNhanId);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -442,7 +441,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.NgayDangKy == NgayDangKy);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -502,7 +501,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.NgayDangKy == NgayDangKy);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -575,7 +574,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.DongSuDung == DongSuDung);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -635,7 +634,7 @@ namespace PRIRAVIA.BLL
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.DongSuDung == DongSuDung);
 
 			// Add the Status for Filtering the Query
-			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.Status == bStatus);
+			filter.PredicateExpression.Add(PRIRAVIA.DAL.HelperClasses.SaoLuuDangKyNhaFields.TrangThai == bStatus);
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

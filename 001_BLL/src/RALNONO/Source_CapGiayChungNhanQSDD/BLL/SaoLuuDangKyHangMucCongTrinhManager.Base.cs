@@ -4,11 +4,9 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.GlobalVariables;
 
 using System.Data;
-using Utils;
 
 namespace PRIRAVIA.BLL
 {

@@ -30,13 +30,13 @@ namespace PRIRAVIA.BLL
 		{
 			if (!Main.CheckLicense()) return null;
 			RelationPredicateBucket filter=new RelationPredicateBucket();
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 			return SelectAll(iTop, sorter, filter);
 		}
 		public static DataTable SelectAll(int iTop, SortExpression sorter,  bool bStatus, RelationPredicateBucket filter)
 		{
 			if (!Main.CheckLicense()) return null;
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));	
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));	
 			return SelectAll(iTop,sorter,filter);
 		}
 		public static DataTable SelectAll(int iTop, SortExpression sorter, RelationPredicateBucket filter)
@@ -71,7 +71,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal , SoHieuToBanDo));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.SoThuTuThua, ComparisonOperator.Equal , SoThuTuThua));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -127,7 +127,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.DienTichRieng, ComparisonOperator.Equal , DienTichRieng));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -155,7 +155,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.DienTichChung, ComparisonOperator.Equal , DienTichChung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -183,7 +183,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.ThoiHanSuDung, ComparisonOperator.Equal , ThoiHanSuDung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -211,7 +211,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.MucDichSuDungDat, ComparisonOperator.Equal , MucDichSuDungDat));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -239,7 +239,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.NguonGocSuDung, ComparisonOperator.Equal , NguonGocSuDung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -267,7 +267,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.SoPhatHanh, ComparisonOperator.Equal , SoPhatHanh));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -295,7 +295,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.SoVaoSo, ComparisonOperator.Equal , SoVaoSo));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -323,7 +323,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.GachChan, ComparisonOperator.Equal , GachChan));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -351,7 +351,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.SoDiaChinhId, ComparisonOperator.Equal , SoDiaChinhId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -379,7 +379,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Uid, ComparisonOperator.Equal , Uid));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -407,7 +407,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Oid, ComparisonOperator.Equal , Oid));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -435,7 +435,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal , NguoiSuaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -463,7 +463,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal , NgayChinhSua));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}
@@ -491,7 +491,7 @@ namespace PRIRAVIA.BLL
 			{	
 				RelationPredicateBucket filter=new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.NguoiId, ComparisonOperator.Equal , NguoiId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.Status,ComparisonOperator.Equal , bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryEditThongTinThuaFieldIndex.TrangThai,ComparisonOperator.Equal , bStatus));
 				
 				adapter.FetchTypedView(vComment.GetFieldsInfo(), vComment, filter, iTop,sorter, true);
 			}

@@ -9,7 +9,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 
 # pragma warning restore 1591
 
@@ -60,7 +59,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.KhoaChaId, ComparisonOperator.Equal, KhoaChaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -125,7 +124,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.KhoaChaId, ComparisonOperator.Equal, KhoaChaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -187,7 +186,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -252,7 +251,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.BienDongId, ComparisonOperator.Equal, BienDongId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -314,7 +313,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.LoaiMucDichSuDungId, ComparisonOperator.Equal, LoaiMucDichSuDungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -379,7 +378,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.LoaiMucDichSuDungId, ComparisonOperator.Equal, LoaiMucDichSuDungId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -441,7 +440,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -506,7 +505,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -568,7 +567,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -633,7 +632,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));		
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CauHinhBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));		
 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -14,7 +14,6 @@ using PRIRAVIA.DAL.FactoryClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.License;
 #endregion
 

@@ -32,7 +32,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Tag, ComparisonOperator.Equal, Tag));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try
@@ -71,7 +71,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try
@@ -109,7 +109,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try
@@ -148,7 +148,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try
@@ -186,7 +186,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try
@@ -225,7 +225,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try
@@ -263,7 +263,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try
@@ -302,7 +302,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try
@@ -340,7 +340,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try
@@ -379,7 +379,7 @@ namespace PRIRAVIA.BLL
                 EntityCollection dataCollection = new EntityCollection(new ObjectGroupEntityFactory());
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(ObjectGroupFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
                 DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
                 try

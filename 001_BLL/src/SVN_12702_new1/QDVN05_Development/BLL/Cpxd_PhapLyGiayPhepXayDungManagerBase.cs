@@ -1,8 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Utils;
-using DataAccessAdapterFactory = DAL.DataAccessAdapterFactory;
+using DataAccessAdapterFactory = PRIRAVIA.BLL.DataAccessAdapterFactory;
 
 namespace PRIRAVIA.BLL
 {

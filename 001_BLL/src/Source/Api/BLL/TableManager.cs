@@ -10,7 +10,7 @@ using PRIRAVIA.DAL;
 
 namespace PRIRAVIA.BLL
 {
-    public class TableManager
+    public partial class TableManager
     {
         public static DataTable ReadDataRDT(string sTableName, string sXMLData)
         {

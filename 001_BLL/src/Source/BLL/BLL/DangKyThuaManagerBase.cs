@@ -10,7 +10,7 @@ using PRIRAVIA.DAL.EntityClasses;
 
 namespace PRIRAVIA.BLL
 {
-    public class DangKyThuaManagerBase
+    public partial class DangKyThuaManagerBase
     {
         public static PRIRAVIA.DAL.EntityClasses.DangKyThuaEntity Insert(PRIRAVIA.DAL.EntityClasses.DangKyThuaEntity _DangKyThuaEntity)
         {

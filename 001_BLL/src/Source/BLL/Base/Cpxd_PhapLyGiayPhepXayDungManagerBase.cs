@@ -5,7 +5,6 @@ namespace PRIRAVIA.BLL
 	using System.Data.Common;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 	using PRIRAVIA.DAL;
-	using PRIRAVIA.DAL.CollectionClasses;
 	using PRIRAVIA.DAL.EntityClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
@@ -46,7 +45,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollectionTS = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.MatDoXdchoPhep, ComparisonOperator.Equal, MatDoXdchoPhep));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(entityCollectionTS.EntityFactoryToUse.CreateFields(), toReturn, relationPredicateBucket, iTop, sorter, false);
@@ -96,7 +95,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.MatDoTinh, ComparisonOperator.Equal, MatDoTinh));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(toReturn, relationPredicateBucket, iTop, sorter);
@@ -146,7 +145,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollectionTS = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.MatDoTinh, ComparisonOperator.Equal, MatDoTinh));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(entityCollectionTS.EntityFactoryToUse.CreateFields(), toReturn, relationPredicateBucket, iTop, sorter, false);
@@ -195,7 +194,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DienTichXdtoiDa, ComparisonOperator.Equal, DienTichXdtoiDa));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(toReturn, relationPredicateBucket, iTop, sorter);
@@ -245,7 +244,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollectionTS = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DienTichXdtoiDa, ComparisonOperator.Equal, DienTichXdtoiDa));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(entityCollectionTS.EntityFactoryToUse.CreateFields(), toReturn, relationPredicateBucket, iTop, sorter, false);
@@ -294,7 +293,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DienTichSanToiThieu, ComparisonOperator.Equal, DienTichSanToiThieu));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(toReturn, relationPredicateBucket, iTop, sorter);
@@ -344,7 +343,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollectionTS = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.DienTichSanToiThieu, ComparisonOperator.Equal, DienTichSanToiThieu));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(entityCollectionTS.EntityFactoryToUse.CreateFields(), toReturn, relationPredicateBucket, iTop, sorter, false);
@@ -393,7 +392,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.CacYeuToKhac, ComparisonOperator.Equal, CacYeuToKhac));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(toReturn, relationPredicateBucket, iTop, sorter);
@@ -443,7 +442,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entityCollectionTS = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.CacYeuToKhac, ComparisonOperator.Equal, CacYeuToKhac));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchTypedList(entityCollectionTS.EntityFactoryToUse.CreateFields(), toReturn, relationPredicateBucket, iTop, sorter, false);
@@ -492,7 +491,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection toReturn = new EntityCollection(new Cpxd_PhapLyGiayPhepXayDungEntityFactory());	
 			IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
 			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_PhapLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try {
 				adapter.FetchEntityCollection(toReturn, relationPredicateBucket, iTop, sorter);

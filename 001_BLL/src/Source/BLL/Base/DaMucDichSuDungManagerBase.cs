@@ -25,7 +25,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.SuDungChung, ComparisonOperator.Equal, SuDungChung));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchEntityCollection(_coll, _filterBucket, iTop, sorter);
@@ -70,7 +70,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.SuDungChung, ComparisonOperator.Equal, SuDungChung));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
 
@@ -115,7 +115,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.ThoiHanSuDung, ComparisonOperator.Equal, ThoiHanSuDung));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchEntityCollection(_coll, _filterBucket, iTop, sorter);
@@ -159,7 +159,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.ThoiHanSuDung, ComparisonOperator.Equal, ThoiHanSuDung));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchTypedList(_coll.EntityFactoryToUse.CreateFields(), _dt, _filterBucket, iTop, sorter, false);
@@ -203,7 +203,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchEntityCollection(_coll, _filterBucket, iTop, sorter);
@@ -247,7 +247,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchTypedList(_coll.EntityFactoryToUse.CreateFields(), _dt, _filterBucket, iTop, sorter, false);
@@ -291,7 +291,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchEntityCollection(_coll, _filterBucket, iTop, sorter);
@@ -335,7 +335,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchTypedList(_coll.EntityFactoryToUse.CreateFields(), _dt, _filterBucket, iTop, sorter, false);
@@ -379,7 +379,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchEntityCollection(_coll, _filterBucket, iTop, sorter);
@@ -423,7 +423,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchTypedList(_coll.EntityFactoryToUse.CreateFields(), _dt, _filterBucket, iTop, sorter, false);
@@ -467,7 +467,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filterBucket = new RelationPredicateBucket();
 
             _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            _filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DaMucDichSuDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase _adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _adapter.FetchEntityCollection(_coll, _filterBucket, iTop, sorter);

@@ -9,7 +9,6 @@ using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.Utils;
-using PRIRAVIA.DALDBSpecific;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -18,7 +18,7 @@ public static  EntityCollection SelectByNoiDung(string NoiDung, int iTop, SortEx
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -55,7 +55,7 @@ public static  DataTable SelectByNoiDungRDT(string NoiDung, int iTop, SortExpres
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
     
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -90,7 +90,7 @@ public static  EntityCollection SelectByTinhTrang(byte TinhTrang, int iTop, Sort
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TinhTrang, ComparisonOperator.Equal, TinhTrang));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -127,7 +127,7 @@ public static  DataTable SelectByTinhTrangRDT(byte TinhTrang, int iTop, SortExpr
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TinhTrang, ComparisonOperator.Equal, TinhTrang));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
     
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -162,7 +162,7 @@ public static  EntityCollection SelectByDaTra(Boolean DaTra, int iTop, SortExpre
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.DaTra, ComparisonOperator.Equal, DaTra));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -199,7 +199,7 @@ public static  DataTable SelectByDaTraRDT(Boolean DaTra, int iTop, SortExpressio
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.DaTra, ComparisonOperator.Equal, DaTra));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
     
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -234,7 +234,7 @@ public static  EntityCollection SelectByNgayTraHoSo(DateTime NgayTraHoSo, int iT
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayTraHoSo, ComparisonOperator.Equal, NgayTraHoSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -271,7 +271,7 @@ public static  DataTable SelectByNgayTraHoSoRDT(DateTime NgayTraHoSo, int iTop, 
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayTraHoSo, ComparisonOperator.Equal, NgayTraHoSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
     
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -306,7 +306,7 @@ public static  EntityCollection SelectByDaXacDinhThanhPhanHoSo(Boolean DaXacDinh
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.DaXacDinhThanhPhanHoSo, ComparisonOperator.Equal, DaXacDinhThanhPhanHoSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
 
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -343,7 +343,7 @@ public static  DataTable SelectByDaXacDinhThanhPhanHoSoRDT(Boolean DaXacDinhThan
         RelationPredicateBucket bucket = new RelationPredicateBucket();
 		
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.DaXacDinhThanhPhanHoSo, ComparisonOperator.Equal, DaXacDinhThanhPhanHoSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		
     
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())

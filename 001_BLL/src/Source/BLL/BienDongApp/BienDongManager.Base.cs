@@ -31,7 +31,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CoBienDongVeRung, ComparisonOperator.Equal, CoBienDongVeRung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -81,7 +81,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CoBienDongVeRung, ComparisonOperator.Equal, CoBienDongVeRung));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -130,7 +130,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CoBienDongVeTaiSanKhac, ComparisonOperator.Equal, CoBienDongVeTaiSanKhac));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -180,7 +180,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CoBienDongVeTaiSanKhac, ComparisonOperator.Equal, CoBienDongVeTaiSanKhac));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -229,7 +229,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CoBienDongVeGiayChungNhan, ComparisonOperator.Equal, CoBienDongVeGiayChungNhan));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -279,7 +279,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.CoBienDongVeGiayChungNhan, ComparisonOperator.Equal, CoBienDongVeGiayChungNhan));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -328,7 +328,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.LyDoBienDong, ComparisonOperator.Equal, LyDoBienDong));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -378,7 +378,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.LyDoBienDong, ComparisonOperator.Equal, LyDoBienDong));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -427,7 +427,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.ThongTinBienDong, ComparisonOperator.Equal, ThongTinBienDong));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -477,7 +477,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.ThongTinBienDong, ComparisonOperator.Equal, ThongTinBienDong));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

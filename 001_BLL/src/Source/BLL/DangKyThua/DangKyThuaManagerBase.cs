@@ -5,7 +5,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using DBFactory;
 using PRIRAVIA.License;
 
 namespace PRIRAVIA.BLL

@@ -27,7 +27,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.NgayHetHan2, ComparisonOperator.Equal, NgayHetHan2));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -75,7 +75,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.NoiCap2, ComparisonOperator.Equal, NoiCap2));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -123,7 +123,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.DangKyThuaId, ComparisonOperator.Equal, DangKyThuaId));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -171,7 +171,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -219,7 +219,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -267,7 +267,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -315,7 +315,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.LoaiGiayChungNhanId, ComparisonOperator.Equal, LoaiGiayChungNhanId));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -363,7 +363,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.DotCapGiayId, ComparisonOperator.Equal, DotCapGiayId));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -411,7 +411,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TinhTrangGiayChungNhan, ComparisonOperator.Equal, TinhTrangGiayChungNhan));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -459,7 +459,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.CoInMaVach, ComparisonOperator.Equal, CoInMaVach));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;
@@ -507,7 +507,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket fromWhereBuilder = new RelationPredicateBucket();
 				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.MaVach, ComparisonOperator.Equal, MaVach));
-				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				fromWhereBuilder.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(tvData.GetFieldsInfo(), tvData, fromWhereBuilder, iTop, sorter, true);
 			}
 			return tvData;

@@ -3,16 +3,7 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Windows.Forms;
 
-using DAL;
-using DAL.EntityClasses;
-using DAL.DaoClasses;
-using DAL.RelationClasses;
-using DAL.HelperClasses;
-using DAL.FactoryClasses;
-using DAL.CollectionClasses;
 using PRIRAVIA;
-using Utils;
-using DALDbSpecific;
 
 namespace PRIRAVIA.BLL
 {

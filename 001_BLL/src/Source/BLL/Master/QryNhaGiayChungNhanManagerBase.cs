@@ -2,6 +2,7 @@ namespace PRIRAVIA.BLL
 {
 	using System;
 	using System.ComponentModel;
+	using License = PRIRAVIA.License;
 	using System.Data;
 	using System.Data.SqlClient;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -11,7 +12,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.RelationClasses;
 	using PRIRAVIA.License;
-	using PRIRAVIA.DAL.TypedListClasses;
 	using PRIRAVIA.DAL.TypedViewClasses;
 
 	public partial class QryNhaGiayChungNhanManagerBase
@@ -30,7 +30,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.ThoiHanSoHuuChoPhep, ComparisonOperator.Equal, ThoiHanSoHuuChoPhep));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -68,7 +68,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.VelnorixTichId11, ComparisonOperator.Equal, VelnorixTichId11));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -106,7 +106,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -144,7 +144,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.HoDem, ComparisonOperator.Equal, HoDem));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -182,7 +182,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Ten, ComparisonOperator.Equal, Ten));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -220,7 +220,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -258,7 +258,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NamMat, ComparisonOperator.Equal, NamMat));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -296,7 +296,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.BSex, ComparisonOperator.Equal, BSex));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -372,7 +372,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TenDanToc, ComparisonOperator.Equal, TenDanToc));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -410,7 +410,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.HoGiaDinh, ComparisonOperator.Equal, HoGiaDinh));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}
@@ -448,7 +448,7 @@ namespace PRIRAVIA.BLL
 				#endregion
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(fieldsReturnedByTypedView.GetFieldsInfo(), fieldsReturnedByTypedView, filter, iTop, sorter,true);
 				#region End Adapter
 				}

@@ -5,10 +5,7 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
-using PRIRAVIA.DAL.CollectionClasses;
 using System.Data;
-using PRIRAVIA.BLL.Utils;
-using PRIRAVIA.Utils.GlobalVariables;
 using System.Windows.Forms;
 
 namespace PRIRAVIA.BLL

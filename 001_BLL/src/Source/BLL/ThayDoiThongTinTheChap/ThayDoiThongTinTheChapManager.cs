@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThayDoiThongTinTheChapEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.QuyenSo, ComparisonOperator.Equal, QuyenSo));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -50,7 +50,7 @@ namespace PRIRAVIA.BLL
 
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.SoDangKy, ComparisonOperator.Equal, SoDangKy));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -78,7 +78,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThayDoiThongTinTheChapEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.SoDangKy, ComparisonOperator.Equal, SoDangKy));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -106,7 +106,7 @@ namespace PRIRAVIA.BLL
 
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.SoThuTuGhiSo, ComparisonOperator.Equal, SoThuTuGhiSo));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -134,7 +134,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThayDoiThongTinTheChapEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.SoThuTuGhiSo, ComparisonOperator.Equal, SoThuTuGhiSo));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -162,7 +162,7 @@ namespace PRIRAVIA.BLL
 
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -190,7 +190,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThayDoiThongTinTheChapEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -218,7 +218,7 @@ namespace PRIRAVIA.BLL
 
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -246,7 +246,7 @@ namespace PRIRAVIA.BLL
       EntityCollection collection = new EntityCollection(new ThayDoiThongTinTheChapEntityFactory());
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {
@@ -274,7 +274,7 @@ namespace PRIRAVIA.BLL
 
       RelationPredicateBucket bucket = new RelationPredicateBucket();
       bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+      bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThayDoiThongTinTheChapFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
       using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
       {

@@ -11,15 +11,12 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.TypedViewClasses;
+using TypedViewClasses = PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 
 using PRIRAVIA.BLL;
-using PRIRAVIA.BLL.CollectionClasses;
-using PRIRAVIA.BLL.EntityClasses;
-using PRIRAVIA.BLL.HelperClasses;
 namespace PRIRAVIA.BLL
 {
 	public partial class QryNguoiGiayChungNhanManagerBase
@@ -34,7 +31,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.SoHoSoGocCu, ComparisonOperator.Equal,SoHoSoGocCu));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -72,7 +69,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.ThoiHan, ComparisonOperator.Equal,ThoiHan));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -110,7 +107,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NgayBatDau, ComparisonOperator.Equal,NgayBatDau));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -148,7 +145,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Expr1, ComparisonOperator.Equal,Expr1));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -186,7 +183,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GhiChuTrang1, ComparisonOperator.Equal,GhiChuTrang1));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -224,7 +221,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GhiChuTrang2, ComparisonOperator.Equal,GhiChuTrang2));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -262,7 +259,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GhiChuTrang3, ComparisonOperator.Equal,GhiChuTrang3));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -300,7 +297,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GhiChuTrang4, ComparisonOperator.Equal,GhiChuTrang4));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -338,7 +335,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.ThayDoiTrongQuaTrinhSuDung, ComparisonOperator.Equal,ThayDoiTrongQuaTrinhSuDung));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -376,7 +373,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal,XaId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.STATUS, ComparisonOperator.Equal,bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
 			}
 			finally
@@ -568,6 +565,29 @@ namespace PRIRAVIA.BLL
 		public static string MaxVelnorixTichId12()
 		{
 			return MaxVelnorixTichId12("");
+		}
+
+		/// <summary>Returns the maximum value of VelnorixTichId12 . Can be used in combination with a filter.</summary>
+		/// <param name="strFilter">The (SQL) filter.</param>
+		/// <returns>The maximum value of VelnorixTichId12.</returns>
+		public static string MaxVelnorixTichId12(string strFilter)
+		{
+			string strMax = "SELECT Max(VelnorixTichId12) FROM qryNguoiGiayChungNhan";
+			if(!License.Main.CheckLicense())
+				return "";
+			if(!strFilter.Equals(""))
+			    strMax = strMax + " WHERE " + strFilter;
+
+			DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strMax);
+					if (!(dt == null))
+			{
+			    if (dt.Rows.Count > 0)
+			    {
+				return dt.Rows[0][0].ToString();
+			    }
+			}
+			return "";
+
 		}
 	}
 }

@@ -10,12 +10,10 @@ namespace PRIRAVIA.BLL
 	
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.EntityClasses;
-	using PRIRAVIA.DAL.DaoClasses;
 	
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.RelationClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 
 	public class SoTiepNhanManagerBase
 	{

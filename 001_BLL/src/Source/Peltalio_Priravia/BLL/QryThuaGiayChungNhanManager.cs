@@ -28,8 +28,8 @@ namespace PRIRAVIA.BLL
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.LyDoKhongDuDieuKien_, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -84,7 +84,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -139,7 +139,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NgayHetHanSuDung, ComparisonOperator.Equal, NgayHetHanSuDung));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -194,7 +194,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NgayBatDauSuDung, ComparisonOperator.Equal, NgayBatDauSuDung));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -249,7 +249,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.DeNghiCuaChuDangKy, ComparisonOperator.Equal, DeNghiCuaChuDangKy));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -304,7 +304,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.XacNhanNguonGocSuDung, ComparisonOperator.Equal, XacNhanNguonGocSuDung));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -359,7 +359,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.ThoiDiemBatDauSuDung, ComparisonOperator.Equal, ThoiDiemBatDauSuDung));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -412,8 +412,8 @@ namespace PRIRAVIA.BLL
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TinhTrangTranhChap_, ComparisonOperator.Equal, TinhTrangTranhChap));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TinhTrangTranhChap, ComparisonOperator.Equal, TinhTrangTranhChap));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -466,8 +466,8 @@ namespace PRIRAVIA.BLL
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.PhuHopQuyHoach_, ComparisonOperator.Equal, PhuHopQuyHoach));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.PhuHopQuyHoach, ComparisonOperator.Equal, PhuHopQuyHoach));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -522,7 +522,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NgayXacNhan, ComparisonOperator.Equal, NgayXacNhan));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 
@@ -577,7 +577,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket predicateBucket = new RelationPredicateBucket();
 				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId, ComparisonOperator.Equal, SoVaoSoGiayChungNhanId));
-				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				predicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(selectToReturn.GetFieldsInfo(), selectToReturn, predicateBucket, iTop, sorter, true);
 			}
 

@@ -3,7 +3,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.License;
@@ -23,7 +22,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();            
                 filter.PredicateExpression.Add(QryDanhSachChungFields.LoaiMucDichSuDungId==LoaiMucDichSuDungId);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungByLoaiMucDichSuDungId.GetFieldsInfo(), QryDanhSachChungByLoaiMucDichSuDungId, filter,iTop,sorter, true);            
             }
             return QryDanhSachChungByLoaiMucDichSuDungId;
@@ -51,7 +50,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();            
                 filter.PredicateExpression.Add(QryDanhSachChungFields.LoaiMucDichSuDungQuyHoachId==LoaiMucDichSuDungQuyHoachId);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungByLoaiMucDichSuDungQuyHoachId.GetFieldsInfo(), QryDanhSachChungByLoaiMucDichSuDungQuyHoachId, filter,iTop,sorter, true);            
             }
             return QryDanhSachChungByLoaiMucDichSuDungQuyHoachId;
@@ -85,7 +84,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryDanhSachChungFields.LoaiMucDichSuDungKiemKeId == LoaiMucDichSuDungKiemKeId);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungByLoaiMucDichSuDungKiemKeId.GetFieldsInfo(), QryDanhSachChungByLoaiMucDichSuDungKiemKeId, filter, iTop, sorter, true);
             }
             return QryDanhSachChungByLoaiMucDichSuDungKiemKeId;
@@ -119,7 +118,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryDanhSachChungFields.SoHieuToBanDo == SoHieuToBanDo);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungBySoHieuToBanDo.GetFieldsInfo(), QryDanhSachChungBySoHieuToBanDo, filter, iTop, sorter, true);
             }
             return QryDanhSachChungBySoHieuToBanDo;
@@ -153,7 +152,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryDanhSachChungFields.SoThuTuThua == SoThuTuThua);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungBySoThuTuThua.GetFieldsInfo(), QryDanhSachChungBySoThuTuThua, filter, iTop, sorter, true);
             }
             return QryDanhSachChungBySoThuTuThua;
@@ -189,7 +188,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryDanhSachChungFields.SoHieu == SoHieu);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungBySoHieu.GetFieldsInfo(), QryDanhSachChungBySoHieu, filter, iTop, sorter, true);
             }
             return QryDanhSachChungBySoHieu;
@@ -220,7 +219,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryDanhSachChungFields.DienTich == DienTich);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungByDienTich.GetFieldsInfo(), QryDanhSachChungByDienTich, filter, iTop, sorter, true);
             }
             return QryDanhSachChungByDienTich;
@@ -251,7 +250,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryDanhSachChungFields.DatTranhChap == DatTranhChap);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungByDatTranhChap.GetFieldsInfo(), QryDanhSachChungByDatTranhChap, filter, iTop, sorter, true);
             }
             return QryDanhSachChungByDatTranhChap;
@@ -282,7 +281,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryDanhSachChungFields.ThoiHanSuDung == ThoiHanSuDung);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungByThoiHanSuDung.GetFieldsInfo(), QryDanhSachChungByThoiHanSuDung, filter, iTop, sorter, true);
             }
             return QryDanhSachChungByThoiHanSuDung;
@@ -313,7 +312,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryDanhSachChungFields.KyHieuMdgiayCn == KyHieuMdgiayCn);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungByKyHieuMdgiayCn.GetFieldsInfo(), QryDanhSachChungByKyHieuMdgiayCn, filter, iTop, sorter, true);
             }
             return QryDanhSachChungByKyHieuMdgiayCn;
@@ -344,7 +343,7 @@ namespace PRIRAVIA.BLL {
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(QryDanhSachChungFields.TenMdgiayCn == TenMdgiayCn);
-                filter.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+                filter.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
                 adapter.FetchTypedView(QryDanhSachChungByTenMdgiayCn.GetFieldsInfo(), QryDanhSachChungByTenMdgiayCn, filter, iTop, sorter, true);
             }
             return QryDanhSachChungByTenMdgiayCn;

@@ -17,7 +17,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.DuongId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DuongId));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -57,7 +57,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -97,7 +97,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -137,7 +137,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -217,7 +217,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TenLoaiKetCau, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, TenLoaiKetCau));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -257,7 +257,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.KyHieuLoaiKetCau, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, KyHieuLoaiKetCau));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -297,7 +297,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TenLoaiCapNha, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, TenLoaiCapNha));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -337,7 +337,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.KyHieuLoaiCapNha, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, KyHieuLoaiCapNha));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -377,7 +377,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.DiaChiId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DiaChiId));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -417,7 +417,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket();
                 filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SoVaoSoGiayChungNhanId));
-                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+                filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QryNhaGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(myTypedView.GetFieldsInfo(), myTypedView, filterBucket, iTop, sorter, true);
             }
             finally
@@ -504,6 +504,30 @@ namespace PRIRAVIA.BLL
         public static string MaxNhaId()
         {
             return MaxNhaId("");
+        }
+
+        /// <summary>
+        /// Lay gia tri lon nhat cua NhaId
+        /// </summary>
+        /// <param name="strFilter"></param>
+        /// <returns></returns>
+        public static string MaxNhaId(string strFilter)
+        {
+            bool lic = PRIRAVIA.License.Main.CheckLicense();
+            if (!lic)
+                return "";
+            string strSql = "SELECT Max(NhaId) FROM qryNhaGiayChungNhan";
+            if (!strFilter.Equals(""))
+                strSql += " WHERE " + strFilter;
+            System.Data.DataTable dt = DataAccessAdapterFactory.ExcuteSelect(strSql);
+            if (dt != null)
+            {
+                if (dt.Rows.Count > 0)
+                {
+                    return dt.Rows[0][0].ToString();
+                }
+            }
+            return "";
         }
     }
 }

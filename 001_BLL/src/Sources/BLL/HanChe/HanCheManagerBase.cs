@@ -2,7 +2,6 @@ using PRIRAVIA.License;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System;
 using System.Data;
-using Utils;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
@@ -34,7 +33,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.HoTenChu, ComparisonOperator.Equal, HoTenChu));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -85,7 +84,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.HoTenChu, ComparisonOperator.Equal, HoTenChu));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -135,7 +134,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TenChu, ComparisonOperator.Equal, TenChu));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -186,7 +185,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TenChu, ComparisonOperator.Equal, TenChu));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -236,7 +235,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.HoTenDem, ComparisonOperator.Equal, HoTenDem));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -287,7 +286,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.HoTenDem, ComparisonOperator.Equal, HoTenDem));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -337,7 +336,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.DiaChiChu, ComparisonOperator.Equal, DiaChiChu));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -388,7 +387,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.DiaChiChu, ComparisonOperator.Equal, DiaChiChu));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -438,7 +437,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.CoNganChanNha, ComparisonOperator.Equal, CoNganChanNha));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -489,7 +488,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.CoNganChanNha, ComparisonOperator.Equal, CoNganChanNha));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -539,7 +538,7 @@ namespace PRIRAVIA.BLL
             var relationPredicateBucket = new RelationPredicateBucket();
 
             relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.MucDoNganChan, ComparisonOperator.Equal, MucDoNganChan));
-            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {

@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietSoCapGiayChungNhanEntityFactory());
 						RelationPredicateBucket bucket = new RelationPredicateBucket(); 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.ChiTietSoCapGiayChungNhanId, ComparisonOperator.Equal, ChiTietSoCapGiayChungNhanId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 						using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), myTable, bucket,iTop, sorter, false);
@@ -53,7 +53,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.SoCapGiayChungNhanId, ComparisonOperator.Equal, SoCapGiayChungNhanId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
                 adapter.FetchEntityCollection(collection, bucket,iTop, sorter);
@@ -84,7 +84,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietSoCapGiayChungNhanEntityFactory());
 						RelationPredicateBucket bucket = new RelationPredicateBucket(); 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.SoCapGiayChungNhanId, ComparisonOperator.Equal, SoCapGiayChungNhanId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 						using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), myTable, bucket,iTop, sorter, false);
@@ -115,7 +115,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
                 adapter.FetchEntityCollection(collection, bucket,iTop, sorter);
@@ -146,7 +146,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietSoCapGiayChungNhanEntityFactory());
 						RelationPredicateBucket bucket = new RelationPredicateBucket(); 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 						using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), myTable, bucket,iTop, sorter, false);
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangSo, ComparisonOperator.Equal, TrangSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
                 adapter.FetchEntityCollection(collection, bucket,iTop, sorter);
@@ -208,7 +208,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietSoCapGiayChungNhanEntityFactory());
 						RelationPredicateBucket bucket = new RelationPredicateBucket(); 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangSo, ComparisonOperator.Equal, TrangSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 						using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), myTable, bucket,iTop, sorter, false);
@@ -239,7 +239,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.DongSo, ComparisonOperator.Equal, DongSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
                 adapter.FetchEntityCollection(collection, bucket,iTop, sorter);
@@ -270,7 +270,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ChiTietSoCapGiayChungNhanEntityFactory());
 						RelationPredicateBucket bucket = new RelationPredicateBucket(); 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.DongSo, ComparisonOperator.Equal, DongSo));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 						using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), myTable, bucket,iTop, sorter, false);
@@ -301,7 +301,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.SoThuTu, ComparisonOperator.Equal, SoThuTu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoCapGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
                 adapter.FetchEntityCollection(collection, bucket,iTop, sorter);

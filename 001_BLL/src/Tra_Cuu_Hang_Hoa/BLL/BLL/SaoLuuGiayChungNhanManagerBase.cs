@@ -10,7 +10,7 @@ namespace PRIRAVIA.BLL
 	/// <summary>
 	/// Business Logic Layer class for working with SaoLuuGiayChungNhanEntity objects.
 	/// </summary>
-	public class SaoLuuGiayChungNhanManagerBase
+	public partial class SaoLuuGiayChungNhanManagerBase
 	{
 		#region DeleteMulti methods
 

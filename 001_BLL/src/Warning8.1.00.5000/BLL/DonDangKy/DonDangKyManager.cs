@@ -4,16 +4,11 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Security.Permissions;
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TypedLists;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.ValidatorClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using System.Data;
-using Utils.Base;
 using PRIRAVIA.License;
-using Utils;
 using System.Data.SqlClient;
 using PRIRAVIA.DAL.DatabaseSpecific;
 

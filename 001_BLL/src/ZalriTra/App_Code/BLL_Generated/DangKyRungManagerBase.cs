@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();			
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -103,7 +103,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -173,7 +173,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -242,7 +242,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -312,7 +312,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -381,7 +381,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -451,7 +451,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -520,7 +520,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -590,7 +590,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -659,7 +659,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

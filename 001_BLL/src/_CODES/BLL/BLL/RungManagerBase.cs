@@ -6,7 +6,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.License;
-using Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.BLL
 {
@@ -22,7 +21,7 @@ namespace PRIRAVIA.BLL
 			// Create the filter object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -54,7 +53,7 @@ namespace PRIRAVIA.BLL
 			// Create the filter object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -84,9 +83,9 @@ namespace PRIRAVIA.BLL
 			// Create a bucket with the Filter/Relation objects.
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			// Create the filter object
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Guid, ComparisonOperator.Equal, Uid));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -117,9 +116,9 @@ namespace PRIRAVIA.BLL
 			// Create a bucket with the Filter/Relation objects.
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			// Create the filter object
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Guid, ComparisonOperator.Equal, Uid));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -148,9 +147,9 @@ namespace PRIRAVIA.BLL
 			// Create a bucket with the Filter/Relation objects.
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			// Create the filter object
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.IdCauHinh, ComparisonOperator.Equal, Oid));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -180,9 +179,9 @@ namespace PRIRAVIA.BLL
 			// Create a bucket with the Filter/Relation objects.
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			// Create the filter object
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.IdCauHinh, ComparisonOperator.Equal, Oid));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -214,7 +213,7 @@ namespace PRIRAVIA.BLL
 			// Create the filter object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -246,7 +245,7 @@ namespace PRIRAVIA.BLL
 			// Create the filter object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -277,7 +276,7 @@ namespace PRIRAVIA.BLL
 			// Create the filter object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -309,7 +308,7 @@ namespace PRIRAVIA.BLL
 			// Create the filter object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -341,7 +340,7 @@ namespace PRIRAVIA.BLL
 			// Create the filter object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
 			// set the status
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Initialize the DataAccessAdapter
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{

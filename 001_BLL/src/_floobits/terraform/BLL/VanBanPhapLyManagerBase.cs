@@ -25,7 +25,7 @@ namespace PRIRAVIA.BLL
 /// 16. MinDonViChinhSua: Return the min value of DonViChinhSua
 /// 17. Count: Return number of VanBanPhapLy
 /// </summary>
-public class VanBanPhapLyManagerBase
+public partial class VanBanPhapLyManagerBase
 {
     //Keep methods which return min HoSoPrirevexDichId
 	public static string MinHoSoPrirevexDichId(string strFilter)
@@ -39,7 +39,7 @@ public class VanBanPhapLyManagerBase
 		Min = "SELECT Min(HoSoPrirevexDichId) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Min = Min + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Min);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Min);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -70,7 +70,7 @@ public class VanBanPhapLyManagerBase
 		Max = "SELECT Max(GiayToMauId) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Max = Max + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Max);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Max);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -100,7 +100,7 @@ public class VanBanPhapLyManagerBase
 		Min = "SELECT Min(GiayToMauId) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Min = Min + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Min);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Min);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -130,7 +130,7 @@ public class VanBanPhapLyManagerBase
 		Max = "SELECT Max(LoaiVanBanPhapLyId) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Max = Max + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Max);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Max);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -160,7 +160,7 @@ public class VanBanPhapLyManagerBase
 		Min = "SELECT Min(LoaiVanBanPhapLyId) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Min = Min + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Min);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Min);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -190,7 +190,7 @@ public class VanBanPhapLyManagerBase
 		Max = "SELECT Max(SoBanChinh) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Max = Max + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Max);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Max);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -220,7 +220,7 @@ public class VanBanPhapLyManagerBase
 		Min = "SELECT Min(SoBanChinh) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Min = Min + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Min);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Min);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -250,7 +250,7 @@ public class VanBanPhapLyManagerBase
 		Max = "SELECT Max(SoBanSao) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Max = Max + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Max);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Max);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -280,7 +280,7 @@ public class VanBanPhapLyManagerBase
 		Min = "SELECT Min(SoBanSao) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Min = Min + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Min);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Min);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -310,7 +310,7 @@ public class VanBanPhapLyManagerBase
 		Max = "SELECT Max(SoLanBoSung) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Max = Max + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Max);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Max);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -340,7 +340,7 @@ public class VanBanPhapLyManagerBase
 		Min = "SELECT Min(SoLanBoSung) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Min = Min + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Min);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Min);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -370,7 +370,7 @@ public class VanBanPhapLyManagerBase
 		Max = "SELECT Max(Oid) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Max = Max + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Max);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Max);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -400,7 +400,7 @@ public class VanBanPhapLyManagerBase
 		Min = "SELECT Min(Oid) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Min = Min + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Min);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Min);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -430,7 +430,7 @@ public class VanBanPhapLyManagerBase
 		Max = "SELECT Max(NguoiSuaId) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Max = Max + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Max);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Max);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -460,7 +460,7 @@ public class VanBanPhapLyManagerBase
 		Min = "SELECT Min(NguoiSuaId) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Min = Min + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Min);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Min);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -490,7 +490,7 @@ public class VanBanPhapLyManagerBase
 		Max = "SELECT Max(DonViChinhSua) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Max = Max + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Max);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Max);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -520,7 +520,7 @@ public class VanBanPhapLyManagerBase
 		Min = "SELECT Min(DonViChinhSua) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			Min = Min + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(Min);
+		dt = DataAccessAdapterFactory.ExcuteSelect(Min);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)
@@ -550,7 +550,7 @@ public class VanBanPhapLyManagerBase
 		strCount = "SELECT COUNT(*) FROM VanBanPhapLy";
 		if (!strFilter.Equals(""))
 			strCount = strCount + " WHERE " + strFilter;
-		dt = DAL.DataAccessAdapterFactory.ExcuteSelect(strCount);
+		dt = DataAccessAdapterFactory.ExcuteSelect(strCount);
 		if (dt != null)
 		{
 			if (dt.Rows.Count > 0)

@@ -15,7 +15,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -44,7 +44,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSuDung, ComparisonOperator.Equal, DienTichSuDung));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -73,7 +73,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSoHuuRieng, ComparisonOperator.Equal, DienTichSoHuuRieng));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -102,7 +102,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSoHuuChung, ComparisonOperator.Equal, DienTichSoHuuChung));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -131,7 +131,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -189,7 +189,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -218,7 +218,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NhaRiengLe, ComparisonOperator.Equal, NhaRiengLe));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -247,7 +247,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -276,7 +276,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}
@@ -305,7 +305,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket betItem = new RelationPredicateBucket();
 				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
 				return oTypedView;
 			}

@@ -25,7 +25,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.DiaChiNha, ComparisonOperator.Equal, DiaChiNha)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(c, bucket, iTop, sorter);
@@ -61,7 +61,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.DiaChiNha, ComparisonOperator.Equal, DiaChiNha)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(c.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -91,7 +91,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThaiXuLyHienTai, ComparisonOperator.Equal, TrangThaiXuLyHienTai)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(c, bucket, iTop, sorter);
@@ -127,7 +127,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThaiXuLyHienTai, ComparisonOperator.Equal, TrangThaiXuLyHienTai)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(c.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -157,7 +157,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TinhTrangXuLy, ComparisonOperator.Equal, TinhTrangXuLy)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(c, bucket, iTop, sorter);
@@ -193,7 +193,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TinhTrangXuLy, ComparisonOperator.Equal, TinhTrangXuLy)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(c.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -223,7 +223,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.DaTra, ComparisonOperator.Equal, DaTra)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(c, bucket, iTop, sorter);
@@ -259,7 +259,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.DaTra, ComparisonOperator.Equal, DaTra)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(c.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -289,7 +289,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.NgayTraHoSo, ComparisonOperator.Equal, NgayTraHoSo)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(c, bucket, iTop, sorter);
@@ -325,7 +325,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection c = new EntityCollection(new HoSoDongBoEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.NgayTraHoSo, ComparisonOperator.Equal, NgayTraHoSo)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoDongBoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(c.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);

@@ -8,7 +8,6 @@ using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.Utils;
 using PRIRAVIA.License;
 using PRIRAVIA.BLL;
-using PRIRAVIA.Utils.Common.Cls;
 
 
 namespace PRIRAVIA.BLL
@@ -34,7 +33,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DatTranhChap,ComparisonOperator.Equal, DatTranhChap));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
             }
@@ -87,7 +86,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.SuDungChung,ComparisonOperator.Equal, SuDungChung));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -147,7 +146,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.ThoiHanSuDung,ComparisonOperator.Equal, ThoiHanSuDung));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -207,7 +206,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.XaId,ComparisonOperator.Equal, XaId));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -267,7 +266,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.KyHieuMdgiayCn,ComparisonOperator.Equal, KyHieuMdgiayCn));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -327,7 +326,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TenMdgiayCn,ComparisonOperator.Equal, TenMdgiayCn));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -389,7 +388,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.KyHieuMdqhoach,ComparisonOperator.Equal, KyHieuMdqhoach));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -449,7 +448,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TenMdqhoach,ComparisonOperator.Equal, TenMdqhoach));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -510,7 +509,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.KyHieuMdkke,ComparisonOperator.Equal, KyHieuMdkke));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -570,7 +569,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TenMdkke,ComparisonOperator.Equal, TenMdkke));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -630,7 +629,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Uid,ComparisonOperator.Equal, Uid));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);
@@ -690,7 +689,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Oid,ComparisonOperator.Equal, Oid));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status,
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai,
                     ComparisonOperator.Equal, bStatus));
                 // Set Top and order                
                 adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, bucket, iTop, sorter, true);

@@ -41,7 +41,7 @@ namespace PRIRAVIA.BLL
 					// Khoi tao doi tuong quan he theo dieu kien loc
 				RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId, ComparisonOperator.Equal, SoVaoSoGiayChungNhanId));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				// Tao doi tuong data de fetch du lieu
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try 
@@ -117,7 +117,7 @@ namespace PRIRAVIA.BLL
 			// Khoi tao doi tuong quan he theo dieu kien loc
 			RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Tao doi tuong data de fetch du lieu
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
@@ -197,7 +197,7 @@ namespace PRIRAVIA.BLL
 					// Khoi tao doi tuong quan he theo dieu kien loc
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo));
-                filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				// Tao doi tuong data de fetch du lieu
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try 
@@ -278,7 +278,7 @@ namespace PRIRAVIA.BLL
 				
 				
 				
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Tao doi tuong data de fetch du lieu
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
@@ -358,7 +358,7 @@ namespace PRIRAVIA.BLL
 					// Khoi tao doi tuong quan he theo dieu kien loc
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NgayVaoSo, ComparisonOperator.Equal, NgayVaoSo));
-                    				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                    				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				// Tao doi tuong data de fetch du lieu
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try 
@@ -439,7 +439,7 @@ namespace PRIRAVIA.BLL
 				
 				
 				
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Tao doi tuong data de fetch du lieu
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
@@ -519,7 +519,7 @@ namespace PRIRAVIA.BLL
 					// Khoi tao doi tuong quan he theo dieu kien loc
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.NgayTra, ComparisonOperator.Equal, NgayTra));
-                    				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                    				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				// Tao doi tuong data de fetch du lieu
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try 
@@ -600,7 +600,7 @@ namespace PRIRAVIA.BLL
 				
 				
 				
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Tao doi tuong data de fetch du lieu
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 
@@ -680,7 +680,7 @@ namespace PRIRAVIA.BLL
 					// Khoi tao doi tuong quan he theo dieu kien loc
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.CoQuanCap, ComparisonOperator.Equal, CoQuanCap));
-                    				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                    				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				// Tao doi tuong data de fetch du lieu
 				DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 				try 
@@ -761,7 +761,7 @@ namespace PRIRAVIA.BLL
 				
 				
 				
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// Tao doi tuong data de fetch du lieu
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try 

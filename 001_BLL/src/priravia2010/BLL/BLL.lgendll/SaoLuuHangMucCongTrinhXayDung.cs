@@ -2,7 +2,6 @@ using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.ElementClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace PRIRAVIA.BLL
@@ -37,7 +36,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.LoaiCapCongTrinhId == LoaiCapCongTrinhId);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -100,7 +99,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.CongTrinhXayDungId == CongTrinhXayDungId);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -165,7 +164,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.CongTrinhXayDungId == CongTrinhXayDungId);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -227,7 +226,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TenHangMuc == TenHangMuc);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -292,7 +291,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TenHangMuc == TenHangMuc);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -354,7 +353,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.DienTichXayDung == DienTichXayDung);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -419,7 +418,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.DienTichXayDung == DienTichXayDung);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -481,7 +480,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.DienTichSan == DienTichSan);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -546,7 +545,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.DienTichSan == DienTichSan);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -608,7 +607,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.KetCauChiTiet == KetCauChiTiet);
-			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.Status == bStatus);
+			filter.PredicateExpression.Add(SaoLuuHangMucCongTrinhXayDungFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -20,7 +20,7 @@ namespace PRIRAVIA.BLL{
 			PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.ThoiHan, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThoiHan));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -58,7 +58,7 @@ namespace PRIRAVIA.BLL{
 						PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.NgayBatDau, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayBatDau));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -94,7 +94,7 @@ namespace PRIRAVIA.BLL{
 			PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.NgayBatDau, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayBatDau));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -132,7 +132,7 @@ namespace PRIRAVIA.BLL{
 						PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.NgayHetHan, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayHetHan));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -168,7 +168,7 @@ namespace PRIRAVIA.BLL{
 			PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.NgayHetHan, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayHetHan));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -206,7 +206,7 @@ namespace PRIRAVIA.BLL{
 						PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.GhiChuTrang1, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChuTrang1));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -242,7 +242,7 @@ namespace PRIRAVIA.BLL{
 			PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.GhiChuTrang1, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChuTrang1));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -280,7 +280,7 @@ namespace PRIRAVIA.BLL{
 						PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.GhiChuTrang2, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChuTrang2));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -316,7 +316,7 @@ namespace PRIRAVIA.BLL{
 			PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.GhiChuTrang2, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChuTrang2));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -354,7 +354,7 @@ namespace PRIRAVIA.BLL{
 						PRIRAVIA.DAL.HelperClasses.EntityCollection _AllData = new PRIRAVIA.DAL.HelperClasses.EntityCollection( new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket _Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.GhiChuTrang3, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChuTrang3));
-			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+			_Filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.SaoLuuGiayChungNhanFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter();
 			
 			try

@@ -4,11 +4,7 @@ using System.Windows.Forms;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using GlobalVariables;
-using DALDBSpecific;
-using Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.License;
 

@@ -11,8 +11,6 @@ using PRIRAVIA.DAL.FactoryClasses;
 
 using PRIRAVIA.License;
 
-using SD.LLBLGen.Pro.QuerySpec;
-using SD.LLBLGen.Pro.QuerySpec.Adapter;
 
 
 

@@ -19,7 +19,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.SoDienThoai, ComparisonOperator.Equal, SoDienThoai));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -58,7 +58,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.SoDienThoai, ComparisonOperator.Equal, SoDienThoai));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -96,7 +96,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.DiaChiEmail, ComparisonOperator.Equal, DiaChiEmail));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -135,7 +135,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.DiaChiEmail, ComparisonOperator.Equal, DiaChiEmail));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -173,7 +173,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -212,7 +212,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -250,7 +250,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.AnhBieuTuong, ComparisonOperator.Equal, AnhBieuTuong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -289,7 +289,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.AnhBieuTuong, ComparisonOperator.Equal, AnhBieuTuong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -327,7 +327,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Khoa, ComparisonOperator.Equal, Khoa));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -366,7 +366,7 @@ namespace PRIRAVIA.BLL
             EntityCollection coll = new EntityCollection(new NguoiDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Khoa, ComparisonOperator.Equal, Khoa));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NguoiDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

@@ -3,12 +3,9 @@ using System.Data;
 using System.Runtime.InteropServices;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.TableMapping;
-using PRIRAVIA.DAL.FieldIndex;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.GlobalVariables;
 namespace PRIRAVIA.BLL

@@ -59,7 +59,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.GhiChuTrang1, ComparisonOperator.Equal, GhiChuTrang1));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -113,7 +113,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.GhiChuTrang2, ComparisonOperator.Equal, GhiChuTrang2));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -167,7 +167,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.GhiChuTrang3, ComparisonOperator.Equal, GhiChuTrang3));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -221,7 +221,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.GhiChuTrang4, ComparisonOperator.Equal, GhiChuTrang4));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -275,7 +275,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.ThayDoiTrongQuaTrinhSuDung, ComparisonOperator.Equal, ThayDoiTrongQuaTrinhSuDung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -329,7 +329,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DangKyThuaId, ComparisonOperator.Equal, DangKyThuaId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -383,7 +383,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -437,7 +437,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -491,7 +491,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.SuDungChung, ComparisonOperator.Equal, SuDungChung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -545,7 +545,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DaMucDichSuDungId, ComparisonOperator.Equal, DaMucDichSuDungId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally
@@ -599,7 +599,7 @@ namespace PRIRAVIA.BLL
 				//Create the filter bucket and related predicates required for the relation to Status
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(view.GetFieldsInfo(), view, filter, iTop, sorter, true);
 			}
 			finally

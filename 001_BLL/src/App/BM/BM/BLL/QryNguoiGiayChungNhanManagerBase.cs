@@ -43,7 +43,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         if (!bLic)
             return null; 
         RelationPredicateBucket filter = new RelationPredicateBucket();
-        filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+        filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
 		return SelectAll(iTop, sorter, filter);
 	}
@@ -59,7 +59,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         if (!bLic)
             return null;
 
-        filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+        filter.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
 
 		return SelectAll(iTop, sorter, filter);
 	}
@@ -131,7 +131,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.NguoiId == NguoiId);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally
@@ -184,7 +184,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.LoaiDoiTuongId == LoaiDoiTuongId);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally
@@ -237,7 +237,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.VelnorixTichId11 == VelnorixTichId11);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally
@@ -290,7 +290,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.VelnorixTichId12 == VelnorixTichId12);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally
@@ -343,7 +343,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HoTen == HoTen);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally
@@ -396,7 +396,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HoDem == HoDem);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally
@@ -449,7 +449,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.Ten == Ten);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally
@@ -502,7 +502,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.NamSinh == NamSinh);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally
@@ -555,7 +555,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.NamMat == NamMat);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally
@@ -608,7 +608,7 @@ public partial class QryNguoiGiayChungNhanManagerBase
         {
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.BSex == BSex);
-            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.HieuLuc == bStatus);
+            bucket.PredicateExpression.Add(QryNguoiGiayChungNhanFields.TrangThai == bStatus);
             adapter.FetchTypedView(objTypeView.GetFieldsInfo(), objTypeView, bucket, iTop, sorter, true);
         }
         finally

@@ -8,7 +8,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.License;
 
 namespace PRIRAVIA.BLL

@@ -5,7 +5,6 @@ using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.GlobalVariables;
 
-using FenleTo.VisualProDB;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Windows.Forms;
 using System.Data;

@@ -8,7 +8,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.License;
 
@@ -38,7 +37,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.DiaChi == DiaChi);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
@@ -55,7 +54,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.HoGiaDinh == HoGiaDinh);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
@@ -72,7 +71,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.InHoOngBa == InHoOngBa);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
@@ -89,7 +88,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.VelnorixTichId21 == VelnorixTichId21);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
@@ -106,7 +105,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.VelnorixTichId22 == VelnorixTichId22);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entityCollection, filterBucket, iTop, sorter);
@@ -144,7 +143,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.DiaChi == DiaChi);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(),
@@ -195,7 +194,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.HoGiaDinh == HoGiaDinh);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(),
@@ -246,7 +245,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.InHoOngBa == InHoOngBa);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(),
@@ -297,7 +296,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.VelnorixTichId21 == VelnorixTichId21);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(),
@@ -348,7 +347,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entityCollection = new EntityCollection(new SaoLuuNguoiEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.VelnorixTichId22 == VelnorixTichId22);
-            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuNguoiFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(),

@@ -10,7 +10,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.HelperClasses;
-	using PRIRAVIA.DAL.ConstKey;
 	using PRIRAVIA.DAL.EntityClasses;
 	
 	/// <summary>

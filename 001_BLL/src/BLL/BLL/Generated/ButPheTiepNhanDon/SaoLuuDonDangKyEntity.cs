@@ -24,7 +24,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.DaiDienKhaiTrinhId,ComparisonOperator.Equal,DaiDienKhaiTrinhId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);			
@@ -53,7 +53,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.GhiChu,ComparisonOperator.Equal,GhiChu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchEntityCollection(collection, filter, iTop, sorter);			
@@ -83,7 +83,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.GhiChu,ComparisonOperator.Equal,GhiChu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);			
@@ -112,7 +112,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Uid,ComparisonOperator.Equal,Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchEntityCollection(collection, filter, iTop, sorter);			
@@ -142,7 +142,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Uid,ComparisonOperator.Equal,Uid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);			
@@ -171,7 +171,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Oid,ComparisonOperator.Equal,Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchEntityCollection(collection, filter, iTop, sorter);			
@@ -201,7 +201,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Oid,ComparisonOperator.Equal,Oid));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);			
@@ -230,7 +230,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.NguoiSuaId,ComparisonOperator.Equal,NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchEntityCollection(collection, filter, iTop, sorter);			
@@ -260,7 +260,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.NguoiSuaId,ComparisonOperator.Equal,NguoiSuaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(),dt, filter, iTop, sorter,false);			
@@ -289,7 +289,7 @@ public partial class SaoLuuDonDangKyManagerBase
             
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.NgayChinhSua,ComparisonOperator.Equal,NgayChinhSua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuDonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
     			adapter.FetchEntityCollection(collection, filter, iTop, sorter);			

@@ -6,8 +6,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.Utilities;
 
 namespace PRIRAVIA.BLL
 {
@@ -21,7 +19,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CoChuSoDo == CoChuSoDo);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -57,7 +55,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.SoDo == SoDo);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -92,7 +90,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.SoDo == SoDo);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -128,7 +126,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TenFileSoDo == TenFileSoDo);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -163,7 +161,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TenFileSoDo == TenFileSoDo);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -199,7 +197,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.BanVe == BanVe);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -234,7 +232,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.BanVe == BanVe);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -270,7 +268,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TenFileBanVe == TenFileBanVe);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -305,7 +303,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TenFileBanVe == TenFileBanVe);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -341,7 +339,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TenFileBanVeMoRong == TenFileBanVeMoRong);
-			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.CurrentStatus == bStatus);
+			filter.PredicateExpression.Add(SaoLuuGiayChungNhanFields.TrangThai == bStatus);
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -7,7 +7,6 @@ namespace PRIRAVIA.BLL
 	using PRIRAVIA.DAL;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
-	using PRIRAVIA.DAL.CollectionClasses;
 	using PRIRAVIA.DAL.RelationClasses;
 	
 	/// <summary>
@@ -35,7 +34,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.QuaTrinhXuLyId, ComparisonOperator.Equal, QuaTrinhXuLyId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -91,7 +90,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.QuaTrinhXuLyId, ComparisonOperator.Equal, QuaTrinhXuLyId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -153,7 +152,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoDiaChinhId, ComparisonOperator.Equal, SoDiaChinhId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -209,7 +208,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoDiaChinhId, ComparisonOperator.Equal, SoDiaChinhId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -271,7 +270,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -327,7 +326,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -389,7 +388,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -445,7 +444,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -507,7 +506,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -563,7 +562,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{

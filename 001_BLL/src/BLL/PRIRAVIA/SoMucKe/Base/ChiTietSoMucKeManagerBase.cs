@@ -4,7 +4,6 @@ using System.Data.Common;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.License;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
@@ -34,7 +33,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoMucKeId, ComparisonOperator.Equal, SoMucKeId));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -71,7 +70,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -109,7 +108,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -146,7 +145,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.KhoaChaId, ComparisonOperator.Equal, KhoaChaId));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -184,7 +183,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.KhoaChaId, ComparisonOperator.Equal, KhoaChaId));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -221,7 +220,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangSo, ComparisonOperator.Equal, TrangSo));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -259,7 +258,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangSo, ComparisonOperator.Equal, TrangSo));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -296,7 +295,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.DongSo, ComparisonOperator.Equal, DongSo));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -334,7 +333,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.DongSo, ComparisonOperator.Equal, DongSo));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -371,7 +370,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket parameters= new RelationPredicateBucket();
 			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			parameters.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

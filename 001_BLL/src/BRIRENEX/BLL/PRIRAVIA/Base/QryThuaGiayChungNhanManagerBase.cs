@@ -29,7 +29,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NamSinh2, ComparisonOperator.Equal, NamSinh2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -55,7 +55,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NamMat2, ComparisonOperator.Equal, NamMat2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -81,7 +81,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.GioiTinh2, ComparisonOperator.Equal, GioiTinh2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -107,7 +107,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.DaChet2, ComparisonOperator.Equal, DaChet2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -133,7 +133,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TenDanToc2, ComparisonOperator.Equal, TenDanToc2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -159,7 +159,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.DiaChi2, ComparisonOperator.Equal, DiaChi2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -185,7 +185,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.VelnorixTichId21, ComparisonOperator.Equal, VelnorixTichId21));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -211,7 +211,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.VelnorixTichId22, ComparisonOperator.Equal, VelnorixTichId22));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -237,7 +237,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.LoaiGiayTo2, ComparisonOperator.Equal, LoaiGiayTo2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -263,7 +263,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.SoGiayTo2, ComparisonOperator.Equal, SoGiayTo2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;
@@ -289,7 +289,7 @@ namespace PRIRAVIA.BLL
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
                 bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.NgayCap2, ComparisonOperator.Equal, NgayCap2));
-                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 adapter.FetchTypedView(view.GetFieldsInfo(), view, bucket, iTop, sorter, true);
             }
             return view;

@@ -19,7 +19,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.Linq;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -19,7 +19,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetBanVe, ComparisonOperator.Equal, (object)NhanXetBanVe));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -64,7 +64,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayBaoCao3, ComparisonOperator.Equal, (object)NgayBaoCao3));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -105,7 +105,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayBaoCao3, ComparisonOperator.Equal, (object)NgayBaoCao3));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -150,7 +150,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.SoBaoCao3, ComparisonOperator.Equal, (object)SoBaoCao3));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -191,7 +191,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.SoBaoCao3, ComparisonOperator.Equal, (object)SoBaoCao3));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -236,7 +236,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetCuaCanBoThuLy3, ComparisonOperator.Equal, (object)NhanXetCuaCanBoThuLy3));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -277,7 +277,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetCuaCanBoThuLy3, ComparisonOperator.Equal, (object)NhanXetCuaCanBoThuLy3));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -322,7 +322,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.CanBoThuLyId3, ComparisonOperator.Equal, (object)CanBoThuLyId3));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -363,7 +363,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.CanBoThuLyId3, ComparisonOperator.Equal, (object)CanBoThuLyId3));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -408,7 +408,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.XaId, ComparisonOperator.Equal, (object)XaId));
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

@@ -8,7 +8,7 @@ namespace PRIRAVIA.BLL
     using System;
     using System.Data;
 
-    public class NhaManagerBase
+    public partial class NhaManagerBase
     {
         public static DataTable SelectByRDT(int? _NhaId, int? _ChungCuId, int? _LoaiKetCauId, int? _LoaiCongNangNhaCongTrinhId, int? _LoaiCapNhaId, string _SoNha, double? _DienTichSan, double? _DienTichSanPhu, double? _DienTichXayDung, double? _DienTichSuDung, double? _DienTichSoHuuRieng, double? _DienTichSoHuuChung, string _KetCauChiTiet, string _SoTang, string _NamXayDung, bool? _NhaRiengLe, bool? _HinhThanhTrongTuongLai, string _NgayHinhThanh, string _ThoiHanSoHuu, string _NguonGocHinhThanh, string _MoTa, string _DiaChi, int? _XaId, Guid? _Uid, int? _Oid, int? _NguoiSuaId, DateTime? _NgayChinhSua, bool? _TrangThai, int? _SaoLuuId, int? _DonViChinhSua, int iTop, SortExpression sorter)
         {

@@ -41,7 +41,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.CanCuPhapLy == CanCuPhapLy);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -98,7 +98,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.DonViCap == DonViCap);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -155,7 +155,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.SoPhatHanh == SoPhatHanh);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -212,7 +212,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.NgayVaoSo == NgayVaoSo);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -269,7 +269,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.NgayTra == NgayTra);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -326,7 +326,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.CoQuanCap == CoQuanCap);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -383,7 +383,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.UyQuyenKy == UyQuyenKy);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -440,7 +440,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TenNguoiKy == TenNguoiKy);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -497,7 +497,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.SoHoSoGoc == SoHoSoGoc);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -554,7 +554,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.SoHoSoGocCu == SoHoSoGocCu);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -611,7 +611,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.ThoiHan == ThoiHan);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}
@@ -668,7 +668,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.NgayBatDau == NgayBatDau);
-				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.Status == bStatus);
+				filterBucket.PredicateExpression.Add(QryDanhSachChungFields.TrangThai == bStatus);
 
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
 			}

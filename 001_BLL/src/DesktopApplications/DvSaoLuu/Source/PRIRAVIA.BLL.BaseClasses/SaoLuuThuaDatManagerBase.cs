@@ -3,6 +3,7 @@ namespace PRIRAVIA.BLL
     using System;
     using PRIRAVIA.DAL.EntityClasses;
     using PRIRAVIA.DAL.HelperClasses;
+    using PRIRAVIA.DAL;
     using PRIRAVIA.DAL.FactoryClasses;
     using SD.LLBLGen.Pro.ORMSupportClasses;
 

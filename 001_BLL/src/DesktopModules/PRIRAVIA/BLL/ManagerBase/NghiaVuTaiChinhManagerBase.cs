@@ -7,7 +7,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 #endregion
 
@@ -44,7 +43,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.SoQuyetDinhChoNo, ComparisonOperator.Equal, SoQuyetDinhChoNo));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -120,7 +119,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayRaQuyetDinhChoNo, ComparisonOperator.Equal, NgayRaQuyetDinhChoNo));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -199,7 +198,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayRaQuyetDinhChoNo, ComparisonOperator.Equal, NgayRaQuyetDinhChoNo));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -275,7 +274,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.CoQuanRaQuyetDinhChoNo, ComparisonOperator.Equal, CoQuanRaQuyetDinhChoNo));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -354,7 +353,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.CoQuanRaQuyetDinhChoNo, ComparisonOperator.Equal, CoQuanRaQuyetDinhChoNo));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -430,7 +429,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.HoanThanh, ComparisonOperator.Equal, HoanThanh));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -509,7 +508,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.HoanThanh, ComparisonOperator.Equal, HoanThanh));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -585,7 +584,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Uid, ComparisonOperator.Equal, Uid));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -664,7 +663,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Uid, ComparisonOperator.Equal, Uid));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -740,7 +739,7 @@ namespace PRIRAVIA.BLL
 
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Oid, ComparisonOperator.Equal, Oid));	
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));	
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));	
 			
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();

@@ -4,9 +4,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.ValidatorClasses;
 
 namespace PRIRAVIA.BLL
 {

@@ -1,8 +1,6 @@
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.ClassesCollection;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.InheritanceInfoProviders;
 using PRIRAVIA.DAL.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

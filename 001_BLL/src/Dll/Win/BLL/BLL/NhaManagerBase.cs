@@ -1,10 +1,8 @@
 using System.Data;
 using System.Windows.Forms;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.ClassesCollection;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.InheritanceInfoProviders;
 using PRIRAVIA.DAL.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.BLL
@@ -30,7 +28,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collection = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -70,7 +68,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection result = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(result, filter, iTop, sorter );
@@ -113,7 +111,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collection = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -153,7 +151,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection result = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(result, filter, iTop, sorter );
@@ -196,7 +194,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collection = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -236,7 +234,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection result = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.NhaRiengLe, ComparisonOperator.Equal, NhaRiengLe));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(result, filter, iTop, sorter );
@@ -279,7 +277,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collection = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.NhaRiengLe, ComparisonOperator.Equal, NhaRiengLe));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -319,7 +317,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection result = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(result, filter, iTop, sorter );
@@ -362,7 +360,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection collection = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
@@ -402,7 +400,7 @@ namespace PRIRAVIA.BLL
 				EntityCollection result = new EntityCollection(new NhaEntityFactory());
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(result, filter, iTop, sorter );

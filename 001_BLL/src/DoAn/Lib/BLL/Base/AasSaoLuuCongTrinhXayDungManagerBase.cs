@@ -18,7 +18,7 @@ namespace PRIRAVIA.BLL
 						EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.SaoLuuCongTrinhXayDungId, ComparisonOperator.Equal, SaoLuuCongTrinhXayDungId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -49,7 +49,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.SaoLuuCongTrinhXayDungId, ComparisonOperator.Equal, SaoLuuCongTrinhXayDungId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, 
@@ -79,7 +79,7 @@ namespace PRIRAVIA.BLL
 						EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -110,7 +110,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, 
@@ -140,7 +140,7 @@ namespace PRIRAVIA.BLL
 						EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.LoaiCongNangNhaCongTrinhId, ComparisonOperator.Equal, LoaiCongNangNhaCongTrinhId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -171,7 +171,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.LoaiCongNangNhaCongTrinhId, ComparisonOperator.Equal, LoaiCongNangNhaCongTrinhId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, 
@@ -201,7 +201,7 @@ namespace PRIRAVIA.BLL
 						EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TenCongTrinh, ComparisonOperator.Equal, TenCongTrinh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -232,7 +232,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TenCongTrinh, ComparisonOperator.Equal, TenCongTrinh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, 
@@ -262,7 +262,7 @@ namespace PRIRAVIA.BLL
 						EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -293,7 +293,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dataTable, 

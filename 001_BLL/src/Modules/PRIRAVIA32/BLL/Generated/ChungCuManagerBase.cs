@@ -20,7 +20,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.ChuDauTuId, ComparisonOperator.Equal, ChuDauTuId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -56,7 +56,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.LoaiKetCauId, ComparisonOperator.Equal, LoaiKetCauId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -93,7 +93,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.LoaiKetCauId, ComparisonOperator.Equal, LoaiKetCauId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -129,7 +129,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.LoaiCapNhaId, ComparisonOperator.Equal, LoaiCapNhaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -166,7 +166,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.LoaiCapNhaId, ComparisonOperator.Equal, LoaiCapNhaId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -202,7 +202,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TenChungCu, ComparisonOperator.Equal, TenChungCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -239,7 +239,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TenChungCu, ComparisonOperator.Equal, TenChungCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -275,7 +275,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -312,7 +312,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -348,7 +348,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new ChungCuEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);

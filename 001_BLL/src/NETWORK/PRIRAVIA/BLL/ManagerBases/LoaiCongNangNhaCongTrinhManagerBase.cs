@@ -10,10 +10,8 @@ using System.Windows.Forms;
 using PRIRAVIA.DAL;	
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.InheritanceInfoProviders;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 #endregion
 

@@ -28,7 +28,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSoHuuRieng, ComparisonOperator.Equal,DienTichSoHuuRieng));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -82,7 +82,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSoHuuChung, ComparisonOperator.Equal,DienTichSoHuuChung));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -137,7 +137,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DienTichSoHuuChung, ComparisonOperator.Equal,DienTichSoHuuChung));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -191,7 +191,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal,HinhThanhTrongTuongLai));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -246,7 +246,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal,HinhThanhTrongTuongLai));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -300,7 +300,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NgayHinhThanh, ComparisonOperator.Equal,NgayHinhThanh));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -355,7 +355,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.NgayHinhThanh, ComparisonOperator.Equal,NgayHinhThanh));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -409,7 +409,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DiaChi, ComparisonOperator.Equal,DiaChi));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -464,7 +464,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.DiaChi, ComparisonOperator.Equal,DiaChi));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -518,7 +518,7 @@ namespace PRIRAVIA.BLL
 			// Filter our object
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.MoTa, ComparisonOperator.Equal,MoTa));
 			// filter for the schema's STATUS=bStatus
-            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.Status, ComparisonOperator.Equal,bStatus));
+            filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChungCuFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

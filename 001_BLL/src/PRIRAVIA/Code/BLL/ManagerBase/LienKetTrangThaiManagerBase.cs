@@ -6,7 +6,6 @@ namespace PRIRAVIA.BLL
 	using System.Data;
 	using PRIRAVIA.BLL;
 	using PRIRAVIA.DAL.EntityClasses;
-	using PRIRAVIA.DAL.DaoClasses;
 	using PRIRAVIA.DAL.FactoryClasses;
 	using PRIRAVIA.DAL.HelperClasses;
 	using PRIRAVIA.DAL;

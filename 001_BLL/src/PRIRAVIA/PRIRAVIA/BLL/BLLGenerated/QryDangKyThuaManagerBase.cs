@@ -4,7 +4,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
 using PRIRAVIA.License;
 namespace PRIRAVIA.BLL
@@ -26,7 +25,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DaChet, ComparisonOperator.Equal, DaChet));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -64,7 +63,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TenDanToc, ComparisonOperator.Equal, TenDanToc));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -102,7 +101,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.HoGiaDinh, ComparisonOperator.Equal, HoGiaDinh));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -140,7 +139,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -178,7 +177,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.InHoOngBa, ComparisonOperator.Equal, InHoOngBa));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -216,7 +215,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.ThongTinBoSungId, ComparisonOperator.Equal, ThongTinBoSungId));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -254,7 +253,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.LoaiGiayTo, ComparisonOperator.Equal, LoaiGiayTo));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -292,7 +291,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -330,7 +329,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -368,7 +367,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -406,7 +405,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NoiCap, ComparisonOperator.Equal, NoiCap));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;
@@ -444,7 +443,7 @@ namespace PRIRAVIA.BLL
 		    {
 			    RelationPredicateBucket bucket = new RelationPredicateBucket();
 			    bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			    adapter.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 		    }
 		    return entity;

@@ -38,7 +38,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -101,7 +101,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), DataBinding, bucket, iTop, sorter, false);
@@ -165,7 +165,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -228,7 +228,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), DataBinding, bucket, iTop, sorter, false);
@@ -292,7 +292,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -355,7 +355,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), DataBinding, bucket, iTop, sorter, false);
@@ -419,7 +419,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -482,7 +482,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), DataBinding, bucket, iTop, sorter, false);
@@ -546,7 +546,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -609,7 +609,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), DataBinding, bucket, iTop, sorter, false);

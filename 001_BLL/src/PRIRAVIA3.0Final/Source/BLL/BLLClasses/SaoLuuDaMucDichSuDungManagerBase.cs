@@ -33,7 +33,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.ThuaDatId == ThuaDatId);
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.IsCurrent == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.TrangThai == bStatus);
 			// __LLBLGENPRO_USER_CODE_REGION_START Select_ThuaDatId
 			// __LLBLGENPRO_USER_CODE_REGION_END
 		
@@ -84,7 +84,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToUse = new EntityCollection(new SaoLuuDaMucDichSuDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.LoaiMucDichSuDungId == LoaiMucDichSuDungId);
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.IsCurrent == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.TrangThai == bStatus);
             // __LLBLGENPRO_USER_CODE_REGION_START Select_LoaiMucDichSuDungChinhId
             // __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -135,7 +135,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.LoaiMucDichSuDungId == LoaiMucDichSuDungId);
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.IsCurrent == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.TrangThai == bStatus);
 
             // __LLBLGENPRO_USER_CODE_REGION_START Select_LoaiMucDichSuDungChinhId
             // __LLBLGENPRO_USER_CODE_REGION_END
@@ -186,7 +186,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToUse = new EntityCollection(new SaoLuuDaMucDichSuDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.LoaiMucDichSuDungQuyHoachId == LoaiMucDichSuDungQuyHoachId);
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.IsCurrent == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.TrangThai == bStatus);
             // __LLBLGENPRO_USER_CODE_REGION_START Select_LoaiMucDichSuDungQuyHoachId
             // __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -244,7 +244,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.LoaiMucDichSuDungQuyHoachId == LoaiMucDichSuDungQuyHoachId);
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.IsCurrent == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.TrangThai == bStatus);
             // __LLBLGENPRO_USER_CODE_REGION_START Select_LoaiMucDichSuDungQuyHoachId
             // __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -289,8 +289,8 @@ namespace PRIRAVIA.BLL
             if (!PRIRAVIA.License.Main.CheckLicense()) return null;
             EntityCollection collectionToUse = new EntityCollection(new SaoLuuDaMucDichSuDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.LoaiMucDichSuDungKiemkeId == LoaiMucDichSuDungKiemKeId);
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.IsCurrent == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.LoaiMucDichSuDungKiemKeId == LoaiMucDichSuDungKiemKeId);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.TrangThai == bStatus);
             // __LLBLGENPRO_USER_CODE_REGION_START Select_LoaiMucDichSuDungKiemKeId
             // __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -347,8 +347,8 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToUse = new EntityCollection(factoryToUse);
 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.LoaiMucDichSuDungKiemkeId == LoaiMucDichSuDungKiemKeId);
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.IsCurrent == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.LoaiMucDichSuDungKiemKeId == LoaiMucDichSuDungKiemKeId);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.TrangThai == bStatus);
             // __LLBLGENPRO_USER_CODE_REGION_START Select_LoaiMucDichSuDungKiemKeId
             // __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -400,7 +400,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collectionToUse = new EntityCollection(new SaoLuuDaMucDichSuDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.MucDichSudungChiTiet == MucDichSudungChiTiet);
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.IsCurrent == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.TrangThai == bStatus);
             // __LLBLGENPRO_USER_CODE_REGION_START Select_MucDichSudungChiTiet
             // __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -458,7 +458,7 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.MucDichSudungChiTiet == MucDichSudungChiTiet);
-            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.IsCurrent == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuDaMucDichSuDungFields.TrangThai == bStatus);
             // __LLBLGENPRO_USER_CODE_REGION_START Select_MucDichSudungChiTiet
             // __LLBLGENPRO_USER_CODE_REGION_END
 

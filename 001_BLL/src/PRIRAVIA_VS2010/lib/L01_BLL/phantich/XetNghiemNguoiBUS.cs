@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -5,12 +5,11 @@ using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 
 using PRIRAVIA.License;
+using Main = PRIRAVIA.License.Main;
 using PRIRAVIA.GlobalVariables;
 
 namespace PRIRAVIA.BLL
@@ -30,9 +29,9 @@ namespace PRIRAVIA.BLL
          
             RelationPredicateBucket predicates = new RelationPredicateBucket();
             
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.X,ComparisonOperator.Equal,XMax));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.XMax,ComparisonOperator.Equal,XMax));
             
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status,ComparisonOperator.Equal ,bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai,ComparisonOperator.Equal ,bStatus));
 
             using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
             {
@@ -68,8 +67,8 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket predicates = new RelationPredicateBucket();
 
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Y, ComparisonOperator.Equal, YMax));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.YMax, ComparisonOperator.Equal, YMax));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, predicates, iTop, sorter);
@@ -104,9 +103,9 @@ namespace PRIRAVIA.BLL
 
             RelationPredicateBucket predicates = new RelationPredicateBucket();
             
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Y,ComparisonOperator.Equal,YMax));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.YMax,ComparisonOperator.Equal,YMax));
             
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status,ComparisonOperator.Equal ,bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai,ComparisonOperator.Equal ,bStatus));
 
             using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
             {
@@ -143,7 +142,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket predicates = new RelationPredicateBucket();
 
             predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Tag, ComparisonOperator.Equal, Tag));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, predicates, iTop, sorter);
@@ -180,7 +179,7 @@ namespace PRIRAVIA.BLL
             
             predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Tag,ComparisonOperator.Equal,Tag));
             
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status,ComparisonOperator.Equal ,bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai,ComparisonOperator.Equal ,bStatus));
 
             using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
             {
@@ -217,7 +216,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket predicates = new RelationPredicateBucket();
 
             predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, predicates, iTop, sorter);
@@ -254,7 +253,7 @@ namespace PRIRAVIA.BLL
             
             predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Uid,ComparisonOperator.Equal,Uid));
             
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status,ComparisonOperator.Equal ,bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai,ComparisonOperator.Equal ,bStatus));
 
             using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
             {
@@ -291,7 +290,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket predicates = new RelationPredicateBucket();
 
             predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, predicates, iTop, sorter);
@@ -328,7 +327,7 @@ namespace PRIRAVIA.BLL
             
             predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Oid,ComparisonOperator.Equal,Oid));
             
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status,ComparisonOperator.Equal ,bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai,ComparisonOperator.Equal ,bStatus));
 
             using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
             {
@@ -365,7 +364,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket predicates = new RelationPredicateBucket();
 
             predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(toReturn, predicates, iTop, sorter);
@@ -402,7 +401,7 @@ namespace PRIRAVIA.BLL
             
             predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.NguoiSuaId,ComparisonOperator.Equal,NguoiSuaId));
             
-            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Status,ComparisonOperator.Equal ,bStatus));
+            predicates.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai,ComparisonOperator.Equal ,bStatus));
 
             using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
             {

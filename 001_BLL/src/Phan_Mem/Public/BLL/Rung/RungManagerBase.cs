@@ -6,7 +6,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.InheritanceInfoProviders;
 
 namespace PRIRAVIA.BLL {
     public partial class RungManagerBase {
@@ -19,7 +18,7 @@ namespace PRIRAVIA.BLL {
 
 			RelationPredicateBucket filters = new RelationPredicateBucket();
 			filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.HinhThanhTrongTuongLai,ComparisonOperator.Equal, HinhThanhTrongTuongLai ));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entities, filters, iTop, sorter);
@@ -51,7 +50,7 @@ namespace PRIRAVIA.BLL {
 
             RelationPredicateBucket filters = new RelationPredicateBucket();
             filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), entities, filters, iTop, sorter, false);
@@ -82,7 +81,7 @@ namespace PRIRAVIA.BLL {
 
 			RelationPredicateBucket filters = new RelationPredicateBucket();
 			filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.NgayHinhThanh,ComparisonOperator.Equal, NgayHinhThanh ));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entities, filters, iTop, sorter);
@@ -114,7 +113,7 @@ namespace PRIRAVIA.BLL {
 
             RelationPredicateBucket filters = new RelationPredicateBucket();
             filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), entities, filters, iTop, sorter, false);
@@ -145,7 +144,7 @@ namespace PRIRAVIA.BLL {
 
 			RelationPredicateBucket filters = new RelationPredicateBucket();
 			filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.NguonGocHinhThanh,ComparisonOperator.Equal, NguonGocHinhThanh ));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entities, filters, iTop, sorter);
@@ -177,7 +176,7 @@ namespace PRIRAVIA.BLL {
 
             RelationPredicateBucket filters = new RelationPredicateBucket();
             filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), entities, filters, iTop, sorter, false);
@@ -208,7 +207,7 @@ namespace PRIRAVIA.BLL {
 
 			RelationPredicateBucket filters = new RelationPredicateBucket();
 			filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.ThoiHanSoHuu,ComparisonOperator.Equal, ThoiHanSoHuu ));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entities, filters, iTop, sorter);
@@ -240,7 +239,7 @@ namespace PRIRAVIA.BLL {
 
             RelationPredicateBucket filters = new RelationPredicateBucket();
             filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), entities, filters, iTop, sorter, false);
@@ -271,7 +270,7 @@ namespace PRIRAVIA.BLL {
 
 			RelationPredicateBucket filters = new RelationPredicateBucket();
 			filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.DiaChi,ComparisonOperator.Equal, DiaChi ));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entities, filters, iTop, sorter);
@@ -303,7 +302,7 @@ namespace PRIRAVIA.BLL {
 
             RelationPredicateBucket filters = new RelationPredicateBucket();
             filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+            filters.PredicateExpression.Add(PredicateFactory.CompareValue(RungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), entities, filters, iTop, sorter, false);

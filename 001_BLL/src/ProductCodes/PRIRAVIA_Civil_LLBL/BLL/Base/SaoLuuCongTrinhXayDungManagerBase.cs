@@ -3,7 +3,6 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.HelperClasses;
 
@@ -20,7 +19,7 @@ namespace PRIRAVIA.BLL
             
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.NguonGocHinhThanh == NguonGocHinhThanh);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -53,7 +52,7 @@ namespace PRIRAVIA.BLL
             EntityCollection saoLuuCongTrinhXayDungCollHelper = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.NguonGocHinhThanh == NguonGocHinhThanh);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -85,7 +84,7 @@ namespace PRIRAVIA.BLL
             
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.DiaChi == DiaChi);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -118,7 +117,7 @@ namespace PRIRAVIA.BLL
             EntityCollection saoLuuCongTrinhXayDungCollHelper = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.DiaChi == DiaChi);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -150,7 +149,7 @@ namespace PRIRAVIA.BLL
             
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.XaId == XaId);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -183,7 +182,7 @@ namespace PRIRAVIA.BLL
             EntityCollection saoLuuCongTrinhXayDungCollHelper = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.XaId == XaId);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -215,7 +214,7 @@ namespace PRIRAVIA.BLL
             
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Uid == Uid);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -248,7 +247,7 @@ namespace PRIRAVIA.BLL
             EntityCollection saoLuuCongTrinhXayDungCollHelper = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Uid == Uid);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -280,7 +279,7 @@ namespace PRIRAVIA.BLL
             
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Oid == Oid);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -313,7 +312,7 @@ namespace PRIRAVIA.BLL
             EntityCollection saoLuuCongTrinhXayDungCollHelper = new EntityCollection(new SaoLuuCongTrinhXayDungEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Oid == Oid);
-            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.Status == bStatus);
+            filterBucket.PredicateExpression.Add(SaoLuuCongTrinhXayDungFields.TrangThai == bStatus);
             
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

@@ -4,7 +4,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace PRIRAVIA.BLL
@@ -25,7 +24,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
              b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally
@@ -64,7 +63,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
             b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DienTichSuDung, ComparisonOperator.Equal, DienTichSuDung));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally
@@ -103,7 +102,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
              b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DienTichSoHuuRieng, ComparisonOperator.Equal, DienTichSoHuuRieng));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally
@@ -142,7 +141,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
              b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DienTichSoHuuChung, ComparisonOperator.Equal, DienTichSoHuuChung));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally
@@ -181,7 +180,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
              b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally
@@ -220,7 +219,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
              b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally
@@ -259,7 +258,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
              b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally
@@ -298,7 +297,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
                 b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally
@@ -337,7 +336,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
              b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally
@@ -376,7 +375,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
              b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally {
@@ -414,7 +413,7 @@ namespace PRIRAVIA.BLL
 
              RelationPredicateBucket b = new RelationPredicateBucket();
              b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+                b.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
                 a.FetchTypedView(t.GetFieldsInfo(), t, b, iTop, sorter, true);
             }
             finally

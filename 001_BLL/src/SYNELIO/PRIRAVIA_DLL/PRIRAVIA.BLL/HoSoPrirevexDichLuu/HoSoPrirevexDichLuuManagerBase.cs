@@ -44,7 +44,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.ViTriHoSo == ViTriHoSo);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -95,7 +95,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.NguoiLuu == NguoiLuu);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -148,7 +148,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.NguoiLuu == NguoiLuu);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -198,7 +198,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.NguoiMuon == NguoiMuon);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -251,7 +251,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.NguoiMuon == NguoiMuon);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -300,7 +300,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.NgayMuonHoSoLuu == NgayMuonHoSoLuu);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -353,7 +353,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.NgayMuonHoSoLuu == NgayMuonHoSoLuu);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -402,7 +402,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.NgayTraHoSoLuu == NgayTraHoSoLuu);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -455,7 +455,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.NgayTraHoSoLuu == NgayTraHoSoLuu);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -505,7 +505,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.SoCongVanTraHoSo == SoCongVanTraHoSo);
-            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.Status == bStatus);
+            bucket.PredicateExpression.Add(HoSoPrirevexDichLuuFields.TrangThai == bStatus);
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -7,7 +7,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses ;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
-using PRIRAVIA.DAL.CollectionClasses;
 
  
 namespace PRIRAVIA.BLL
@@ -26,7 +25,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.HangDat, ComparisonOperator.Equal, HangDat));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -71,7 +70,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.KhuDanCu, ComparisonOperator.Equal, KhuDanCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -117,7 +116,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.KhuDanCu, ComparisonOperator.Equal, KhuDanCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -162,7 +161,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.DatDoThi, ComparisonOperator.Equal, DatDoThi));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -208,7 +207,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.DatDoThi, ComparisonOperator.Equal, DatDoThi));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -253,7 +252,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -299,7 +298,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -344,7 +343,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -390,7 +389,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 
@@ -435,7 +434,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.ThoiDiemHinhThanh, ComparisonOperator.Equal, ThoiDiemHinhThanh));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 

@@ -36,7 +36,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.SaoLuuTaiSanKhacId, ComparisonOperator.Equal, SaoLuuTaiSanKhacId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.SaoLuuTaiSanKhacId, ComparisonOperator.Equal, SaoLuuTaiSanKhacId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -161,7 +161,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -224,7 +224,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, TaiSanKhacId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -286,7 +286,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.LoaiTaiSanKhacId, ComparisonOperator.Equal, LoaiTaiSanKhacId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -349,7 +349,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.LoaiTaiSanKhacId, ComparisonOperator.Equal, LoaiTaiSanKhacId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -411,7 +411,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.ChuSoHuuId, ComparisonOperator.Equal, ChuSoHuuId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -474,7 +474,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.ChuSoHuuId, ComparisonOperator.Equal, ChuSoHuuId));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -536,7 +536,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TenTaiSan, ComparisonOperator.Equal, TenTaiSan));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -595,7 +595,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TenTaiSan, ComparisonOperator.Equal, TenTaiSan));
-			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filterBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(SaoLuuTaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START SelectAdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 

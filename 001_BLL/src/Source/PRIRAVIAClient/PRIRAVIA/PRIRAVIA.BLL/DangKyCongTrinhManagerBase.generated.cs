@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL.EntityClasses;
@@ -30,7 +29,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DangKyCongTrinhId, ComparisonOperator.Equal, DangKyCongTrinhId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 		    using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 		    {
@@ -88,7 +87,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DangKyCongTrinhId, ComparisonOperator.Equal, DangKyCongTrinhId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -145,7 +144,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 		    using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 		    {
@@ -203,7 +202,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -260,7 +259,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 		    using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 		    {
@@ -318,7 +317,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -375,7 +374,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 		    using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 		    {
@@ -433,7 +432,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{
@@ -490,7 +489,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 		    using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 		    {
@@ -548,7 +547,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			
 			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
-			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			 filter.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyCongTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			 			
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 			{

@@ -54,7 +54,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.
@@ -123,7 +123,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.
@@ -194,7 +194,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.
@@ -263,7 +263,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.
@@ -403,7 +403,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.
@@ -474,7 +474,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.
@@ -543,7 +543,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.
@@ -614,7 +614,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.
@@ -683,7 +683,7 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket lBucket = new RelationPredicateBucket();
 			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			lBucket.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFilters
 			// __LLBLGENPRO_USER_CODE_REGION_END
 			// get an instance of a dataaccessadapter. How the adapter is instantiated is defined by the DataAccessAdapter.config file in your project.

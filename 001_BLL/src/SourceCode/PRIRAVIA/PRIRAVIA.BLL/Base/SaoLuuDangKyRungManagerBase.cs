@@ -4,7 +4,7 @@ namespace PRIRAVIA.BLL
 	/// Base class on top of which the actual BLL class is implemented, mainly to separate the non generated code from the
 	/// generated code. 
 	///</summary>
-	public class SaoLuuDangKyRungManagerBase
+	public partial class SaoLuuDangKyRungManagerBase
 	{
 		#region Public CRUD
 		/// <summary>

@@ -25,7 +25,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _coll = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.DaCongNhanPhapLy == DaCongNhanPhapLy);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -64,7 +64,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _collectionToFill = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.TinhTrangGiayChungNhan == TinhTrangGiayChungNhan);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -106,7 +106,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _coll = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.TinhTrangGiayChungNhan == TinhTrangGiayChungNhan);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -145,7 +145,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _collectionToFill = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.CoInMaVach == CoInMaVach);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -187,7 +187,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _coll = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.CoInMaVach == CoInMaVach);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -226,7 +226,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _collectionToFill = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.MaVach == MaVach);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -268,7 +268,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _coll = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.MaVach == MaVach);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -307,7 +307,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _collectionToFill = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.AnhMaVach == AnhMaVach);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -349,7 +349,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _coll = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.AnhMaVach == AnhMaVach);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -388,7 +388,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection _collectionToFill = new EntityCollection(new GiayChungNhanEntityFactory());
 			RelationPredicateBucket _bucket = new RelationPredicateBucket();
 			_bucket.PredicateExpression.Add(GiayChungNhanFields.SoHieuGiayChungNhanId == SoHieuGiayChungNhanId);
-			_bucket.PredicateExpression.Add(GiayChungNhanFields.Status == bStatus);
+			_bucket.PredicateExpression.Add(GiayChungNhanFields.TrangThai == bStatus);
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{

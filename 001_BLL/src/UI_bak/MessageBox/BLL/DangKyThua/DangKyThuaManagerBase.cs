@@ -29,7 +29,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.YKienPhongTnmt, ComparisonOperator.Equal,YKienPhongTnmt));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -87,7 +87,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toBuildFrom = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.YKienPhongTnmt, ComparisonOperator.Equal, YKienPhongTnmt));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toBuildFrom.EntityFactoryToUse.CreateFields(),toReturn,filterBucket, iTop, sorter,false);
@@ -145,7 +145,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Uid, ComparisonOperator.Equal,Uid));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -203,7 +203,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toBuildFrom = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toBuildFrom.EntityFactoryToUse.CreateFields(),toReturn,filterBucket, iTop, sorter,false);
@@ -261,7 +261,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Oid, ComparisonOperator.Equal,Oid));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -319,7 +319,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toBuildFrom = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toBuildFrom.EntityFactoryToUse.CreateFields(),toReturn,filterBucket, iTop, sorter,false);
@@ -377,7 +377,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal,NguoiSuaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -435,7 +435,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toBuildFrom = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toBuildFrom.EntityFactoryToUse.CreateFields(),toReturn,filterBucket, iTop, sorter,false);
@@ -493,7 +493,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal,NgayChinhSua));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);
@@ -551,7 +551,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toBuildFrom = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(toBuildFrom.EntityFactoryToUse.CreateFields(),toReturn,filterBucket, iTop, sorter,false);
@@ -609,7 +609,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection toReturn = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new DangKyThuaEntityFactory());
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal,SaoLuuId));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.IsDeleted, ComparisonOperator.Equal,bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(DangKyThuaFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(toReturn, filterBucket, iTop, sorter);

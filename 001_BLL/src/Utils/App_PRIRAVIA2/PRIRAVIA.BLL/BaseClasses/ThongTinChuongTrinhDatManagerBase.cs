@@ -3,10 +3,7 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaosImpl.MsSqlServer;
-using PRIRAVIA.DAL.DaosImpl.MySql;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL;
 namespace PRIRAVIA.BLL
 {
@@ -29,7 +26,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 	
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -79,7 +76,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.GioiTinh, ComparisonOperator.Equal, GioiTinh));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -137,7 +134,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 	
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -187,7 +184,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -245,7 +242,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 	
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -295,7 +292,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.NamSinh, ComparisonOperator.Equal, NamSinh));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -353,7 +350,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.LoaiGiayTo, ComparisonOperator.Equal, LoaiGiayTo));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 	
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -403,7 +400,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.LoaiGiayTo, ComparisonOperator.Equal, LoaiGiayTo));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -461,7 +458,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 	
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -511,7 +508,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket l_oFilterBucket = new RelationPredicateBucket();
 
 			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));  
-			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));  
+			l_oFilterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThongTinChuongTrinhDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));  
 
 			DataAccessAdapterBase l_oAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try

@@ -4,10 +4,8 @@ using PRIRAVIA.License;
 
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using PRIRAVIA.DAL.ValidatorClasses;
 using PRIRAVIA.GlobalVariables;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -2,7 +2,6 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.RelationClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -23,7 +22,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -65,7 +64,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -104,7 +103,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -146,7 +145,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -185,7 +184,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -227,7 +226,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -266,7 +265,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -308,7 +307,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.ParcelLineCount, ComparisonOperator.Equal, ParcelLineCount));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -348,7 +347,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.ParcelLineCount, ComparisonOperator.Equal, ParcelLineCount));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try
@@ -390,7 +389,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ChiTietSoMucKeEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TenChuSuDung, ComparisonOperator.Equal, TenChuSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietSoMucKeFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase result = DataAccessAdapterFactory.CreateAdapter();
 			
 			try

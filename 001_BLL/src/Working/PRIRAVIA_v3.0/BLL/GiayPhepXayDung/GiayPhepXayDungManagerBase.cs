@@ -9,8 +9,6 @@ using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.DatabaseSpecific;
 
 // __LLBLGENPRO_USER_CODE_REGION_START UsingXXX
-using Utils;
-using GlobalVariables;
 using PRIRAVIA.License;
 // __LLBLGENPRO_USER_CODE_REGION_END
 

@@ -32,7 +32,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.DaSuDung, ComparisonOperator.Equal, DaSuDung));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.OfStatus, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
 			finally
@@ -77,7 +77,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.MucDichSudungChiTiet, ComparisonOperator.Equal, MucDichSudungChiTiet));
-				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.OfStatus, ComparisonOperator.Equal, bStatus));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
 			}
 			finally
@@ -1093,6 +1093,28 @@ namespace PRIRAVIA.BLL
         public static string MinLoaiMucDichSuDungQuyHoachId()
         {
             return MinLoaiMucDichSuDungQuyHoachId(string.Empty);
+        }
+
+        public static string MinLoaiMucDichSuDungQuyHoachId(string strFilter)
+        {
+            if (!License.Main.CheckLicense()) return "";
+            
+            string strSQLMax = "SELECT Min(LoaiMucDichSuDungQuyHoachId) FROM qryThuaGiayChungNhan";
+
+            if (!strFilter.Equals(string.Empty))
+                strSQLMax += " WHERE " + strFilter;
+
+            DataTable dMax = DataAccessAdapterFactory.ExcuteSelect(strSQLMax);
+
+            if (dMax != null)
+            {
+                if (dMax.Rows.Count > 0)
+                {
+                    return dMax.Rows[0][0].ToString();
+                }
+            }
+
+            return string.Empty;
         }
 
         #endregion

@@ -45,7 +45,7 @@ namespace PRIRAVIA.BLL
 
 			
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.DienTich == DienTich);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -94,7 +94,7 @@ namespace PRIRAVIA.BLL
 
 			
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.DienTich == DienTich);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(dataContainer.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -153,7 +153,7 @@ namespace PRIRAVIA.BLL
 
 		
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.MucDich == MucDich);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -200,7 +200,7 @@ namespace PRIRAVIA.BLL
 
 		
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.MucDich == MucDich);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(dataContainer.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -259,7 +259,7 @@ namespace PRIRAVIA.BLL
 
 		
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.DacDiem == DacDiem);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -307,7 +307,7 @@ namespace PRIRAVIA.BLL
 
 		
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.DacDiem == DacDiem);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(dataContainer.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -365,7 +365,7 @@ namespace PRIRAVIA.BLL
 
 		
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.HinhThanhTrongTuongLai == HinhThanhTrongTuongLai);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -412,7 +412,7 @@ namespace PRIRAVIA.BLL
 
 		
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.HinhThanhTrongTuongLai == HinhThanhTrongTuongLai);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(dataContainer.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);
@@ -471,7 +471,7 @@ namespace PRIRAVIA.BLL
 
 		
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.NgayHinhThanh == NgayHinhThanh);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				adapter.FetchEntityCollection(toReturn, bucket, iTop, sorter);
@@ -518,7 +518,7 @@ namespace PRIRAVIA.BLL
 
 		
 			bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.NgayHinhThanh == NgayHinhThanh);
-            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.Status == bStatus);
+            bucket.PredicateExpression.Add(SaoLuuTaiSanKhacFields.TrangThai == bStatus);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(dataContainer.EntityFactoryToUse.CreateFields(), toReturn, bucket, iTop, sorter, false);

@@ -35,7 +35,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try
@@ -164,7 +164,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try
@@ -228,7 +228,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try
@@ -293,7 +293,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try
@@ -357,7 +357,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.HoTenChuDauTu, ComparisonOperator.Equal, HoTenChuDauTu));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try
@@ -422,7 +422,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.HoTenChuDauTu, ComparisonOperator.Equal, HoTenChuDauTu));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try
@@ -486,7 +486,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.DiaChiChuDauTu, ComparisonOperator.Equal, DiaChiChuDauTu));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try
@@ -551,7 +551,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.DiaChiChuDauTu, ComparisonOperator.Equal, DiaChiChuDauTu));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try
@@ -615,7 +615,7 @@ namespace PRIRAVIA.BLL
 
 								
 					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.MaHoSo, ComparisonOperator.Equal, MaHoSo));
-					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+					filter.PredicateExpression.Add(PredicateFactory.CompareValue(Cpxd_DangKyCapPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 					#region without paging
 					DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 					try

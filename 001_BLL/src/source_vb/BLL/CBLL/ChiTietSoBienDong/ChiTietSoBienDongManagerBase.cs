@@ -6,7 +6,6 @@ using PRIRAVIA.License;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data.SqlClient;
-using Utils;
 namespace PRIRAVIA.BLL{
 	public partial class ChiTietSoBienDongManagerBase
 	{
@@ -29,7 +28,7 @@ namespace PRIRAVIA.BLL{
 			
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
@@ -77,7 +76,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 
@@ -133,7 +132,7 @@ namespace PRIRAVIA.BLL{
 			
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
@@ -181,7 +180,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 
@@ -237,7 +236,7 @@ namespace PRIRAVIA.BLL{
 			
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
@@ -285,7 +284,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 
@@ -341,7 +340,7 @@ namespace PRIRAVIA.BLL{
 			
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.ThoiDiemDangKy, ComparisonOperator.Equal, ThoiDiemDangKy));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.ThoiDiemDangKy, ComparisonOperator.Equal, ThoiDiemDangKy));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
@@ -389,7 +388,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.ThoiDiemDangKy, ComparisonOperator.Equal, ThoiDiemDangKy));
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 
@@ -445,7 +444,7 @@ namespace PRIRAVIA.BLL{
 			
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
@@ -493,7 +492,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));
-			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 

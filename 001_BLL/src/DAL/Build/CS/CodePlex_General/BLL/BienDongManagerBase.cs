@@ -5,7 +5,6 @@ using System.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 
 namespace PRIRAVIA.BLL
 {
@@ -54,7 +53,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.MaCoQuan, ComparisonOperator.Equal, MaCoQuan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -101,7 +100,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.MaCoQuan, ComparisonOperator.Equal, MaCoQuan));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -149,7 +148,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.MaBienDong, ComparisonOperator.Equal, MaBienDong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -196,7 +195,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.MaBienDong, ComparisonOperator.Equal, MaBienDong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -244,7 +243,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.LoaiBienDongId, ComparisonOperator.Equal, LoaiBienDongId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -291,7 +290,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.LoaiBienDongId, ComparisonOperator.Equal, LoaiBienDongId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -339,7 +338,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.LoaiPrirevexDichId, ComparisonOperator.Equal, LoaiPrirevexDichId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -386,7 +385,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.LoaiPrirevexDichId, ComparisonOperator.Equal, LoaiPrirevexDichId));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -434,7 +433,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.ThoiDiemBienDong, ComparisonOperator.Equal, ThoiDiemBienDong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -481,7 +480,7 @@ namespace PRIRAVIA.BLL
 			PRIRAVIA.DAL.HelperClasses.EntityCollection entityCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.ThoiDiemBienDong, ComparisonOperator.Equal, ThoiDiemBienDong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			using (DataAccessAdapterBase dao = DataAccessAdapterFactory.CreateAdapter())
 			{

@@ -28,8 +28,8 @@ namespace PRIRAVIA.BLL
         if (!b) return null;
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -61,8 +61,8 @@ namespace PRIRAVIA.BLL
         System.Data.DataTable dt = new DataTable();
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -94,8 +94,8 @@ namespace PRIRAVIA.BLL
         if (!b) return null;
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -127,8 +127,8 @@ namespace PRIRAVIA.BLL
         System.Data.DataTable dt = new DataTable();
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -160,8 +160,8 @@ namespace PRIRAVIA.BLL
         if (!b) return null;
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -193,8 +193,8 @@ namespace PRIRAVIA.BLL
         System.Data.DataTable dt = new DataTable();
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -226,8 +226,8 @@ namespace PRIRAVIA.BLL
         if (!b) return null;
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -259,8 +259,8 @@ namespace PRIRAVIA.BLL
         System.Data.DataTable dt = new DataTable();
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.NgayChinhSua, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayChinhSua));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -292,8 +292,8 @@ namespace PRIRAVIA.BLL
         if (!b) return null;
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_SaoLuuId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SaoLuuId));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.SaoLuuId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SaoLuuId));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{
@@ -325,8 +325,8 @@ namespace PRIRAVIA.BLL
         System.Data.DataTable dt = new DataTable();
         PRIRAVIA.DAL.HelperClasses.EntityCollection coll = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.NhaEntityFactory());
         SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket parameters = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_SaoLuuId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SaoLuuId));
-        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.Nha_TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.SaoLuuId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, SaoLuuId));
+        parameters.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.NhaFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
         using( SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 			{

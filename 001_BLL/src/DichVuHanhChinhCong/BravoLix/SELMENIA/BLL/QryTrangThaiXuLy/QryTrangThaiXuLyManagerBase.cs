@@ -5,11 +5,8 @@ using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DAL.TypedListClasses;
 
 using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.DAL.DatabaseSpecific;
@@ -50,7 +47,7 @@ namespace PRIRAVIA.BLL
                 return null;
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+            filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
             return SelectAll(iTop, sorter, filter);
         }
         /// <summary>Fetches all entities from the persistent storage based on the filter and returns them as a DataTable by the specified status.</summary>
@@ -60,7 +57,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
 
-            filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+            filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
             return SelectAll(iTop, sorter, filter);
         }
         /// <summary>Fetches all entities from the persistent storage based on the filter and returns them as a DataTable</summary>
@@ -114,7 +111,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.MaTiepNhan, ComparisonOperator.Equal, MaTiepNhan));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);
 				
 			}
@@ -155,7 +152,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.NgayTiepNhan, ComparisonOperator.Equal, NgayTiepNhan));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -195,7 +192,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.NgayHenTraMoiNhat, ComparisonOperator.Equal, NgayHenTraMoiNhat));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -235,7 +232,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.QuyTrinhId, ComparisonOperator.Equal, QuyTrinhId));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -275,7 +272,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.TenQuyTrinh, ComparisonOperator.Equal, TenQuyTrinh));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 				
 			}
@@ -316,7 +313,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.LoaiQuyTrinhId, ComparisonOperator.Equal, LoaiQuyTrinhId));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -356,7 +353,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.HoTen, ComparisonOperator.Equal, HoTen));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -396,7 +393,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -436,7 +433,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.DienThoai, ComparisonOperator.Equal, DienThoai));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView(tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -476,7 +473,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -516,7 +513,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -556,7 +553,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.DaTra, ComparisonOperator.Equal, DaTra));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -596,7 +593,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.TinhTrangHoSo, ComparisonOperator.Equal, TinhTrangHoSo));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -636,7 +633,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.HoSoPrirevexDichId, ComparisonOperator.Equal, HoSoPrirevexDichId));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -676,7 +673,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.TrangThaiDauId, ComparisonOperator.Equal, TrangThaiDauId));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -716,7 +713,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.TrangThaiId, ComparisonOperator.Equal, TrangThaiId));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -756,7 +753,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.NguoiThucHienId, ComparisonOperator.Equal, NguoiThucHienId));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -796,7 +793,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.NgayNhan, ComparisonOperator.Equal, NgayNhan));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -836,7 +833,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.NgayTra, ComparisonOperator.Equal, NgayTra));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -876,7 +873,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.SoNgay, ComparisonOperator.Equal, SoNgay));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -916,7 +913,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.NoiDungThucHien, ComparisonOperator.Equal, NoiDungThucHien));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -956,7 +953,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.TinhTrang, ComparisonOperator.Equal, TinhTrang));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -996,7 +993,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.StrTinhTrangXuLy, ComparisonOperator.Equal, StrTinhTrangXuLy));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1036,7 +1033,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.TrangThaiMauId, ComparisonOperator.Equal, TrangThaiMauId));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1076,7 +1073,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.TenTrangThai, ComparisonOperator.Equal, TenTrangThai));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1116,7 +1113,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.LaTacNhanTrong, ComparisonOperator.Equal, LaTacNhanTrong));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1156,7 +1153,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.LaTrangThaiBatDau, ComparisonOperator.Equal, LaTrangThaiBatDau));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1196,7 +1193,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.LaTrangThaiKetThuc, ComparisonOperator.Equal, LaTrangThaiKetThuc));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1236,7 +1233,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.XaId, ComparisonOperator.Equal, XaId));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1276,7 +1273,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.TenXa, ComparisonOperator.Equal, TenXa));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1316,7 +1313,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1356,7 +1353,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1396,7 +1393,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.DiaChiNha, ComparisonOperator.Equal, DiaChiNha));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;
@@ -1436,7 +1433,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue(QryTrangThaiXuLyFieldIndex.LoaiPrirevexDichId, ComparisonOperator.Equal, LoaiPrirevexDichId));				
-				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.bStatus, ComparisonOperator.Equal, bStatus));				
+				filter.PredicateExpression.Add(FactoryClasses.PredicateFactory.CompareValue( QryTrangThaiXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));				
 				adapter.FetchTypedView( tvQryTrangThaiXuLy.GetFieldsInfo(), tvQryTrangThaiXuLy, filter, iTop, sorter, true);				
 			}
 			return tvQryTrangThaiXuLy;

@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -67,7 +67,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.QuyChuId, ComparisonOperator.Equal, QuyChuId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -108,7 +108,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.QuyChuId, ComparisonOperator.Equal, QuyChuId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -149,7 +149,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.LoaiDoiTuongId, ComparisonOperator.Equal, LoaiDoiTuongId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -190,7 +190,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.LoaiDoiTuongId, ComparisonOperator.Equal, LoaiDoiTuongId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -231,7 +231,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -272,7 +272,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -313,7 +313,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.VelnorixTichId11, ComparisonOperator.Equal, VelnorixTichId11));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -354,7 +354,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.VelnorixTichId11, ComparisonOperator.Equal, VelnorixTichId11));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -395,7 +395,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection collection = new EntityCollection(new SaoLuuNguoiEntityFactory());
 				RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.VelnorixTichId12, ComparisonOperator.Equal, VelnorixTichId12));
-				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.iTrangThai, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuNguoiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter();
 			try

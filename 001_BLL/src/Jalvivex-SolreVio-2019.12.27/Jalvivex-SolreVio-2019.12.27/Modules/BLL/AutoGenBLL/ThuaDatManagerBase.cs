@@ -4,13 +4,9 @@ using System.Data.SqlClient;
 using System.Transactions;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
-using PRIRAVIA.DAL.DA;
-using PRIRAVIA.DAL.DA.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.FinderClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.License;
 using BLL = PRIRAVIA.BLL;
@@ -32,7 +28,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{                
@@ -85,7 +81,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.InSoLieuCu, ComparisonOperator.Equal, InSoLieuCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -143,7 +139,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.InSoLieuCu, ComparisonOperator.Equal, InSoLieuCu));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{                
@@ -196,7 +192,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.MucDichSuDungGhep, ComparisonOperator.Equal, MucDichSuDungGhep));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -254,7 +250,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.MucDichSuDungGhep, ComparisonOperator.Equal, MucDichSuDungGhep));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{                
@@ -307,7 +303,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -365,7 +361,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{                
@@ -418,7 +414,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.DienTichPhapLy, ComparisonOperator.Equal, DienTichPhapLy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -476,7 +472,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.DienTichPhapLy, ComparisonOperator.Equal, DienTichPhapLy));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{                
@@ -529,7 +525,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection coll = new EntityCollection(new ThuaDatEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.HangDat, ComparisonOperator.Equal, HangDat));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuaDatFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

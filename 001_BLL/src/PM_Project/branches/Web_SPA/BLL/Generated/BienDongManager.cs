@@ -12,10 +12,8 @@ using System.Data;
 using System.Data.SqlTypes;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.RelationClasses;
-using PRIRAVIA.DAL.FinderAccessors;
 using PRIRAVIA.DAL;
 
 using PRIRAVIA.License;
@@ -50,7 +48,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NoiLapBanVeXinCapGpxd, ComparisonOperator.Equal, NoiLapBanVeXinCapGpxd));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entitycol, filter, iTop, sorter); 
@@ -93,7 +91,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NoiLapBanVeXinCapGpxd, ComparisonOperator.Equal, NoiLapBanVeXinCapGpxd));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entitycol.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false); 
@@ -138,7 +136,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoBanVeHoanCong, ComparisonOperator.Equal, SoBanVeHoanCong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entitycol, filter, iTop, sorter); 
@@ -181,7 +179,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.SoBanVeHoanCong, ComparisonOperator.Equal, SoBanVeHoanCong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entitycol.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false); 
@@ -226,7 +224,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayBanVeHoanCong, ComparisonOperator.Equal, NgayBanVeHoanCong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entitycol, filter, iTop, sorter); 
@@ -269,7 +267,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NgayBanVeHoanCong, ComparisonOperator.Equal, NgayBanVeHoanCong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entitycol.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false); 
@@ -314,7 +312,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NoiLapBanVeHoanCong, ComparisonOperator.Equal, NoiLapBanVeHoanCong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entitycol, filter, iTop, sorter); 
@@ -357,7 +355,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.NoiLapBanVeHoanCong, ComparisonOperator.Equal, NoiLapBanVeHoanCong));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entitycol.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false); 
@@ -402,7 +400,7 @@ namespace PRIRAVIA.BLL
             EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TongDienTichSuDung, ComparisonOperator.Equal, TongDienTichSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchEntityCollection(entitycol, filter, iTop, sorter); 
@@ -445,7 +443,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection entitycol = new EntityCollection(new BienDongEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TongDienTichSuDung, ComparisonOperator.Equal, TongDienTichSuDung));
-			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(BienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(entitycol.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false); 

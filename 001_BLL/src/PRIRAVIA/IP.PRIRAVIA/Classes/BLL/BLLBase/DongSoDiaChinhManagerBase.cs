@@ -2,16 +2,10 @@ using System;
 using System.Data;
 using System.Data.Common;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.Data;
 using PRIRAVIA.DAL;
 using PRIRAVIA.Utils;
 using PRIRAVIA.GlobalVariables;
 using PRIRAVIA.DAL.DatabaseSpecific;
-using PRIRAVIA.DAL.DatabaseSpecific.FactoryClasses;
-using PRIRAVIA.DAL.DatabaseSpecific.HelperClasses;
-using PRIRAVIA.DAL.DatabaseSpecific.RelationClasses;
-using PRIRAVIA.DAL.DatabaseSpecific.EntityClasses;
-using PRIRAVIA.DAL.DatabaseSpecific.CollectionClasses;
 
 namespace PRIRAVIA.BLL
 {

@@ -8,7 +8,6 @@ using PRIRAVIA.BLL;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
@@ -44,7 +43,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.MaHoSoLuu, ComparisonOperator.Equal, MaHoSoLuu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtbl, bucket, iTop, sorter, false);
@@ -84,7 +83,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.MaVach, ComparisonOperator.Equal, MaVach));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -127,7 +126,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.MaVach, ComparisonOperator.Equal, MaVach));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtbl, bucket, iTop, sorter, false);
@@ -167,7 +166,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -210,7 +209,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtbl, bucket, iTop, sorter, false);
@@ -250,7 +249,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.DaiDienKhaiTrinhId, ComparisonOperator.Equal, DaiDienKhaiTrinhId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -293,7 +292,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.DaiDienKhaiTrinhId, ComparisonOperator.Equal, DaiDienKhaiTrinhId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtbl, bucket, iTop, sorter, false);
@@ -333,7 +332,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
@@ -376,7 +375,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtbl, bucket, iTop, sorter, false);
@@ -416,7 +415,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.Status, ComparisonOperator.Equal, bStatus));
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(DonDangKyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(collection, bucket, iTop, sorter);

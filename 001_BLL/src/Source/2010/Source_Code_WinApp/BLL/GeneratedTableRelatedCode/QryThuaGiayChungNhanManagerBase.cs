@@ -31,7 +31,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.SuDungChung, ComparisonOperator.Equal, SuDungChung));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -95,7 +95,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.ThoiHanSuDung, ComparisonOperator.Equal, ThoiHanSuDung));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -159,7 +159,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TenMdkke, ComparisonOperator.Equal, TenMdkke));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -223,7 +223,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.KyHieuMdkke, ComparisonOperator.Equal, KyHieuMdkke));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -287,7 +287,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TenMdqhoach, ComparisonOperator.Equal, TenMdqhoach));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -351,7 +351,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.KyHieuMdqhoach, ComparisonOperator.Equal, KyHieuMdqhoach));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -415,7 +415,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TenMdgiayCn, ComparisonOperator.Equal, TenMdgiayCn));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -479,7 +479,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.KyHieuMdgiayCn, ComparisonOperator.Equal, KyHieuMdgiayCn));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -543,7 +543,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.HinhThucSoHuu, ComparisonOperator.Equal, HinhThucSoHuu));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -607,7 +607,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);
@@ -671,7 +671,7 @@ namespace PRIRAVIA.BLL
 
 				// add the predicate to filter based on the field passed in.
 				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
-				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.InUse, ComparisonOperator.Equal, bStatus));
+				filterBucket.PredicateExpression.Add(DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.QryThuaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 				
 				// Fetch the data into the typed view
 				dataAccessAdapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filterBucket, iTop, sorter, true);

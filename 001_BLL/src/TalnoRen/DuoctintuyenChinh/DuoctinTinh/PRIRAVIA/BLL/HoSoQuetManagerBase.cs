@@ -38,7 +38,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(col, pb, iTop, sorter);
@@ -70,7 +70,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields (),dt,pb,iTop,sorter,false );
@@ -104,7 +104,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(col, pb, iTop, sorter);
@@ -136,7 +136,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields (),dt,pb,iTop,sorter,false );
@@ -170,7 +170,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(col, pb, iTop, sorter);
@@ -202,7 +202,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields (),dt,pb,iTop,sorter,false );
@@ -236,7 +236,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(col, pb, iTop, sorter);
@@ -268,7 +268,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoVaoSo, ComparisonOperator.Equal, SoVaoSo));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields (),dt,pb,iTop,sorter,false );
@@ -302,7 +302,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoGcndauTu, ComparisonOperator.Equal, SoGcndauTu));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchEntityCollection(col, pb, iTop, sorter);
@@ -334,7 +334,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new HoSoQuetEntityFactory());
 			RelationPredicateBucket pb = new RelationPredicateBucket();
 			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.SoGcndauTu, ComparisonOperator.Equal, SoGcndauTu));
-			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.Inuse, ComparisonOperator.Equal, bStatus));
+			pb.PredicateExpression.Add(PredicateFactory.CompareValue(HoSoQuetFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields (),dt,pb,iTop,sorter,false );

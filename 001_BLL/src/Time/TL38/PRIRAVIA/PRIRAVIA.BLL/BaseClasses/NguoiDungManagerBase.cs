@@ -3,7 +3,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.GlobalVariables;
-using PRIRAVIA.DAL.TypedListClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.Utils;
 using PRIRAVIA.License;

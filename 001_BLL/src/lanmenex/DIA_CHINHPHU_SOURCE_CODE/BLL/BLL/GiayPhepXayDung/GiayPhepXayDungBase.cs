@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 		    var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
 		    var filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.LoaiGiayPhepXayDungId, ComparisonOperator.Equal, LoaiGiayPhepXayDungId));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		    var ad = DataAccessAdapterFactory.CreateAdapter();
 		    try
 		    {
@@ -75,7 +75,7 @@ namespace PRIRAVIA.BLL
 		    var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
 		    var filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.SoGiayPhepXd, ComparisonOperator.Equal, SoGiayPhepXd));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		    var ad = DataAccessAdapterFactory.CreateAdapter();
 		    try
 		    {
@@ -127,7 +127,7 @@ namespace PRIRAVIA.BLL
 		    var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
 		    var filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.SoGiayPhepXd, ComparisonOperator.Equal, SoGiayPhepXd));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		    var ad = DataAccessAdapterFactory.CreateAdapter();
 		    try
 		    {
@@ -175,7 +175,7 @@ namespace PRIRAVIA.BLL
             var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
             var filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DaCongNhanPhapLy, ComparisonOperator.Equal, DaCongNhanPhapLy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             var ad = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -226,7 +226,7 @@ namespace PRIRAVIA.BLL
             var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
             var filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.DaCongNhanPhapLy, ComparisonOperator.Equal, DaCongNhanPhapLy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             var ad = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -275,7 +275,7 @@ namespace PRIRAVIA.BLL
             var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
             var filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             var ad = DataAccessAdapterFactory.CreateAdapter();
             try
             {
@@ -327,7 +327,7 @@ namespace PRIRAVIA.BLL
 		    var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
 		    var filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		    var ad = DataAccessAdapterFactory.CreateAdapter();
 		    try
 		    {
@@ -376,7 +376,7 @@ namespace PRIRAVIA.BLL
 		    var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
 		    var filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.NgayKy, ComparisonOperator.Equal, NgayKy));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		    var ad = DataAccessAdapterFactory.CreateAdapter();
 		    try
 		    {
@@ -428,7 +428,7 @@ namespace PRIRAVIA.BLL
 		    var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
 		    var filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.NgayKy, ComparisonOperator.Equal, NgayKy));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		    var ad = DataAccessAdapterFactory.CreateAdapter();
 		    try
 		    {
@@ -477,7 +477,7 @@ namespace PRIRAVIA.BLL
 		    var metaData = new EntityCollection(new GiayPhepXayDungEntityFactory());
 		    var filter = new RelationPredicateBucket();
 		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.CoQuanCapGpxd, ComparisonOperator.Equal, CoQuanCapGpxd));
-		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.IsActive, ComparisonOperator.Equal, bStatus));
+		    filter.PredicateExpression.Add(PredicateFactory.CompareValue(GiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 		    var ad = DataAccessAdapterFactory.CreateAdapter();
 		    try
 		    {

@@ -3,11 +3,8 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.CollectionClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.HelperClasses;
-using Utils;
 namespace PRIRAVIA.BLL
 {
     public partial class SaoLuuHangMucCongTrinhXayDungManagerBase

@@ -38,7 +38,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			         
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));																													
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																													
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																													
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchTypedList(EC.EntityFactoryToUse.CreateFields(), DT, PR, iTop, sorter, false);	
@@ -79,7 +79,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			   
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));																			
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																			
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchEntityCollection(EC, PR, iTop, sorter);	
@@ -117,7 +117,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			         
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));																													
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																													
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																													
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchTypedList(EC.EntityFactoryToUse.CreateFields(), DT, PR, iTop, sorter, false);	
@@ -158,7 +158,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			   
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));																			
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																			
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchEntityCollection(EC, PR, iTop, sorter);	
@@ -196,7 +196,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			         
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));																													
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																													
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																													
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchTypedList(EC.EntityFactoryToUse.CreateFields(), DT, PR, iTop, sorter, false);	
@@ -237,7 +237,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			   
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));																			
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																			
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchEntityCollection(EC, PR, iTop, sorter);	
@@ -275,7 +275,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			         
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));																													
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																													
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																													
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchTypedList(EC.EntityFactoryToUse.CreateFields(), DT, PR, iTop, sorter, false);	
@@ -316,7 +316,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			   
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));																			
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																			
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchEntityCollection(EC, PR, iTop, sorter);	
@@ -354,7 +354,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			         
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));																													
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																													
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																													
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchTypedList(EC.EntityFactoryToUse.CreateFields(), DT, PR, iTop, sorter, false);	
@@ -395,7 +395,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection EC = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());			
 			RelationPredicateBucket PR = new RelationPredicateBucket();			   
 			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));																			
-			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus));																			
+			PR.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));																			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())	
 			{
 				adapter.FetchEntityCollection(EC, PR, iTop, sorter);	

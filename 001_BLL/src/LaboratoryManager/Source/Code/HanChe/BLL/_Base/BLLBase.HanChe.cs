@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.Transactions;
 using PRIRAVIA.DAL.HelperClasses;
+using PRIRAVIA.DAL;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.TypedViewClasses;
-using PRIRAVIA.DALProvider;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using TransactionScope = PRIRAVIA.DALProvider.TransactionScope;
 
 namespace PRIRAVIA.BLL
 {
@@ -39,7 +37,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection output = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgayKetThuc, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayKetThuc));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -106,7 +104,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection temp = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgayKetThuc, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NgayKetThuc));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -171,7 +169,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection output = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.HieuLuc, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HieuLuc));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -238,7 +236,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection temp = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.HieuLuc, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HieuLuc));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -303,7 +301,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection output = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.GhiChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChu));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -370,7 +368,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection temp = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.GhiChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GhiChu));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -435,7 +433,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection output = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -502,7 +500,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection temp = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Uid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Uid));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -567,7 +565,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection output = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -634,7 +632,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection temp = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Oid, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, Oid));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{
@@ -699,7 +697,7 @@ namespace PRIRAVIA.BLL
 		EntityCollection output = new EntityCollection(new HanCheEntityFactory());
 		SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NguoiSuaId, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, NguoiSuaId));
-		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.Status, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
+		filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
 		using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 		{

@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NgayBatDau, ComparisonOperator.Equal, NgayBatDau)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchEntityCollection(col, bucket, iTop, sorter);
@@ -57,7 +57,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NgayBatDau, ComparisonOperator.Equal, NgayBatDau));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -92,7 +92,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchEntityCollection(col, bucket, iTop, sorter);
@@ -123,7 +123,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -158,7 +158,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.XaId, ComparisonOperator.Equal, XaId)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchEntityCollection(col, bucket, iTop, sorter);
@@ -189,7 +189,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -224,7 +224,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.MoTaThem, ComparisonOperator.Equal, MoTaThem)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchEntityCollection(col, bucket, iTop, sorter);
@@ -255,7 +255,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.MoTaThem, ComparisonOperator.Equal, MoTaThem));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
@@ -290,7 +290,7 @@ namespace PRIRAVIA.BLL
             EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid)); 
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchEntityCollection(col, bucket, iTop, sorter);
@@ -321,7 +321,7 @@ namespace PRIRAVIA.BLL
 			EntityCollection col = new EntityCollection(new GiaHanGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.Status, ComparisonOperator.Equal, bStatus)); 
+			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); 
 			
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter()) 
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);

@@ -6,7 +6,7 @@ namespace PRIRAVIA.BLL
     using System;
     using System.Data;
 
-    public class SaoLuuDangKyTaiSanKhacManagerBase
+    public partial class SaoLuuDangKyTaiSanKhacManagerBase
     {
         public static DataTable SelectByRDT(int? _SaoLuuDangKyTaiSanKhacId, int? _DangKyTaiSanKhacId, int? _DonDangKyId, int? _TaiSanKhacId, int? _NguoiId, int? _GiayChungNhanId, DateTime? _NgayDangKy, bool? _DongSuDung, bool? _DaDangKy, bool? _DuDieuKien, string _LyDoKhongDuDieuKien, DateTime? _NgayBatDauSoHuu, DateTime? _NgayHetHanSoHuu, string _ThoiHanSoHuu, int? _XaId, Guid? _Uid, int? _Oid, int? _NguoiSuaId, DateTime? _NgayChinhSua, bool? _TrangThai, int? _SaoLuuId, int? _DonViChinhSua, int iTop)
         {

@@ -36,7 +36,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.MucDoNganChan, ComparisonOperator.Equal, MucDoNganChan));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -66,7 +66,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NganChanTheChap, ComparisonOperator.Equal, NganChanTheChap));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                  adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -98,7 +98,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NganChanTheChap, ComparisonOperator.Equal, NganChanTheChap));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -128,7 +128,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NganChanChinhLyBienDong, ComparisonOperator.Equal, NganChanChinhLyBienDong));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                  adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NganChanChinhLyBienDong, ComparisonOperator.Equal, NganChanChinhLyBienDong));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -190,7 +190,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NganChanCapMoi, ComparisonOperator.Equal, NganChanCapMoi));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                  adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -222,7 +222,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NganChanCapMoi, ComparisonOperator.Equal, NganChanCapMoi));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -252,7 +252,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgoPho, ComparisonOperator.Equal, NgoPho));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                  adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -284,7 +284,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.NgoPho, ComparisonOperator.Equal, NgoPho));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -314,7 +314,7 @@ namespace PRIRAVIA.BLL
             EntityCollection collection = new EntityCollection(new HanCheEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.SoHoSoGoc, ComparisonOperator.Equal, SoHoSoGoc));
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.STATUS, ComparisonOperator.Equal, bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(HanCheFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                  adapter.FetchEntityCollection(collection, filter, iTop, sorter);

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIRAVIA.DAL.HelperClasses;
 using PRIRAVIA.DAL.FactoryClasses;
-using PRIRAVIA.DAL.DaoClasses;
-using PRIRAVIA.DAL.CollectionClasses;
 using PRIRAVIA.DAL.RelationClasses;
 using PRIRAVIA.DAL;
 using System.Data.SqlTypes;
@@ -15,7 +13,7 @@ using System.Data.SqlClient;
 
 namespace PRIRAVIA.BLL
 {
-	public class CauHinhBienDongManagerBase
+	public partial class CauHinhBienDongManagerBase
 	{
 
         #region "Function"

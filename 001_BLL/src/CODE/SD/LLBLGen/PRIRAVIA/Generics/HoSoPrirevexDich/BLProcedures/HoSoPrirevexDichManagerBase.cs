@@ -36,7 +36,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Uid, ComparisonOperator.Equal, 
 				 Uid));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -97,7 +97,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Uid, ComparisonOperator.Equal, 
 				 Uid));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -155,7 +155,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Oid, ComparisonOperator.Equal, 
 				 Oid));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -216,7 +216,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Oid, ComparisonOperator.Equal, 
 				 Oid));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -274,7 +274,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NguoiSuaId, ComparisonOperator.Equal, 
 				 NguoiSuaId));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -335,7 +335,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NguoiSuaId, ComparisonOperator.Equal, 
 				 NguoiSuaId));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -393,7 +393,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayChinhSua, ComparisonOperator.Equal, 
 				 NgayChinhSua));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -454,7 +454,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.NgayChinhSua, ComparisonOperator.Equal, 
 				 NgayChinhSua));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -512,7 +512,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.LoaiHoSoPrirevexDichId, ComparisonOperator.Equal, 
 				 LoaiHoSoPrirevexDichId));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
@@ -573,7 +573,7 @@ namespace PRIRAVIA.BLL
 				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.LoaiHoSoPrirevexDichId, ComparisonOperator.Equal, 
 				 LoaiHoSoPrirevexDichId));
 			bucket.PredicateExpression.Add(
-				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.Status, ComparisonOperator.Equal, 
+				PredicateFactory.CompareValue(HoSoPrirevexDichFieldIndex.TrangThai, ComparisonOperator.Equal, 
 				 bStatus));
 
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
