@@ -41,7 +41,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			set
 			{
 				_fields[index] = value;
-				_fieldIndexes = null;
+				int known;
+				if(_fieldIndexes != null && !(value != null && _fieldIndexes.TryGetValue(value.Alias ?? value.Name, out known) && known == index))
+				{
+					// the name lookup no longer matches: rebuilt from the fields on next use
+					_fieldIndexes = null;
+				}
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace PRIRAVIA.Tests
 		private static HuyenEntity NewHuyen()
 		{
 			HuyenEntity huyen = new HuyenEntity();
-			huyen.TinhId = 1;
+			huyen.TinhId = 0;
 			huyen.MaHuyen = "EM";
 			huyen.TenHuyen = "Entity model";
 			huyen.TrangThai = true;

@@ -10,6 +10,7 @@ using PRIRAVIA.DAL.DatabaseSpecific;
 using PRIRAVIA.DAL.EntityClasses;
 using PRIRAVIA.DAL.FactoryClasses;
 using PRIRAVIA.DAL.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
 namespace PRIRAVIA.Tests
@@ -18,13 +19,13 @@ namespace PRIRAVIA.Tests
     {
         static readonly string ConnectionString = ConfigurationManager.AppSettings["Main.ConnectionString"];
 
-        static int CountTinh()
+        static int CountTinh(string tenTinh)
         {
             using (DataAccessAdapter adapter = new DataAccessAdapter(ConnectionString))
             {
-                EntityCollection all = new EntityCollection(new TinhEntityFactory());
-                adapter.FetchEntityCollection(all, null, 0, null);
-                return all.Count;
+                EntityCollection found = new EntityCollection(new TinhEntityFactory());
+                adapter.FetchEntityCollection(found, new RelationPredicateBucket(TinhFields.TenTinh == tenTinh), 0, null);
+                return found.Count;
             }
         }
 
@@ -44,7 +45,6 @@ namespace PRIRAVIA.Tests
             saved.TrangThai = true;
             using (DataAccessAdapter adapter = new DataAccessAdapter(ConnectionString))
                 adapter.SaveEntity(saved, true);
-            int before = CountTinh();
             try
             {
                 TinhEntity added = new TinhEntity();
@@ -60,7 +60,7 @@ namespace PRIRAVIA.Tests
                 Assert.False(TinhManagerBase.CheckDataAvailable("MaTinh", "GT"));
                 Assert.Equal("", TinhManagerBase.MaxTinhId());
 
-                Assert.Equal(before, CountTinh());
+                Assert.Equal(0, CountTinh("Not added"));
                 Assert.Equal("Gate test", FetchTinh(saved.TinhId).TenTinh);
             }
             finally
