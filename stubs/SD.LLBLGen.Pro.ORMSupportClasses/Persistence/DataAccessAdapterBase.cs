@@ -550,26 +550,27 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// transaction. With refetchAfterSave the saved entities are read back.</summary>
 		public virtual bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, bool recurse)
 		{
-			bool ownTransaction = recurse && !IsTransactionInProgress;
-			if(ownTransaction)
+			return InOwnTransaction(recurse, "RecursiveSave", () => SaveEntity(entityToSave, refetchAfterSave, recurse, new HashSet<IEntity2>()));
+		}
+
+		/// <summary>Runs the work in a transaction of its own when asked and none is in progress: committed when the work ends,
+		/// rolled back when it throws. Within a running transaction the work just joins it.</summary>
+		private T InOwnTransaction<T>(bool wanted, string name, Func<T> work)
+		{
+			if(!wanted || IsTransactionInProgress)
 			{
-				StartTransaction(IsolationLevel.ReadCommitted, "RecursiveSave");
+				return work();
 			}
+			StartTransaction(IsolationLevel.ReadCommitted, name);
 			try
 			{
-				bool saved = SaveEntity(entityToSave, refetchAfterSave, recurse, new HashSet<IEntity2>());
-				if(ownTransaction)
-				{
-					Commit();
-				}
-				return saved;
+				T result = work();
+				Commit();
+				return result;
 			}
 			catch
 			{
-				if(ownTransaction)
-				{
-					Rollback();
-				}
+				Rollback();
 				throw;
 			}
 		}
@@ -661,12 +662,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// entities of the collection were saved.</summary>
 		public virtual int SaveEntityCollection(IEntityCollection2 collectionToSave)
 		{
-			bool ownTransaction = !IsTransactionInProgress;
-			if(ownTransaction)
-			{
-				StartTransaction(IsolationLevel.ReadCommitted, "SaveEntityCollection");
-			}
-			try
+			return InOwnTransaction(true, "SaveEntityCollection", () =>
 			{
 				int saved = 0;
 				HashSet<IEntity2> entitiesVisited = new HashSet<IEntity2>();
@@ -679,20 +675,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						saved++;
 					}
 				}
-				if(ownTransaction)
-				{
-					Commit();
-				}
 				return saved;
-			}
-			catch
-			{
-				if(ownTransaction)
-				{
-					Rollback();
-				}
-				throw;
-			}
+			});
 		}
 
 		/// <summary>Sets the changed fields of the entity passed in on every row of its table that the bucket selects; returns how many.</summary>
@@ -726,12 +710,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Deletes every entity of the collection in one transaction; returns how many rows went.</summary>
 		public virtual int DeleteEntityCollection(IEntityCollection2 collectionToDelete)
 		{
-			bool ownTransaction = !IsTransactionInProgress;
-			if(ownTransaction)
-			{
-				StartTransaction(IsolationLevel.ReadCommitted, "DeleteEntityCollection");
-			}
-			try
+			return InOwnTransaction(true, "DeleteEntityCollection", () =>
 			{
 				int deleted = 0;
 				for(int i = 0; i < collectionToDelete.Count; i++)
@@ -741,20 +720,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						deleted++;
 					}
 				}
-				if(ownTransaction)
-				{
-					Commit();
-				}
 				return deleted;
-			}
-			catch
-			{
-				if(ownTransaction)
-				{
-					Rollback();
-				}
-				throw;
-			}
+			});
 		}
 
 		/// <summary>Deletes the rows of the entity's table that the bucket selects (all rows when it is null); returns how many.</summary>
