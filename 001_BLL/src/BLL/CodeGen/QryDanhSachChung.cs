@@ -59,7 +59,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.HoGiaDinh, ComparisonOperator.Equal, HoGiaDinh));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -111,7 +111,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -163,7 +163,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.InHoOngBa, ComparisonOperator.Equal, InHoOngBa));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -215,7 +215,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.LoaiGiayTo, ComparisonOperator.Equal, LoaiGiayTo));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -267,7 +267,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.SoGiayTo, ComparisonOperator.Equal, SoGiayTo));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -319,7 +319,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NgayCap, ComparisonOperator.Equal, NgayCap));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -371,7 +371,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NgayHetHan, ComparisonOperator.Equal, NgayHetHan));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -423,7 +423,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.NoiCap, ComparisonOperator.Equal, NoiCap));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -475,7 +475,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.GhiChu, ComparisonOperator.Equal, GhiChu));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -527,7 +527,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.HoTen2, ComparisonOperator.Equal, HoTen2));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
@@ -579,7 +579,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.HoDem2, ComparisonOperator.Equal, HoDem2));
 				
-				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
+				if(bStatus) bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDanhSachChungFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
 
 				adapter.FetchTypedView(toReturn.GetFieldsInfo(), toReturn, bucket, iTop, sorter, true);
 			}
