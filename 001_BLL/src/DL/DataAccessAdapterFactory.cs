@@ -122,15 +122,17 @@ namespace PRIRAVIA.BLL
                 if (dataAccessAdapter == null)
                     return null;
 
-                SqlConnection dbconection = new SqlConnection(dataAccessAdapter.ConnectionString);
-                dbconection.Open();
-                SqlCommand dbCommand = new SqlCommand(SelectCommand, dbconection);
-                dbCommand.CommandTimeout = 6000000;
-                SqlDataAdapter myDataAdapter = new SqlDataAdapter(dbCommand);
-                DataTable dt = new DataTable();
-                myDataAdapter.Fill(dt);
-                dbconection.Close();
-                return dt;
+                using (SqlConnection dbconection = new SqlConnection(dataAccessAdapter.ConnectionString))
+                {
+                    dbconection.Open();
+                    SqlCommand dbCommand = new SqlCommand(SelectCommand, dbconection);
+                    dbCommand.CommandTimeout = 6000000;
+                    SqlDataAdapter myDataAdapter = new SqlDataAdapter(dbCommand);
+                    DataTable dt = new DataTable();
+                    myDataAdapter.Fill(dt);
+                    dbconection.Close();
+                    return dt;
+                }
             }
             catch (Exception ee)
             {
@@ -144,15 +146,17 @@ namespace PRIRAVIA.BLL
             {
                 if (!checkDLL)
                     return null;
-                SqlConnection dbconection = new SqlConnection(ConnectionString);
-                dbconection.Open();
-                SqlCommand dbCommand = new SqlCommand(SelectCommand, dbconection);
-                dbCommand.CommandTimeout = 6000000;
-                SqlDataAdapter myDataAdapter = new SqlDataAdapter(dbCommand);
-                DataTable dt = new DataTable();
-                myDataAdapter.Fill(dt);
-                dbconection.Close();
-                return dt;
+                using (SqlConnection dbconection = new SqlConnection(ConnectionString))
+                {
+                    dbconection.Open();
+                    SqlCommand dbCommand = new SqlCommand(SelectCommand, dbconection);
+                    dbCommand.CommandTimeout = 6000000;
+                    SqlDataAdapter myDataAdapter = new SqlDataAdapter(dbCommand);
+                    DataTable dt = new DataTable();
+                    myDataAdapter.Fill(dt);
+                    dbconection.Close();
+                    return dt;
+                }
             }
             catch (Exception ee)
             {
@@ -175,13 +179,15 @@ namespace PRIRAVIA.BLL
                 if (dataAccessAdapter == null)
                     return false;
 
-                SqlConnection dbconection = new SqlConnection(dataAccessAdapter.ConnectionString);
-                dbconection.Open();
-                SqlCommand dbCommand = new SqlCommand(ActionCommand, dbconection);
-                dbCommand.CommandTimeout = 6000000;
-                dbCommand.ExecuteNonQuery();
-                dbconection.Close();
-                return true;
+                using (SqlConnection dbconection = new SqlConnection(dataAccessAdapter.ConnectionString))
+                {
+                    dbconection.Open();
+                    SqlCommand dbCommand = new SqlCommand(ActionCommand, dbconection);
+                    dbCommand.CommandTimeout = 6000000;
+                    dbCommand.ExecuteNonQuery();
+                    dbconection.Close();
+                    return true;
+                }
             }
             catch (Exception except)
             {
@@ -195,13 +201,15 @@ namespace PRIRAVIA.BLL
                 if (!checkDLL)
                     return false;
 
-                SqlConnection dbconection = new SqlConnection(ConnectionString);
-                dbconection.Open();
-                SqlCommand dbCommand = new SqlCommand(ActionCommand, dbconection);
-                dbCommand.CommandTimeout = 6000000;
-                dbCommand.ExecuteNonQuery();
-                dbconection.Close();
-                return true;
+                using (SqlConnection dbconection = new SqlConnection(ConnectionString))
+                {
+                    dbconection.Open();
+                    SqlCommand dbCommand = new SqlCommand(ActionCommand, dbconection);
+                    dbCommand.CommandTimeout = 6000000;
+                    dbCommand.ExecuteNonQuery();
+                    dbconection.Close();
+                    return true;
+                }
             }
             catch (Exception except)
             {
