@@ -384,6 +384,8 @@ namespace PRIRAVIA.BLL
                     if (GlobalVariables.Main.User != null)
                         _entity.NguoiChinhSuaId = GlobalVariables.Main.User.NguoiDungId; 
                     _entity.DaCapNhat = DaCapNhat; 
+                    _entity.Uid = Uid;
+                    _entity.Oid = Oid;
                     if (!_entity.Uid.HasValue)
                         _entity.Uid = new Guid();
 					
