@@ -375,7 +375,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
 		{
 			OnInitializing();
-			this.Fields = fields;
+			this.Fields = fields ?? CreateFields();
 			this.IsNew = true;
 			this.Validator = validator;
 			
