@@ -232,12 +232,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 		{
-			if(SD.LLBLGen.Pro.ORMSupportClasses.SerializationHelper.Optimization == SD.LLBLGen.Pro.ORMSupportClasses.SerializationOptimization.Fast)
+			if(SD.LLBLGen.Pro.ORMSupportClasses.SerializationHelper.Optimization != SD.LLBLGen.Pro.ORMSupportClasses.SerializationOptimization.Fast)
 			{
-				return;
-			}
-
 				info.AddValue("_saoLuu", (!this.MarkedForDeletion?_saoLuu:null));
+			}
 			
 			base.GetObjectData(info, context);
 		}
