@@ -748,7 +748,7 @@ namespace SD.LLBLGen.Pro.DQE.SqlServer
 			}
 		}
 
-		/// <summary>The PostgreSQL type (per PLAN's table) and the .NET type of a SqlDbType as mapped.</summary>
+		/// <summary>The PostgreSQL parameter type for a column of a SqlDbType as mapped, and the .NET type of its values.</summary>
 		private static NpgsqlDbType DbTypeOf(int sqlDbType, out Type clrType)
 		{
 			switch((SqlDbType)sqlDbType)
