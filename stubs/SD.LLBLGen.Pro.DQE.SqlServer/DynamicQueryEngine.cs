@@ -550,7 +550,7 @@ namespace SD.LLBLGen.Pro.DQE.SqlServer
 					column = "CAST(" + column + " AS text)";
 				}
 				// SQL Server compares case-insensitively by default: ILIKE, unless case sensitivity is asked for
-				return column + (predicate.CaseSensitiveCollation ? " LIKE " : " ILIKE ") + AddParameter(Convert.ToString(predicate.Pattern, CultureInfo.InvariantCulture));
+				return column + (predicate.CaseSensitiveCollation ? " LIKE " : " ILIKE ") + AddParameter(predicate.Pattern);
 			}
 
 			private string RangeText(FieldCompareRangePredicate predicate)
