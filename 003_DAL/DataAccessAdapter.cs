@@ -513,7 +513,7 @@ namespace PRIRAVIA.DAL.DatabaseSpecific
         /// </returns>
         protected override IDbConnection CreateNewPhysicalConnection(string connectionString)
         {
-            IDbConnection toReturn = (IDbConnection)DynamicQueryEngine.FactoryToUse.CreateConnection();
+            IDbConnection toReturn = DynamicQueryEngine.FactoryToUse.CreateConnection();
             toReturn.ConnectionString = connectionString;
             return toReturn;
         }
@@ -525,7 +525,7 @@ namespace PRIRAVIA.DAL.DatabaseSpecific
         /// <returns>A new transaction on the active connection.</returns>
         protected override IDbTransaction CreateNewPhysicalTransaction()
         {
-            return ((IDbConnection)GetActiveConnection()).BeginTransaction(this.TransactionIsolationLevel);
+            return GetActiveConnection().BeginTransaction(this.TransactionIsolationLevel);
         }
         
         
