@@ -13,7 +13,7 @@ namespace PRIRAVIA.BLL
 		    if(License.Main.CheckLicense() == false)
 				return null;
 
-			using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				// Save entity
 								  
@@ -31,7 +31,7 @@ namespace PRIRAVIA.BLL
 		    if(License.Main.CheckLicense() == false)
 				return null;
 			ChiTietDanhSachCongKhaiEntity _ChiTietDanhSachCongKhaiEntity = new ChiTietDanhSachCongKhaiEntity();
-			using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				// Set PK field
 
@@ -70,7 +70,7 @@ namespace PRIRAVIA.BLL
 		    if(License.Main.CheckLicense() == false)
 				return null;
 			ChiTietDanhSachCongKhaiEntity _ChiTietDanhSachCongKhaiEntity = new ChiTietDanhSachCongKhaiEntity();
-			using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				// Set FK and other fields
 
@@ -109,7 +109,7 @@ namespace PRIRAVIA.BLL
 			if(License.Main.CheckLicense() == false)
 				return false;
 			bool bResult = false;
-			using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{					
 				RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 				_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.ChiTietDanhSachCongKhaiId, ComparisonOperator.Equal, _ChiTietDanhSachCongKhaiEntity.ChiTietDanhSachCongKhaiId));
@@ -134,7 +134,7 @@ namespace PRIRAVIA.BLL
 			if(License.Main.CheckLicense() == false)
 				return false;
 			bool bResult = false;
-			using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				// Set other fields
 				
@@ -159,7 +159,7 @@ namespace PRIRAVIA.BLL
 			if(License.Main.CheckLicense() == false)
 				return false;
 			bool bResult = false;
-			using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				ChiTietDanhSachCongKhaiEntity _ChiTietDanhSachCongKhaiEntity = new ChiTietDanhSachCongKhaiEntity(ChiTietDanhSachCongKhaiId);
 				bool _ChiTietDanhSachCongKhaiEntity_IsNew = !adapter.FetchEntity(_ChiTietDanhSachCongKhaiEntity);
@@ -208,7 +208,7 @@ namespace PRIRAVIA.BLL
 			if(License.Main.CheckLicense() == false)
 				return false;
 			bool bResult = false;
-			using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				ChiTietDanhSachCongKhaiEntity _ChiTietDanhSachCongKhaiEntity = new ChiTietDanhSachCongKhaiEntity(ChiTietDanhSachCongKhaiId);
 				if(adapter.FetchEntity(_ChiTietDanhSachCongKhaiEntity))
@@ -227,7 +227,7 @@ namespace PRIRAVIA.BLL
 		{			
 			if(License.Main.CheckLicense() == false)
 				return;
-			using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", null);		
 			}
@@ -239,7 +239,7 @@ namespace PRIRAVIA.BLL
 			if(License.Main.CheckLicense() == false)
 				return 0;
 			int bResult = 0;
-			using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", filter);		
 			}
@@ -254,7 +254,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.ChiTietDanhSachCongKhaiId, ComparisonOperator.Equal, ChiTietDanhSachCongKhaiId));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -269,7 +269,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.DanhSachCongKhaiId, ComparisonOperator.Equal, DanhSachCongKhaiId));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -284,7 +284,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.DangKyThuaId, ComparisonOperator.Equal, DangKyThuaId));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -299,7 +299,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.SoTo, ComparisonOperator.Equal, SoTo));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -314,7 +314,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.SoThua, ComparisonOperator.Equal, SoThua));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -329,7 +329,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.SoToBaDoCu, ComparisonOperator.Equal, SoToBaDoCu));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -344,7 +344,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.SoThuaDatCu, ComparisonOperator.Equal, SoThuaDatCu));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -359,7 +359,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.MucDichSuDungId, ComparisonOperator.Equal, MucDichSuDungId));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -374,7 +374,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -389,7 +389,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.ThoiDiemBatDauSuDung, ComparisonOperator.Equal, ThoiDiemBatDauSuDung));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}
@@ -404,7 +404,7 @@ namespace PRIRAVIA.BLL
 			
 			RelationPredicateBucket _relationPredicateBucket = new RelationPredicateBucket();
 			_relationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ChiTietDanhSachCongKhaiFieldIndex.NguonGocSuDungId, ComparisonOperator.Equal, NguonGocSuDungId));
-				using(DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+				using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{	
 				bResult = adapter.DeleteEntitiesDirectly("ChiTietDanhSachCongKhaiEntity", _relationPredicateBucket);		
 			}

@@ -29,7 +29,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
 			return col;
@@ -77,7 +77,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 
 			return dt;
@@ -133,7 +133,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
 			return col;
@@ -181,7 +181,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 
 			return dt;
@@ -237,7 +237,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
 			return col;
@@ -285,7 +285,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 
 			return dt;
@@ -341,7 +341,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.ThoiDiemDangKy, ComparisonOperator.Equal, ThoiDiemDangKy));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
 			return col;
@@ -389,7 +389,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.ThoiDiemDangKy, ComparisonOperator.Equal, ThoiDiemDangKy));
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 
 			return dt;
@@ -445,7 +445,7 @@ namespace PRIRAVIA.BLL{
 				
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchEntityCollection(col,relations,iTop,sorter);
 
 			return col;
@@ -493,7 +493,7 @@ namespace PRIRAVIA.BLL{
 			RelationPredicateBucket relations=new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.GachChan, ComparisonOperator.Equal, GachChan));
 			relations.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ChiTietSoBienDongFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			using(DataAccessAdapterBase adapter=(DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+			using(DataAccessAdapterBase adapter=DataAccessAdapterFactory.CreateAdapter())
 				adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(),dt,relations,iTop,sorter,false);
 
 			return dt;

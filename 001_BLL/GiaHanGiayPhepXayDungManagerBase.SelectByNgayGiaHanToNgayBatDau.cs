@@ -35,7 +35,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NgayGiaHan, ComparisonOperator.Equal, NgayGiaHan));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -79,7 +79,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NgayGiaHan, ComparisonOperator.Equal, NgayGiaHan));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filterBucket, iTop, sorter, false);
@@ -122,7 +122,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.LyDoGiaHan, ComparisonOperator.Equal, LyDoGiaHan));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -166,7 +166,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.LyDoGiaHan, ComparisonOperator.Equal, LyDoGiaHan));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filterBucket, iTop, sorter, false);
@@ -209,7 +209,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.ThuocDienChinhSach, ComparisonOperator.Equal, ThuocDienChinhSach));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -253,7 +253,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.ThuocDienChinhSach, ComparisonOperator.Equal, ThuocDienChinhSach));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filterBucket, iTop, sorter, false);
@@ -296,7 +296,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.ThoiGianDuKien, ComparisonOperator.Equal, ThoiGianDuKien));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -340,7 +340,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.ThoiGianDuKien, ComparisonOperator.Equal, ThoiGianDuKien));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filterBucket, iTop, sorter, false);
@@ -383,7 +383,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NoiDungThayDoi, ComparisonOperator.Equal, NoiDungThayDoi));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchEntityCollection(collection, filterBucket, iTop, sorter);
@@ -427,7 +427,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.NoiDungThayDoi, ComparisonOperator.Equal, NoiDungThayDoi));
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(GiaHanGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), table, filterBucket, iTop, sorter, false);

@@ -37,7 +37,7 @@ namespace PRIRAVIA.BLL
         public static LienKetCongTrinhXayDungThuaEntity Insert(LienKetCongTrinhXayDungThuaEntity _LienKetCongTrinhXayDungThuaEntity)
         {
             if (!License.Main.CheckLicense()) return null;
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _LienKetCongTrinhXayDungThuaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
@@ -71,7 +71,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return null;
             LienKetCongTrinhXayDungThuaEntity _LienKetCongTrinhXayDungThuaEntity = new LienKetCongTrinhXayDungThuaEntity();
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _LienKetCongTrinhXayDungThuaEntity.LienKetCongTrinhXayDungThuaId = LienKetCongTrinhXayDungThuaId;
@@ -116,7 +116,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return null;
             LienKetCongTrinhXayDungThuaEntity _LienKetCongTrinhXayDungThuaEntity = new LienKetCongTrinhXayDungThuaEntity();
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _LienKetCongTrinhXayDungThuaEntity.CongTrinhXayDungId = CongTrinhXayDungId;
@@ -153,7 +153,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return false;
             bool _result = false;
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				RelationPredicateBucket _filter = new RelationPredicateBucket();
@@ -183,7 +183,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return false;
             bool _result = false;
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_LienKetCongTrinhXayDungThuaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
@@ -221,7 +221,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return false;
             bool _result = false;
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 LienKetCongTrinhXayDungThuaEntity _LienKetCongTrinhXayDungThuaEntity = new LienKetCongTrinhXayDungThuaEntity(LienKetCongTrinhXayDungThuaId);
@@ -266,7 +266,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return false;
             bool _result = false;
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 LienKetCongTrinhXayDungThuaEntity _LienKetCongTrinhXayDungThuaEntity = new LienKetCongTrinhXayDungThuaEntity( LienKetCongTrinhXayDungThuaId);
@@ -292,7 +292,7 @@ namespace PRIRAVIA.BLL
         public static void DeleteAll()
         {
             if (!License.Main.CheckLicense()) return;
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", null);
@@ -315,7 +315,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return 0;
             int _result = 0;
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", filter);
@@ -342,7 +342,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.LienKetCongTrinhXayDungThuaId, ComparisonOperator.Equal, LienKetCongTrinhXayDungThuaId));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -369,7 +369,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -396,7 +396,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -423,7 +423,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -450,7 +450,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.Uid, ComparisonOperator.Equal, Uid));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -477,7 +477,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.Oid, ComparisonOperator.Equal, Oid));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -504,7 +504,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -531,7 +531,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -558,7 +558,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, TrangThai));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -585,7 +585,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -612,7 +612,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket _filter = new RelationPredicateBucket();
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
 
-			DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+			DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
 				_result = _dataAccessAdapter.DeleteEntitiesDirectly("LienKetCongTrinhXayDungThuaEntity", _filter);
@@ -642,7 +642,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return null;
             LienKetCongTrinhXayDungThuaEntity _result = null;
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 LienKetCongTrinhXayDungThuaEntity _LienKetCongTrinhXayDungThuaEntity = new LienKetCongTrinhXayDungThuaEntity(LienKetCongTrinhXayDungThuaId);
@@ -735,7 +735,7 @@ namespace PRIRAVIA.BLL
         {
             if (!License.Main.CheckLicense()) return null;
             EntityCollection _result = new EntityCollection(new LienKetCongTrinhXayDungThuaEntityFactory());
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, filter, iTop, sorter);
@@ -824,7 +824,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return null;
             DataTable _result = new DataTable();
             EntityCollection _LienKetCongTrinhXayDungThuaEntityCollection = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.LienKetCongTrinhXayDungThuaEntityFactory());
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, filter, iTop, sorter, false);
@@ -880,7 +880,7 @@ namespace PRIRAVIA.BLL
 			if (strColumnName.ToUpper().Equals("DonViChinhSua".ToUpper())) _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal, objValue));
             
             EntityCollection _result = new EntityCollection(new LienKetCongTrinhXayDungThuaEntityFactory());
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, 1);
@@ -944,7 +944,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.LienKetCongTrinhXayDungThuaId, ComparisonOperator.Equal, LienKetCongTrinhXayDungThuaId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -1005,7 +1005,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.LienKetCongTrinhXayDungThuaId, ComparisonOperator.Equal, LienKetCongTrinhXayDungThuaId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -1069,7 +1069,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -1130,7 +1130,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, CongTrinhXayDungId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -1194,7 +1194,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -1255,7 +1255,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -1319,7 +1319,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -1380,7 +1380,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.XaId, ComparisonOperator.Equal, XaId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -1444,7 +1444,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.Uid, ComparisonOperator.Equal, Uid));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -1505,7 +1505,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.Uid, ComparisonOperator.Equal, Uid));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -1569,7 +1569,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.Oid, ComparisonOperator.Equal, Oid));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -1630,7 +1630,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.Oid, ComparisonOperator.Equal, Oid));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -1694,7 +1694,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -1755,7 +1755,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -1819,7 +1819,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -1880,7 +1880,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -1944,7 +1944,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -2005,7 +2005,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -2069,7 +2069,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -2130,7 +2130,7 @@ namespace PRIRAVIA.BLL
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
             _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);
@@ -2201,7 +2201,7 @@ namespace PRIRAVIA.BLL
             if (_SaoLuuId.HasValue) _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal, _SaoLuuId));
             if (_DonViChinhSua.HasValue) _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchEntityCollection(_result, _filter, iTop, sorter);
@@ -2270,7 +2270,7 @@ namespace PRIRAVIA.BLL
             if (_SaoLuuId.HasValue) _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal, _SaoLuuId));
             if (_DonViChinhSua.HasValue) _filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetCongTrinhXayDungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
 
-            DataAccessAdapterBase _dataAccessAdapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase _dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 _dataAccessAdapter.FetchTypedList(_LienKetCongTrinhXayDungThuaEntityCollection.EntityFactoryToUse.CreateFields(), _result, _filter, iTop, sorter, false);

@@ -19,7 +19,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -56,7 +56,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -93,7 +93,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -130,7 +130,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -167,7 +167,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -204,7 +204,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -241,7 +241,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -278,7 +278,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -315,7 +315,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -352,7 +352,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -389,7 +389,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
             QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
-            DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter();
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
                 RelationPredicateBucket bucket = new RelationPredicateBucket();

@@ -15,7 +15,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return null;
 
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ThuLyGiayPhepXayDungEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
@@ -75,7 +75,7 @@ namespace PRIRAVIA.BLL
                 return null;
 
             ThuLyGiayPhepXayDungEntity _ThuLyGiayPhepXayDungEntity = new ThuLyGiayPhepXayDungEntity();
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ThuLyGiayPhepXayDungEntity.ThuLyGiayPhepXayDungId = ThuLyGiayPhepXayDungId;
                 _ThuLyGiayPhepXayDungEntity.GiayPhepXayDungId = GiayPhepXayDungId;
@@ -176,7 +176,7 @@ namespace PRIRAVIA.BLL
                 return null;
 
             ThuLyGiayPhepXayDungEntity _ThuLyGiayPhepXayDungEntity = new ThuLyGiayPhepXayDungEntity();
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ThuLyGiayPhepXayDungEntity.GiayPhepXayDungId = GiayPhepXayDungId;
                 _ThuLyGiayPhepXayDungEntity.YKienSoChuyenNganh = YKienSoChuyenNganh;
@@ -237,7 +237,7 @@ namespace PRIRAVIA.BLL
                 return false;
 
             bool _ReturnValue = false;
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.ThuLyGiayPhepXayDungId, ComparisonOperator.Equal, _ThuLyGiayPhepXayDungEntity.ThuLyGiayPhepXayDungId));
@@ -258,7 +258,7 @@ namespace PRIRAVIA.BLL
                 return false;
 
             bool _ReturnValue = false;
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ThuLyGiayPhepXayDungEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
@@ -320,7 +320,7 @@ namespace PRIRAVIA.BLL
                 return false;
 
             bool _ReturnValue = false;
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 ThuLyGiayPhepXayDungEntity _ThuLyGiayPhepXayDungEntity = new ThuLyGiayPhepXayDungEntity(ThuLyGiayPhepXayDungId);
                 if (adapter.FetchEntity(_ThuLyGiayPhepXayDungEntity))
@@ -386,7 +386,7 @@ namespace PRIRAVIA.BLL
                 return false;
 
             bool _ReturnValue = false;
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 ThuLyGiayPhepXayDungEntity _ThuLyGiayPhepXayDungEntity = new ThuLyGiayPhepXayDungEntity(ThuLyGiayPhepXayDungId);
                 if (adapter.FetchEntity(_ThuLyGiayPhepXayDungEntity))
@@ -403,7 +403,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense())
                 return;
 
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.DeleteEntitiesDirectly("ThuLyGiayPhepXayDungEntity", null);
             }
@@ -415,7 +415,7 @@ namespace PRIRAVIA.BLL
                 return 0;
 
             int _ReturnValue = 0;
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ReturnValue = adapter.DeleteEntitiesDirectly("ThuLyGiayPhepXayDungEntity", filter);
             }
@@ -430,7 +430,7 @@ namespace PRIRAVIA.BLL
             int _ReturnValue = 0;
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.ThuLyGiayPhepXayDungId, ComparisonOperator.Equal, ThuLyGiayPhepXayDungId));
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ReturnValue = adapter.DeleteEntitiesDirectly("ThuLyGiayPhepXayDungEntity", filter);
             }
@@ -445,7 +445,7 @@ namespace PRIRAVIA.BLL
             int _ReturnValue = 0;
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.GiayPhepXayDungId, ComparisonOperator.Equal, GiayPhepXayDungId));
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ReturnValue = adapter.DeleteEntitiesDirectly("ThuLyGiayPhepXayDungEntity", filter);
             }
@@ -460,7 +460,7 @@ namespace PRIRAVIA.BLL
             int _ReturnValue = 0;
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.YKienSoChuyenNganh, ComparisonOperator.Equal, YKienSoChuyenNganh));
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ReturnValue = adapter.DeleteEntitiesDirectly("ThuLyGiayPhepXayDungEntity", filter);
             }
@@ -475,7 +475,7 @@ namespace PRIRAVIA.BLL
             int _ReturnValue = 0;
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TaiLieuThamKhao, ComparisonOperator.Equal, TaiLieuThamKhao));
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ReturnValue = adapter.DeleteEntitiesDirectly("ThuLyGiayPhepXayDungEntity", filter);
             }
@@ -490,7 +490,7 @@ namespace PRIRAVIA.BLL
             int _ReturnValue = 0;
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetHienTrangNhaDat, ComparisonOperator.Equal, NhanXetHienTrangNhaDat));
-            using (DataAccessAdapterBase adapter = (DataAccessAdapterBase)DataAccessAdapterFactory.CreateAdapter())
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 _ReturnValue = adapter.DeleteEntitiesDirectly("ThuLyGiayPhepXayDungEntity", filter);
             }
