@@ -47,17 +47,17 @@ namespace PRIRAVIA.BLL
 
         public static EntityCollection SelectByNamXayDung(string NamXayDung)
         {
-            return SelectByNamXayDung((string)NamXayDung, 0, (SortExpression)null, true);
+            return SelectByNamXayDung(NamXayDung, 0, (SortExpression)null, true);
         }
 
         public static EntityCollection SelectByNamXayDung(string NamXayDung, int iTop, SortExpression sorter)
         {
-            return ChungCuManagerBase.SelectByNamXayDung((string)NamXayDung, iTop, sorter, true);
+            return ChungCuManagerBase.SelectByNamXayDung(NamXayDung, iTop, sorter, true);
         }
 
         public static EntityCollection SelectByNamXayDung(string NamXayDung, bool bStatus)
         {
-            return SelectByNamXayDung((string)NamXayDung, 0, (SortExpression)null, bStatus);
+            return SelectByNamXayDung(NamXayDung, 0, (SortExpression)null, bStatus);
         }
 
         public static EntityCollection SelectByNamXayDung(string NamXayDung, int iTop, SortExpression sorter, bool bStatus)

@@ -25,7 +25,7 @@ namespace PRIRAVIA.BLL
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				_CongTrinhXayDungEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
-				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = (int)GlobalVariables.Main.User.NguoiDungId;
+				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				adapter.SaveEntity(_CongTrinhXayDungEntity, true);
 			} 
 			return _CongTrinhXayDungEntity;
@@ -61,7 +61,7 @@ namespace PRIRAVIA.BLL
 				if (DonViChinhSua != null) _CongTrinhXayDungEntity.DonViChinhSua = DonViChinhSua; 
 
 				_CongTrinhXayDungEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
-				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = (int)GlobalVariables.Main.User.NguoiDungId;
+				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				adapter.SaveEntity(_CongTrinhXayDungEntity, true);
 			} 
 			return _CongTrinhXayDungEntity;
@@ -96,7 +96,7 @@ namespace PRIRAVIA.BLL
 				if (DonViChinhSua != null) _CongTrinhXayDungEntity.DonViChinhSua = DonViChinhSua; 
 
 				_CongTrinhXayDungEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
-				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = (int)GlobalVariables.Main.User.NguoiDungId;
+				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				adapter.SaveEntity(_CongTrinhXayDungEntity, true);
 			} 
 			return _CongTrinhXayDungEntity;
@@ -116,7 +116,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CongTrinhXayDungFieldIndex.CongTrinhXayDungId, ComparisonOperator.Equal, _CongTrinhXayDungEntity.CongTrinhXayDungId));
 				_CongTrinhXayDungEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
-				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = (int)GlobalVariables.Main.User.NguoiDungId;
+				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				if (!_CongTrinhXayDungEntity.Uid.HasValue) _CongTrinhXayDungEntity.Uid = new Guid();
 				adapter.UpdateEntitiesDirectly(_CongTrinhXayDungEntity, bucket);
 				Succeeded = true;
@@ -135,7 +135,7 @@ namespace PRIRAVIA.BLL
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				_CongTrinhXayDungEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
-				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = (int)GlobalVariables.Main.User.NguoiDungId;
+				if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				if (!_CongTrinhXayDungEntity.Uid.HasValue) _CongTrinhXayDungEntity.Uid = new Guid();
 				adapter.UpdateEntitiesDirectly(_CongTrinhXayDungEntity, filter);
 				Succeeded = true;
@@ -177,7 +177,7 @@ namespace PRIRAVIA.BLL
 
 					#region Save Statement
 					_CongTrinhXayDungEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
-					if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = (int)GlobalVariables.Main.User.NguoiDungId;
+					if (GlobalVariables.Main.User != null) _CongTrinhXayDungEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 					if (!_CongTrinhXayDungEntity.Uid.HasValue) _CongTrinhXayDungEntity.Uid = new Guid();
 					adapter.SaveEntity(_CongTrinhXayDungEntity, true);
 					Succeeded = true;

@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -47,7 +47,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -70,7 +70,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -95,7 +95,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -118,7 +118,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -143,7 +143,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -166,7 +166,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -191,7 +191,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -214,7 +214,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -239,7 +239,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -262,7 +262,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -287,7 +287,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -310,7 +310,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -335,7 +335,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -358,7 +358,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -383,7 +383,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -406,7 +406,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						return ((DataRow)dt.Rows[0])[0].ToString();
+						return dt.Rows[0][0].ToString();
 					}
 				}
 			}
@@ -431,7 +431,7 @@ namespace PRIRAVIA.BLL
 				{
 					if(dt.Rows.Count > 0)
 					{
-						strSQL = ((DataRow)dt.Rows[0])[0].ToString();
+						strSQL = dt.Rows[0][0].ToString();
 						Int32.TryParse(strSQL, out i);	
 					}
 				}

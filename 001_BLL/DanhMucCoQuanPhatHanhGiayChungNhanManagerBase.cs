@@ -509,7 +509,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DAL.HelperClasses.EntityCollection SelectAll()
 		{
-			return SelectAll(0, null, (Boolean)true);
+			return SelectAll(0, null, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectAll(Boolean bStatus)
@@ -519,7 +519,7 @@ namespace PRIRAVIA.BLL
 
 		public static DAL.HelperClasses.EntityCollection SelectAll(int iTop, SortExpression sorter)
 		{
-			return SelectAll(iTop, sorter, (Boolean)true);
+			return SelectAll(iTop, sorter, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectAll(int iTop, SortExpression sorter, Boolean bStatus)
@@ -561,7 +561,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>	
 		public static DataTable SelectAllRDT()
 		{
-			return SelectAllRDT(0, null, (Boolean)true);
+			return SelectAllRDT(0, null, true);
 		}
 
 		public static DataTable SelectAllRDT(Boolean bStatus)
@@ -571,7 +571,7 @@ namespace PRIRAVIA.BLL
 
 		public static DataTable SelectAllRDT(int iTop, SortExpression sorter)
 		{
-			return SelectAllRDT(iTop, sorter, (Boolean)true);
+			return SelectAllRDT(iTop, sorter, true);
 		}
 
 		public static DataTable SelectAllRDT(int iTop, SortExpression sorter, Boolean bStatus)
@@ -682,12 +682,12 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DAL.HelperClasses.EntityCollection SelectByDanhMucCoQuanPhatHanhGiayChungNhanId(int DanhMucCoQuanPhatHanhGiayChungNhanId)
 		{
-			return SelectByDanhMucCoQuanPhatHanhGiayChungNhanId(DanhMucCoQuanPhatHanhGiayChungNhanId, 0, null, (Boolean)true);
+			return SelectByDanhMucCoQuanPhatHanhGiayChungNhanId(DanhMucCoQuanPhatHanhGiayChungNhanId, 0, null, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByDanhMucCoQuanPhatHanhGiayChungNhanId(int DanhMucCoQuanPhatHanhGiayChungNhanId, int iTop, SortExpression sorter)
 		{
-			return SelectByDanhMucCoQuanPhatHanhGiayChungNhanId(DanhMucCoQuanPhatHanhGiayChungNhanId, iTop, sorter, (Boolean)true);
+			return SelectByDanhMucCoQuanPhatHanhGiayChungNhanId(DanhMucCoQuanPhatHanhGiayChungNhanId, iTop, sorter, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByDanhMucCoQuanPhatHanhGiayChungNhanId(int DanhMucCoQuanPhatHanhGiayChungNhanId, Boolean bStatus)
@@ -720,7 +720,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DataTable SelectByDanhMucCoQuanPhatHanhGiayChungNhanIdRDT(int DanhMucCoQuanPhatHanhGiayChungNhanId)
 		{
-			return SelectByDanhMucCoQuanPhatHanhGiayChungNhanIdRDT(DanhMucCoQuanPhatHanhGiayChungNhanId, 0, null, (Boolean)true);
+			return SelectByDanhMucCoQuanPhatHanhGiayChungNhanIdRDT(DanhMucCoQuanPhatHanhGiayChungNhanId, 0, null, true);
 		}
 
 		public static DataTable SelectByDanhMucCoQuanPhatHanhGiayChungNhanIdRDT(int DanhMucCoQuanPhatHanhGiayChungNhanId, Boolean bStatus)
@@ -730,7 +730,7 @@ namespace PRIRAVIA.BLL
 
 		public static DataTable SelectByDanhMucCoQuanPhatHanhGiayChungNhanIdRDT(int DanhMucCoQuanPhatHanhGiayChungNhanId, int iTop, SortExpression sorter)
 		{
-			return SelectByDanhMucCoQuanPhatHanhGiayChungNhanIdRDT(DanhMucCoQuanPhatHanhGiayChungNhanId, iTop, sorter, (Boolean)true);
+			return SelectByDanhMucCoQuanPhatHanhGiayChungNhanIdRDT(DanhMucCoQuanPhatHanhGiayChungNhanId, iTop, sorter, true);
 		}
 
 		public static DataTable SelectByDanhMucCoQuanPhatHanhGiayChungNhanIdRDT(int DanhMucCoQuanPhatHanhGiayChungNhanId, int iTop, SortExpression sorter, Boolean bStatus)
@@ -759,12 +759,12 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DAL.HelperClasses.EntityCollection SelectByTenCoQuanPhatHanh(string TenCoQuanPhatHanh)
 		{
-			return SelectByTenCoQuanPhatHanh(TenCoQuanPhatHanh, 0, null, (Boolean)true);
+			return SelectByTenCoQuanPhatHanh(TenCoQuanPhatHanh, 0, null, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByTenCoQuanPhatHanh(string TenCoQuanPhatHanh, int iTop, SortExpression sorter)
 		{
-			return SelectByTenCoQuanPhatHanh(TenCoQuanPhatHanh, iTop, sorter, (Boolean)true);
+			return SelectByTenCoQuanPhatHanh(TenCoQuanPhatHanh, iTop, sorter, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByTenCoQuanPhatHanh(string TenCoQuanPhatHanh, Boolean bStatus)
@@ -797,7 +797,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DataTable SelectByTenCoQuanPhatHanhRDT(string TenCoQuanPhatHanh)
 		{
-			return SelectByTenCoQuanPhatHanhRDT(TenCoQuanPhatHanh, 0, null, (Boolean)true);
+			return SelectByTenCoQuanPhatHanhRDT(TenCoQuanPhatHanh, 0, null, true);
 		}
 
 		public static DataTable SelectByTenCoQuanPhatHanhRDT(string TenCoQuanPhatHanh, Boolean bStatus)
@@ -807,7 +807,7 @@ namespace PRIRAVIA.BLL
 
 		public static DataTable SelectByTenCoQuanPhatHanhRDT(string TenCoQuanPhatHanh, int iTop, SortExpression sorter)
 		{
-			return SelectByTenCoQuanPhatHanhRDT(TenCoQuanPhatHanh, iTop, sorter, (Boolean)true);
+			return SelectByTenCoQuanPhatHanhRDT(TenCoQuanPhatHanh, iTop, sorter, true);
 		}
 
 		public static DataTable SelectByTenCoQuanPhatHanhRDT(string TenCoQuanPhatHanh, int iTop, SortExpression sorter, Boolean bStatus)
@@ -836,12 +836,12 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DAL.HelperClasses.EntityCollection SelectByMaCoQuanPhatHanh(string MaCoQuanPhatHanh)
 		{
-			return SelectByMaCoQuanPhatHanh(MaCoQuanPhatHanh, 0, null, (Boolean)true);
+			return SelectByMaCoQuanPhatHanh(MaCoQuanPhatHanh, 0, null, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByMaCoQuanPhatHanh(string MaCoQuanPhatHanh, int iTop, SortExpression sorter)
 		{
-			return SelectByMaCoQuanPhatHanh(MaCoQuanPhatHanh, iTop, sorter, (Boolean)true);
+			return SelectByMaCoQuanPhatHanh(MaCoQuanPhatHanh, iTop, sorter, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByMaCoQuanPhatHanh(string MaCoQuanPhatHanh, Boolean bStatus)
@@ -874,7 +874,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DataTable SelectByMaCoQuanPhatHanhRDT(string MaCoQuanPhatHanh)
 		{
-			return SelectByMaCoQuanPhatHanhRDT(MaCoQuanPhatHanh, 0, null, (Boolean)true);
+			return SelectByMaCoQuanPhatHanhRDT(MaCoQuanPhatHanh, 0, null, true);
 		}
 
 		public static DataTable SelectByMaCoQuanPhatHanhRDT(string MaCoQuanPhatHanh, Boolean bStatus)
@@ -884,7 +884,7 @@ namespace PRIRAVIA.BLL
 
 		public static DataTable SelectByMaCoQuanPhatHanhRDT(string MaCoQuanPhatHanh, int iTop, SortExpression sorter)
 		{
-			return SelectByMaCoQuanPhatHanhRDT(MaCoQuanPhatHanh, iTop, sorter, (Boolean)true);
+			return SelectByMaCoQuanPhatHanhRDT(MaCoQuanPhatHanh, iTop, sorter, true);
 		}
 
 		public static DataTable SelectByMaCoQuanPhatHanhRDT(string MaCoQuanPhatHanh, int iTop, SortExpression sorter, Boolean bStatus)
@@ -913,12 +913,12 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DAL.HelperClasses.EntityCollection SelectByUid(System.Guid Uid)
 		{
-			return SelectByUid(Uid, 0, null, (Boolean)true);
+			return SelectByUid(Uid, 0, null, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByUid(System.Guid Uid, int iTop, SortExpression sorter)
 		{
-			return SelectByUid(Uid, iTop, sorter, (Boolean)true);
+			return SelectByUid(Uid, iTop, sorter, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByUid(System.Guid Uid, Boolean bStatus)
@@ -951,7 +951,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DataTable SelectByUidRDT(System.Guid Uid)
 		{
-			return SelectByUidRDT(Uid, 0, null, (Boolean)true);
+			return SelectByUidRDT(Uid, 0, null, true);
 		}
 
 		public static DataTable SelectByUidRDT(System.Guid Uid, Boolean bStatus)
@@ -961,7 +961,7 @@ namespace PRIRAVIA.BLL
 
 		public static DataTable SelectByUidRDT(System.Guid Uid, int iTop, SortExpression sorter)
 		{
-			return SelectByUidRDT(Uid, iTop, sorter, (Boolean)true);
+			return SelectByUidRDT(Uid, iTop, sorter, true);
 		}
 
 		public static DataTable SelectByUidRDT(System.Guid Uid, int iTop, SortExpression sorter, Boolean bStatus)
@@ -990,12 +990,12 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DAL.HelperClasses.EntityCollection SelectByOid(int Oid)
 		{
-			return SelectByOid(Oid, 0, null, (Boolean)true);
+			return SelectByOid(Oid, 0, null, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByOid(int Oid, int iTop, SortExpression sorter)
 		{
-			return SelectByOid(Oid, iTop, sorter, (Boolean)true);
+			return SelectByOid(Oid, iTop, sorter, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByOid(int Oid, Boolean bStatus)
@@ -1028,7 +1028,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DataTable SelectByOidRDT(int Oid)
 		{
-			return SelectByOidRDT(Oid, 0, null, (Boolean)true);
+			return SelectByOidRDT(Oid, 0, null, true);
 		}
 
 		public static DataTable SelectByOidRDT(int Oid, Boolean bStatus)
@@ -1038,7 +1038,7 @@ namespace PRIRAVIA.BLL
 
 		public static DataTable SelectByOidRDT(int Oid, int iTop, SortExpression sorter)
 		{
-			return SelectByOidRDT(Oid, iTop, sorter, (Boolean)true);
+			return SelectByOidRDT(Oid, iTop, sorter, true);
 		}
 
 		public static DataTable SelectByOidRDT(int Oid, int iTop, SortExpression sorter, Boolean bStatus)
@@ -1067,12 +1067,12 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DAL.HelperClasses.EntityCollection SelectByNguoiSuaId(int NguoiSuaId)
 		{
-			return SelectByNguoiSuaId(NguoiSuaId, 0, null, (Boolean)true);
+			return SelectByNguoiSuaId(NguoiSuaId, 0, null, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByNguoiSuaId(int NguoiSuaId, int iTop, SortExpression sorter)
 		{
-			return SelectByNguoiSuaId(NguoiSuaId, iTop, sorter, (Boolean)true);
+			return SelectByNguoiSuaId(NguoiSuaId, iTop, sorter, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByNguoiSuaId(int NguoiSuaId, Boolean bStatus)
@@ -1105,7 +1105,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DataTable SelectByNguoiSuaIdRDT(int NguoiSuaId)
 		{
-			return SelectByNguoiSuaIdRDT(NguoiSuaId, 0, null, (Boolean)true);
+			return SelectByNguoiSuaIdRDT(NguoiSuaId, 0, null, true);
 		}
 
 		public static DataTable SelectByNguoiSuaIdRDT(int NguoiSuaId, Boolean bStatus)
@@ -1115,7 +1115,7 @@ namespace PRIRAVIA.BLL
 
 		public static DataTable SelectByNguoiSuaIdRDT(int NguoiSuaId, int iTop, SortExpression sorter)
 		{
-			return SelectByNguoiSuaIdRDT(NguoiSuaId, iTop, sorter, (Boolean)true);
+			return SelectByNguoiSuaIdRDT(NguoiSuaId, iTop, sorter, true);
 		}
 
 		public static DataTable SelectByNguoiSuaIdRDT(int NguoiSuaId, int iTop, SortExpression sorter, Boolean bStatus)
@@ -1144,12 +1144,12 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DAL.HelperClasses.EntityCollection SelectByNgayChinhSua(System.DateTime NgayChinhSua)
 		{
-			return SelectByNgayChinhSua(NgayChinhSua, 0, null, (Boolean)true);
+			return SelectByNgayChinhSua(NgayChinhSua, 0, null, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByNgayChinhSua(System.DateTime NgayChinhSua, int iTop, SortExpression sorter)
 		{
-			return SelectByNgayChinhSua(NgayChinhSua, iTop, sorter, (Boolean)true);
+			return SelectByNgayChinhSua(NgayChinhSua, iTop, sorter, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByNgayChinhSua(System.DateTime NgayChinhSua, Boolean bStatus)
@@ -1182,7 +1182,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DataTable SelectByNgayChinhSuaRDT(System.DateTime NgayChinhSua)
 		{
-			return SelectByNgayChinhSuaRDT(NgayChinhSua, 0, null, (Boolean)true);
+			return SelectByNgayChinhSuaRDT(NgayChinhSua, 0, null, true);
 		}
 
 		public static DataTable SelectByNgayChinhSuaRDT(System.DateTime NgayChinhSua, Boolean bStatus)
@@ -1192,7 +1192,7 @@ namespace PRIRAVIA.BLL
 
 		public static DataTable SelectByNgayChinhSuaRDT(System.DateTime NgayChinhSua, int iTop, SortExpression sorter)
 		{
-			return SelectByNgayChinhSuaRDT(NgayChinhSua, iTop, sorter, (Boolean)true);
+			return SelectByNgayChinhSuaRDT(NgayChinhSua, iTop, sorter, true);
 		}
 
 		public static DataTable SelectByNgayChinhSuaRDT(System.DateTime NgayChinhSua, int iTop, SortExpression sorter, Boolean bStatus)
@@ -1221,12 +1221,12 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DAL.HelperClasses.EntityCollection SelectByDonViChinhSua(int DonViChinhSua)
 		{
-			return SelectByDonViChinhSua(DonViChinhSua, 0, null, (Boolean)true);
+			return SelectByDonViChinhSua(DonViChinhSua, 0, null, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByDonViChinhSua(int DonViChinhSua, int iTop, SortExpression sorter)
 		{
-			return SelectByDonViChinhSua(DonViChinhSua, iTop, sorter, (Boolean)true);
+			return SelectByDonViChinhSua(DonViChinhSua, iTop, sorter, true);
 		}
 
 		public static DAL.HelperClasses.EntityCollection SelectByDonViChinhSua(int DonViChinhSua, Boolean bStatus)
@@ -1259,7 +1259,7 @@ namespace PRIRAVIA.BLL
 		/// </summary>		
 		public static DataTable SelectByDonViChinhSuaRDT(int DonViChinhSua)
 		{
-			return SelectByDonViChinhSuaRDT(DonViChinhSua, 0, null, (Boolean)true);
+			return SelectByDonViChinhSuaRDT(DonViChinhSua, 0, null, true);
 		}
 		
 		public static DataTable SelectByDonViChinhSuaRDT(int DonViChinhSua, Boolean bStatus)
@@ -1269,7 +1269,7 @@ namespace PRIRAVIA.BLL
 
 		public static DataTable SelectByDonViChinhSuaRDT(int DonViChinhSua, int iTop, SortExpression sorter)
 		{
-			return SelectByDonViChinhSuaRDT(DonViChinhSua, iTop, sorter, (Boolean)true);
+			return SelectByDonViChinhSuaRDT(DonViChinhSua, iTop, sorter, true);
 		}
 
 		public static DataTable SelectByDonViChinhSuaRDT(int DonViChinhSua, int iTop, SortExpression sorter, Boolean bStatus)

@@ -115,7 +115,7 @@ namespace PRIRAVIA.BLL
 				filter.PredicateExpression.Add(DonDangKyTruocBienDongFields.DonDangKyTruocBienDongId == _DonDangKyTruocBienDongEntity.DonDangKyTruocBienDongId);
 				_DonDangKyTruocBienDongEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 				if (PRIRAVIA.GlobalVariables.Main.User != null)	_DonDangKyTruocBienDongEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
-				if (_DonDangKyTruocBienDongEntity.Uid == null) _DonDangKyTruocBienDongEntity.Uid = (Guid)( (Guid)(new System.Guid()) );
+				if (_DonDangKyTruocBienDongEntity.Uid == null) _DonDangKyTruocBienDongEntity.Uid = new System.Guid();
 				adapter.UpdateEntitiesDirectly(_DonDangKyTruocBienDongEntity, filter);
 				ret = true;
 			}
@@ -139,7 +139,7 @@ namespace PRIRAVIA.BLL
 			{
 				_DonDangKyTruocBienDongEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 				if (PRIRAVIA.GlobalVariables.Main.User != null)	_DonDangKyTruocBienDongEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
-				if (_DonDangKyTruocBienDongEntity.Uid == null) _DonDangKyTruocBienDongEntity.Uid = (Guid)( (Guid)(new System.Guid()) );
+				if (_DonDangKyTruocBienDongEntity.Uid == null) _DonDangKyTruocBienDongEntity.Uid = new System.Guid();
 				adapter.UpdateEntitiesDirectly(_DonDangKyTruocBienDongEntity, filter);
 				ret = true;
 			}
@@ -178,7 +178,7 @@ namespace PRIRAVIA.BLL
 						_DonDangKyTruocBienDongEntity.DonViChinhSua = DonViChinhSua;
 						_DonDangKyTruocBienDongEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 						if (PRIRAVIA.GlobalVariables.Main.User != null)	_DonDangKyTruocBienDongEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
-						if (_DonDangKyTruocBienDongEntity.Uid == null) _DonDangKyTruocBienDongEntity.Uid = (Guid)( (Guid)(new System.Guid()) );
+						if (_DonDangKyTruocBienDongEntity.Uid == null) _DonDangKyTruocBienDongEntity.Uid = new System.Guid();
 					adapter.SaveEntity(_DonDangKyTruocBienDongEntity, true);
 						ret = true;
 					}

@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-                _LoaiCoSoDinhGiaEntity.DonViChinhSua = (int)GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                _LoaiCoSoDinhGiaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
                      _LoaiCoSoDinhGiaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				adapter.SaveEntity(_LoaiCoSoDinhGiaEntity, true);
@@ -61,7 +61,7 @@ namespace PRIRAVIA.BLL
 				_LoaiCoSoDinhGiaEntity.NgayChinhSua = NgayChinhSua;
 				_LoaiCoSoDinhGiaEntity.TrangThai = TrangThai;
 				_LoaiCoSoDinhGiaEntity.DonViChinhSua = DonViChinhSua;
-                _LoaiCoSoDinhGiaEntity.DonViChinhSua = (int)GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                _LoaiCoSoDinhGiaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
                      _LoaiCoSoDinhGiaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				adapter.SaveEntity(_LoaiCoSoDinhGiaEntity, true);
@@ -95,7 +95,7 @@ namespace PRIRAVIA.BLL
 				_LoaiCoSoDinhGiaEntity.NgayChinhSua = NgayChinhSua;
 				_LoaiCoSoDinhGiaEntity.TrangThai = TrangThai;
 				_LoaiCoSoDinhGiaEntity.DonViChinhSua = DonViChinhSua;
-                _LoaiCoSoDinhGiaEntity.DonViChinhSua = (int)GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                _LoaiCoSoDinhGiaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
                      _LoaiCoSoDinhGiaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				adapter.SaveEntity(_LoaiCoSoDinhGiaEntity, true);
@@ -129,7 +129,7 @@ namespace PRIRAVIA.BLL
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LoaiCoSoDinhGiaFieldIndex.LoaiCoSoDinhGiaId, ComparisonOperator.Equal, _LoaiCoSoDinhGiaEntity.LoaiCoSoDinhGiaId));
-                _LoaiCoSoDinhGiaEntity.DonViChinhSua = (int)GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                _LoaiCoSoDinhGiaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
                     _LoaiCoSoDinhGiaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
                 if (!_LoaiCoSoDinhGiaEntity.Uid.HasValue)
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-                _LoaiCoSoDinhGiaEntity.DonViChinhSua = (int)GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                _LoaiCoSoDinhGiaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
                     _LoaiCoSoDinhGiaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
                 if (!_LoaiCoSoDinhGiaEntity.Uid.HasValue)
@@ -199,7 +199,7 @@ namespace PRIRAVIA.BLL
 					_LoaiCoSoDinhGiaEntity.NgayChinhSua = NgayChinhSua;
 					_LoaiCoSoDinhGiaEntity.TrangThai = TrangThai;
 					_LoaiCoSoDinhGiaEntity.DonViChinhSua = DonViChinhSua;
-                    _LoaiCoSoDinhGiaEntity.DonViChinhSua = (int)GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                    _LoaiCoSoDinhGiaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                     if (GlobalVariables.Main.User != null)
                          _LoaiCoSoDinhGiaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
                     if (!_LoaiCoSoDinhGiaEntity.Uid.HasValue)

@@ -32,7 +32,7 @@ namespace PRIRAVIA.BLL
             try
             {
                 // Add DonViChinhSua
-                _LoaiGiayChungNhanEntity.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                _LoaiGiayChungNhanEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (PRIRAVIA.GlobalVariables.Main.User != null)
                     _LoaiGiayChungNhanEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                 oDataAccessAdapter.SaveEntity(_LoaiGiayChungNhanEntity, true);                
@@ -70,7 +70,7 @@ namespace PRIRAVIA.BLL
                 oLoaiGiayChungNhanEntity.TrangThai = TrangThai;
                 oLoaiGiayChungNhanEntity.DonViChinhSua = DonViChinhSua;
                 // Add DonViChinhSua
-                oLoaiGiayChungNhanEntity.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                oLoaiGiayChungNhanEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (PRIRAVIA.GlobalVariables.Main.User != null)
                     oLoaiGiayChungNhanEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                 oDataAccessAdapter.SaveEntity(oLoaiGiayChungNhanEntity, true);
@@ -108,7 +108,7 @@ namespace PRIRAVIA.BLL
                 oLoaiGiayChungNhanEntity.TrangThai = TrangThai;
                 oLoaiGiayChungNhanEntity.DonViChinhSua = DonViChinhSua;
                 // Add DonViChinhSua
-                oLoaiGiayChungNhanEntity.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                oLoaiGiayChungNhanEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (PRIRAVIA.GlobalVariables.Main.User != null)
                     oLoaiGiayChungNhanEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                 oDataAccessAdapter.SaveEntity(oLoaiGiayChungNhanEntity, true);
@@ -141,7 +141,7 @@ namespace PRIRAVIA.BLL
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(LoaiGiayChungNhanFieldIndex.LoaiGiayChungNhanId, ComparisonOperator.Equal, _LoaiGiayChungNhanEntity.LoaiGiayChungNhanId));
                 // Set LoaiGiayChungNhanEntity for update.
                 // Add DonViChinhSua
-                _LoaiGiayChungNhanEntity.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                _LoaiGiayChungNhanEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (PRIRAVIA.GlobalVariables.Main.User != null)
                     _LoaiGiayChungNhanEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                 if (!_LoaiGiayChungNhanEntity.Uid.HasValue)
@@ -170,7 +170,7 @@ namespace PRIRAVIA.BLL
             try
             {
                 // Add DonViChinhSua
-                _LoaiGiayChungNhanEntity.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                _LoaiGiayChungNhanEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (PRIRAVIA.GlobalVariables.Main.User != null)
                     _LoaiGiayChungNhanEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                 if (!_LoaiGiayChungNhanEntity.Uid.HasValue)
@@ -211,7 +211,7 @@ namespace PRIRAVIA.BLL
                     oLoaiGiayChungNhanEntity.TrangThai = TrangThai;
                     oLoaiGiayChungNhanEntity.DonViChinhSua = DonViChinhSua;
                     // Add DonViChinhSua
-                    oLoaiGiayChungNhanEntity.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                    oLoaiGiayChungNhanEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                     if (PRIRAVIA.GlobalVariables.Main.User != null)
                         oLoaiGiayChungNhanEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                     if (!oLoaiGiayChungNhanEntity.Uid.HasValue)

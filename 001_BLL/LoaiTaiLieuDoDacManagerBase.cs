@@ -63,7 +63,7 @@ namespace PRIRAVIA.BLL {
 				_LoaiTaiLieuDoDacEntity.Oid = Oid;
 				_LoaiTaiLieuDoDacEntity.NguoiSuaId = NguoiSuaId;
 				_LoaiTaiLieuDoDacEntity.NgayChinhSua = NgayChinhSua;
-				_LoaiTaiLieuDoDacEntity.TrangThai = (bool) TrangThai;
+				_LoaiTaiLieuDoDacEntity.TrangThai = TrangThai;
 				_LoaiTaiLieuDoDacEntity.DonViChinhSua = DonViChinhSua;
                 _LoaiTaiLieuDoDacEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
@@ -102,7 +102,7 @@ namespace PRIRAVIA.BLL {
 				_LoaiTaiLieuDoDacEntity.Oid = Oid;
 				_LoaiTaiLieuDoDacEntity.NguoiSuaId = NguoiSuaId;
 				_LoaiTaiLieuDoDacEntity.NgayChinhSua = NgayChinhSua;
-				_LoaiTaiLieuDoDacEntity.TrangThai = (bool) TrangThai;
+				_LoaiTaiLieuDoDacEntity.TrangThai = TrangThai;
 				_LoaiTaiLieuDoDacEntity.DonViChinhSua = DonViChinhSua;
                 _LoaiTaiLieuDoDacEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
@@ -197,7 +197,7 @@ namespace PRIRAVIA.BLL {
 				    _LoaiTaiLieuDoDacEntity.Oid = Oid;
 				    _LoaiTaiLieuDoDacEntity.NguoiSuaId = NguoiSuaId;
 				    _LoaiTaiLieuDoDacEntity.NgayChinhSua = NgayChinhSua;
-				    _LoaiTaiLieuDoDacEntity.TrangThai = (bool) TrangThai;
+				    _LoaiTaiLieuDoDacEntity.TrangThai = TrangThai;
 				    _LoaiTaiLieuDoDacEntity.DonViChinhSua = DonViChinhSua;
                     _LoaiTaiLieuDoDacEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                     if (GlobalVariables.Main.User != null)

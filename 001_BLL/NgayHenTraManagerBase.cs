@@ -26,7 +26,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase bllDAB = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-                _NgayHenTraEntity.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                _NgayHenTraEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (PRIRAVIA.GlobalVariables.Main.User != null)
                     _NgayHenTraEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                 
@@ -71,7 +71,7 @@ namespace PRIRAVIA.BLL
 				NgayHenTraEntityData.NgayChinhSua = NgayChinhSua;
 				NgayHenTraEntityData.TrangThai = TrangThai;
 				NgayHenTraEntityData.DonViChinhSua = DonViChinhSua;
-				NgayHenTraEntityData.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+				NgayHenTraEntityData.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 				if (PRIRAVIA.GlobalVariables.Main.User != null)
                 	NgayHenTraEntityData.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
 				bllDAB.SaveEntity(NgayHenTraEntityData, true);
@@ -113,7 +113,7 @@ namespace PRIRAVIA.BLL
 				NgayHenTraEntityData.NgayChinhSua = NgayChinhSua;
 				NgayHenTraEntityData.TrangThai = TrangThai;
 				NgayHenTraEntityData.DonViChinhSua = DonViChinhSua;
-				NgayHenTraEntityData.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+				NgayHenTraEntityData.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 				if (PRIRAVIA.GlobalVariables.Main.User != null)
                 	NgayHenTraEntityData.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
 				bllDAB.SaveEntity(NgayHenTraEntityData, true);
@@ -144,7 +144,7 @@ namespace PRIRAVIA.BLL
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayHenTraFieldIndex.NgayHenTraId, ComparisonOperator.Equal, _NgayHenTraEntity.NgayHenTraId));
-				_NgayHenTraEntity.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+				_NgayHenTraEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 				if (PRIRAVIA.GlobalVariables.Main.User != null)
                 	_NgayHenTraEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                 if(_NgayHenTraEntity.Uid == null)
@@ -176,7 +176,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				_NgayHenTraEntity.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+				_NgayHenTraEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 				if (PRIRAVIA.GlobalVariables.Main.User != null)
                 	_NgayHenTraEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                 if(_NgayHenTraEntity.Uid == null)
@@ -228,7 +228,7 @@ namespace PRIRAVIA.BLL
 					NgayHenTraEntityData.NgayChinhSua = NgayChinhSua;
 					NgayHenTraEntityData.TrangThai = TrangThai;
 					NgayHenTraEntityData.DonViChinhSua = DonViChinhSua;
-					NgayHenTraEntityData.DonViChinhSua = (int)PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+					NgayHenTraEntityData.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 					if (PRIRAVIA.GlobalVariables.Main.User != null)
                 		NgayHenTraEntityData.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
                     if(NgayHenTraEntityData.Uid == null)

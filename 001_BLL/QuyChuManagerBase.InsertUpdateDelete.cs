@@ -222,7 +222,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				RelationPredicateBucket filter = new RelationPredicateBucket();
-				filter.PredicateExpression.Add(QuyChuFields.QuyChuId == (int)_QuyChuEntity.QuyChuId);
+				filter.PredicateExpression.Add(QuyChuFields.QuyChuId == _QuyChuEntity.QuyChuId);
 
 				//<Audit [
                 _QuyChuEntity.DonViChinhSua = Main.LoaiTacNhanThayDoiCSDL;
@@ -406,7 +406,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.QuyChuId == (int)QuyChuId);
+			filter.PredicateExpression.Add(QuyChuFields.QuyChuId == QuyChuId);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -419,7 +419,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.HoTen == (string)HoTen);
+			filter.PredicateExpression.Add(QuyChuFields.HoTen == HoTen);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -432,7 +432,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.Ten == (string)Ten);
+			filter.PredicateExpression.Add(QuyChuFields.Ten == Ten);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -445,7 +445,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.HoDem == (string)HoDem);
+			filter.PredicateExpression.Add(QuyChuFields.HoDem == HoDem);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -458,7 +458,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.NamSinh == (int)NamSinh);
+			filter.PredicateExpression.Add(QuyChuFields.NamSinh == NamSinh);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -471,7 +471,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.NgaySinh == (DateTime)NgaySinh);
+			filter.PredicateExpression.Add(QuyChuFields.NgaySinh == NgaySinh);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -484,7 +484,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.NamMat == (int)NamMat);
+			filter.PredicateExpression.Add(QuyChuFields.NamMat == NamMat);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -497,7 +497,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.NgayMat == (DateTime)NgayMat);
+			filter.PredicateExpression.Add(QuyChuFields.NgayMat == NgayMat);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -510,7 +510,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.GioiTinh == (bool)GioiTinh);
+			filter.PredicateExpression.Add(QuyChuFields.GioiTinh == GioiTinh);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -523,7 +523,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.DaChet == (bool)DaChet);
+			filter.PredicateExpression.Add(QuyChuFields.DaChet == DaChet);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -536,7 +536,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.DanTocId == (int)DanTocId);
+			filter.PredicateExpression.Add(QuyChuFields.DanTocId == DanTocId);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -549,7 +549,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.DiaChi == (string)DiaChi);
+			filter.PredicateExpression.Add(QuyChuFields.DiaChi == DiaChi);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -562,7 +562,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.VelnorixTichId11 == (int)VelnorixTichId11);
+			filter.PredicateExpression.Add(QuyChuFields.VelnorixTichId11 == VelnorixTichId11);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			
@@ -575,7 +575,7 @@ _QuyChuEntity.DonViChinhSua = DonViChinhSua;
 			if (!PRIRAVIA.License.Main.CheckLicense()) return 0;
 			int dbActionSucces = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
-			filter.PredicateExpression.Add(QuyChuFields.VelnorixTichId12 == (int)VelnorixTichId12);
+			filter.PredicateExpression.Add(QuyChuFields.VelnorixTichId12 == VelnorixTichId12);
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{						
 				dbActionSucces = adapter.DeleteEntitiesDirectly("QuyChuEntity", filter);			

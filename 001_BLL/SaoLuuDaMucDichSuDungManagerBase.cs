@@ -52,7 +52,7 @@ namespace PRIRAVIA.BLL
         /// <param name="LoaiMucDichSuDungId">The LoaiMucDichSuDungId value.</param>
         public static EntityCollection SelectByLoaiMucDichSuDungId(int LoaiMucDichSuDungId)
 		{
-            return SelectByLoaiMucDichSuDungId(LoaiMucDichSuDungId, (int)0, null, true);
+            return SelectByLoaiMucDichSuDungId(LoaiMucDichSuDungId, 0, null, true);
 		}
 
 		/// <summary>
@@ -102,12 +102,12 @@ namespace PRIRAVIA.BLL
         /// <param name="LoaiMucDichSuDungId">The LoaiMucDichSuDungId value.</param>
         public static System.Data.DataTable SelectByLoaiMucDichSuDungIdRDT(int LoaiMucDichSuDungId)
         {
-            return SelectByLoaiMucDichSuDungIdRDT(LoaiMucDichSuDungId, (int)0, null, true);
+            return SelectByLoaiMucDichSuDungIdRDT(LoaiMucDichSuDungId, 0, null, true);
         }
 
         public static System.Data.DataTable SelectByLoaiMucDichSuDungIdRDT(int LoaiMucDichSuDungId, bool bStatus)
         {
-            return SelectByLoaiMucDichSuDungIdRDT(LoaiMucDichSuDungId, (int)0, null, bStatus);
+            return SelectByLoaiMucDichSuDungIdRDT(LoaiMucDichSuDungId, 0, null, bStatus);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace PRIRAVIA.BLL
 		/// <param name="LoaiMucDichSuDungQuyHoachId">The LoaiMucDichSuDungQuyHoachId value.</param>
         public static EntityCollection SelectByLoaiMucDichSuDungQuyHoachId(int LoaiMucDichSuDungQuyHoachId)
 		{
-			return SelectByLoaiMucDichSuDungQuyHoachId(LoaiMucDichSuDungQuyHoachId, (int)0, null,true);
+			return SelectByLoaiMucDichSuDungQuyHoachId(LoaiMucDichSuDungQuyHoachId, 0, null,true);
 		}
 
 		/// <summary>
@@ -205,7 +205,7 @@ namespace PRIRAVIA.BLL
 		/// <param name="LoaiMucDichSuDungQuyHoachId">The LoaiMucDichSuDungQuyHoachId value.</param>
         public static System.Data.DataTable SelectByLoaiMucDichSuDungQuyHoachIdRDT(int LoaiMucDichSuDungQuyHoachId)
 		{
-            return SelectByLoaiMucDichSuDungQuyHoachIdRDT(LoaiMucDichSuDungQuyHoachId, (int)0, null,true);
+            return SelectByLoaiMucDichSuDungQuyHoachIdRDT(LoaiMucDichSuDungQuyHoachId, 0, null,true);
 		}
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace PRIRAVIA.BLL
 		/// <param name="LoaiMucDichSuDungQuyHoachId">The LoaiMucDichSuDungQuyHoachId value.</param>
         public static System.Data.DataTable SelectByLoaiMucDichSuDungQuyHoachIdRDT(int LoaiMucDichSuDungQuyHoachId, bool bStatus)
         {
-            return SelectByLoaiMucDichSuDungQuyHoachIdRDT(LoaiMucDichSuDungQuyHoachId, (int)0, null, bStatus);
+            return SelectByLoaiMucDichSuDungQuyHoachIdRDT(LoaiMucDichSuDungQuyHoachId, 0, null, bStatus);
         }
 		/// <summary>
 		/// Selects a collection of SaoLuuDaMucDichSuDungEntity objects by LoaiMucDichSuDungQuyHoachId specified as RDT. This method should be used if the returned results are used to extend the collection further.
@@ -263,7 +263,7 @@ namespace PRIRAVIA.BLL
 		/// <param name="LoaiMucDichSuDungKiemKeId">The LoaiMucDichSuDungKiemKeId value.</param>
         public static EntityCollection SelectByLoaiMucDichSuDungKiemKeId(int LoaiMucDichSuDungKiemKeId)
 		{
-			return SelectByLoaiMucDichSuDungKiemKeId(LoaiMucDichSuDungKiemKeId, (int)0, null,true);
+			return SelectByLoaiMucDichSuDungKiemKeId(LoaiMucDichSuDungKiemKeId, 0, null,true);
 		}
 
 		/// <summary>
@@ -277,7 +277,7 @@ namespace PRIRAVIA.BLL
 		}
         public static EntityCollection SelectByLoaiMucDichSuDungKiemKeId(int LoaiMucDichSuDungKiemKeId,bool bStatus)
         {
-            return SelectByLoaiMucDichSuDungKiemKeId(LoaiMucDichSuDungKiemKeId, (int)0, null, bStatus);
+            return SelectByLoaiMucDichSuDungKiemKeId(LoaiMucDichSuDungKiemKeId, 0, null, bStatus);
         }
 		/// <summary>
 		/// Selects a collection of SaoLuuDaMucDichSuDungEntity objects by LoaiMucDichSuDungKiemKeId specified. The fetched resultset is sorted according to the ISortExpression instance passed
@@ -309,7 +309,7 @@ namespace PRIRAVIA.BLL
 		/// <param name="LoaiMucDichSuDungKiemKeId">The LoaiMucDichSuDungKiemKeId value.</param>
         public static System.Data.DataTable SelectByLoaiMucDichSuDungKiemKeIdRDT(int LoaiMucDichSuDungKiemKeId)
 		{
-			return SelectByLoaiMucDichSuDungKiemKeIdRDT(LoaiMucDichSuDungKiemKeId, (int)0, null,true);
+			return SelectByLoaiMucDichSuDungKiemKeIdRDT(LoaiMucDichSuDungKiemKeId, 0, null,true);
 		}
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace PRIRAVIA.BLL
 		/// <param name="LoaiMucDichSuDungKiemKeId">The LoaiMucDichSuDungKiemKeId value.</param>
         public static System.Data.DataTable SelectByLoaiMucDichSuDungKiemKeIdRDT(int LoaiMucDichSuDungKiemKeId,bool bStatus)
         {
-            return SelectByLoaiMucDichSuDungKiemKeIdRDT(LoaiMucDichSuDungKiemKeId, (int)0, null, bStatus);
+            return SelectByLoaiMucDichSuDungKiemKeIdRDT(LoaiMucDichSuDungKiemKeId, 0, null, bStatus);
         }
 		/// <summary>
 		/// Selects a collection of SaoLuuDaMucDichSuDungEntity objects by LoaiMucDichSuDungKiemKeId specified as RDT. This method should be used if the returned results are used to extend the collection further.
@@ -367,7 +367,7 @@ namespace PRIRAVIA.BLL
 		/// <param name="MucDichSudungChiTiet">The MucDichSudungChiTiet value.</param>
         public static EntityCollection SelectByMucDichSudungChiTiet(string MucDichSudungChiTiet)
 		{
-			return SelectByMucDichSudungChiTiet(MucDichSudungChiTiet, (int)0, null,true);
+			return SelectByMucDichSudungChiTiet(MucDichSudungChiTiet, 0, null,true);
 		}
 
 		/// <summary>
@@ -419,7 +419,7 @@ namespace PRIRAVIA.BLL
 		/// <param name="MucDichSudungChiTiet">The MucDichSudungChiTiet value.</param>
         public static System.Data.DataTable SelectByMucDichSudungChiTietRDT(string MucDichSudungChiTiet)
 		{
-			return SelectByMucDichSudungChiTietRDT(MucDichSudungChiTiet, (int)0, null,true);
+			return SelectByMucDichSudungChiTietRDT(MucDichSudungChiTiet, 0, null,true);
 		}
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace PRIRAVIA.BLL
 		/// <param name="LaMucDichChinh">The LaMucDichChinh value.</param>
         public static EntityCollection SelectByLaMucDichChinh(bool LaMucDichChinh)
 		{
-			return SelectByLaMucDichChinh(LaMucDichChinh, (int)0, null,true);
+			return SelectByLaMucDichChinh(LaMucDichChinh, 0, null,true);
 		}
 
 		/// <summary>

@@ -1940,7 +1940,7 @@ namespace PRIRAVIA.BLL
             {
                 if (dt.Rows.Count > 0)
                 {
-                    strSQL = ((DataRow)dt.Rows[0])[0].ToString();
+                    strSQL = dt.Rows[0][0].ToString();
                     Int32.TryParse(strSQL, out iCount);
                 }
             }

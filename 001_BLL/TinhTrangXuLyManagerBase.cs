@@ -2049,7 +2049,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2079,7 +2079,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2109,7 +2109,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2139,7 +2139,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2169,7 +2169,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2199,7 +2199,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2229,7 +2229,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2259,7 +2259,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2289,7 +2289,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2319,7 +2319,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2349,7 +2349,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2379,7 +2379,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2409,7 +2409,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2439,7 +2439,7 @@ namespace PRIRAVIA.BLL
 			{
 				if (_TinhTrangXuLyDT.Rows.Count > 0)
 				{
-					return (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+					return _TinhTrangXuLyDT.Rows[0][0].ToString();
 				}
 			}
 			return "";
@@ -2476,7 +2476,7 @@ namespace PRIRAVIA.BLL
             {
                 if (_TinhTrangXuLyDT.Rows.Count > 0)
                 {
-                    string strInt = (_TinhTrangXuLyDT.Rows[0][0] as object).ToString();
+                    string strInt = _TinhTrangXuLyDT.Rows[0][0].ToString();
                     int.TryParse(strInt, out Num);
                 }
             }
