@@ -33,7 +33,7 @@ namespace PRIRAVIA.BLL
 
 			try
 			{
-				temp.FetchEntityCollection(collection, filterBucket, iTop, (ISortExpression)sorter);
+				temp.FetchEntityCollection(collection, filterBucket, iTop, sorter);
 			}
 			finally
 			{
@@ -136,7 +136,7 @@ namespace PRIRAVIA.BLL
 
 			try
 			{
-				temp.FetchEntityCollection(collection, filterBucket, iTop, (ISortExpression)sorter);
+				temp.FetchEntityCollection(collection, filterBucket, iTop, sorter);
 			}
 			finally
 			{
@@ -239,7 +239,7 @@ namespace PRIRAVIA.BLL
 
 			try
 			{
-				temp.FetchEntityCollection(collection, filterBucket, iTop, (ISortExpression)sorter);
+				temp.FetchEntityCollection(collection, filterBucket, iTop, sorter);
 			}
 			finally
 			{
@@ -342,7 +342,7 @@ namespace PRIRAVIA.BLL
 
 			try
 			{
-				temp.FetchEntityCollection(collection, filterBucket, iTop, (ISortExpression)sorter);
+				temp.FetchEntityCollection(collection, filterBucket, iTop, sorter);
 			}
 			finally
 			{
@@ -445,7 +445,7 @@ namespace PRIRAVIA.BLL
 
 			try
 			{
-				temp.FetchEntityCollection(collection, filterBucket, iTop, (ISortExpression)sorter);
+				temp.FetchEntityCollection(collection, filterBucket, iTop, sorter);
 			}
 			finally
 			{

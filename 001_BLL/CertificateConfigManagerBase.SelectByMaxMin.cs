@@ -28,7 +28,7 @@ namespace PRIRAVIA.BLL
 if (!PRIRAVIA.License.Main.CheckLicense())
 	return null;
 			System.Data.DataTable dataToReturn = new System.Data.DataTable();
-			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.CertificateConfigEntityFactory()));
+			PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.CertificateConfigEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			if(_CertificateConfigId != null)
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.CertificateConfigId, ComparisonOperator.Equal, _CertificateConfigId));

@@ -28,7 +28,7 @@ namespace PRIRAVIA.BLL
 		    bool bCheck = Main.CheckLicense();
    			if (!bCheck) return null;
 			DataTable toReturn = new DataTable();
-			EntityCollection collection = new EntityCollection((IEntityFactory2)(new CertificateConfigEntityFactory()));
+			EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Doctype, ComparisonOperator.Equal, Doctype));
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL
 		    bool bCheck = Main.CheckLicense();
    			if (!bCheck) return null;
 			DataTable toReturn = new DataTable();
-			EntityCollection collection = new EntityCollection((IEntityFactory2)(new CertificateConfigEntityFactory()));
+			EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.XaId, ComparisonOperator.Equal, XaId));
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -293,7 +293,7 @@ namespace PRIRAVIA.BLL
 		    bool bCheck = Main.CheckLicense();
    			if (!bCheck) return null;
 			DataTable toReturn = new DataTable();
-			EntityCollection collection = new EntityCollection((IEntityFactory2)(new CertificateConfigEntityFactory()));
+			EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Uid, ComparisonOperator.Equal, Uid));
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -426,7 +426,7 @@ namespace PRIRAVIA.BLL
 		    bool bCheck = Main.CheckLicense();
    			if (!bCheck) return null;
 			DataTable toReturn = new DataTable();
-			EntityCollection collection = new EntityCollection((IEntityFactory2)(new CertificateConfigEntityFactory()));
+			EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.Oid, ComparisonOperator.Equal, Oid));
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -559,7 +559,7 @@ namespace PRIRAVIA.BLL
 		    bool bCheck = Main.CheckLicense();
    			if (!bCheck) return null;
 			DataTable toReturn = new DataTable();
-			EntityCollection collection = new EntityCollection((IEntityFactory2)(new CertificateConfigEntityFactory()));
+			EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -693,7 +693,7 @@ namespace PRIRAVIA.BLL
 		    bool bCheck = Main.CheckLicense();
    			if (!bCheck) return null;
 			DataTable toReturn = new DataTable();
-			EntityCollection collection = new EntityCollection((IEntityFactory2)(new CertificateConfigEntityFactory()));
+			EntityCollection collection = new EntityCollection(new CertificateConfigEntityFactory());
 			RelationPredicateBucket bucket = new RelationPredicateBucket();
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
 			bucket.PredicateExpression.Add(PredicateFactory.CompareValue(CertificateConfigFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));

@@ -73,7 +73,7 @@ namespace PRIRAVIA.BLL
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)coll, (IRelationPredicateBucket)filter, iTop, sorter);
+                adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }
 
             return coll;
@@ -142,7 +142,7 @@ namespace PRIRAVIA.BLL
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)coll, (IRelationPredicateBucket)filter, iTop, sorter);
+                adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }
 
             return coll;
@@ -212,7 +212,7 @@ namespace PRIRAVIA.BLL
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)coll, (IRelationPredicateBucket)filter, iTop, sorter);
+                adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }
 
             return coll;
@@ -282,7 +282,7 @@ namespace PRIRAVIA.BLL
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)coll, (IRelationPredicateBucket)filter, iTop, sorter);
+                adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }
 
             return coll;
@@ -352,7 +352,7 @@ namespace PRIRAVIA.BLL
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)coll, (IRelationPredicateBucket)filter, iTop, sorter);
+                adapter.FetchEntityCollection(coll, filter, iTop, sorter);
             }
 
             return coll;

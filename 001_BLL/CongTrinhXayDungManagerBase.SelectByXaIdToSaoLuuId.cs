@@ -66,7 +66,7 @@ namespace PRIRAVIA.BLL
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				access.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entityCollection).EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
+				access.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
 			}
 			finally
 			{
@@ -142,7 +142,7 @@ namespace PRIRAVIA.BLL
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				access.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entityCollection).EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
+				access.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
 			}
 			finally
 			{
@@ -218,7 +218,7 @@ namespace PRIRAVIA.BLL
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				access.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entityCollection).EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
+				access.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
 			}
 			finally
 			{
@@ -294,7 +294,7 @@ namespace PRIRAVIA.BLL
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				access.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entityCollection).EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
+				access.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
 			}
 			finally
 			{
@@ -370,7 +370,7 @@ namespace PRIRAVIA.BLL
 			var access = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				access.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entityCollection).EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
+				access.FetchTypedList(entityCollection.EntityFactoryToUse.CreateFields(), dataTable, filter, iTop, sorter, false);
 			}
 			finally
 			{

@@ -28,9 +28,9 @@ namespace PRIRAVIA.BLL
                 adapter.FetchTypedList(
                     col.EntityFactoryToUse.CreateFields(),
                     dt,
-                    (IRelationPredicateBucket)relationBucket,
+                    relationBucket,
                     iTop,
-                    (ISortExpression)sorter,
+                    sorter,
                     false);
             }
             return dt;
@@ -94,9 +94,9 @@ namespace PRIRAVIA.BLL
                 adapter.FetchTypedList(
                     col.EntityFactoryToUse.CreateFields(),
                     dt,
-                    (IRelationPredicateBucket)relationBucket,
+                    relationBucket,
                     iTop,
-                    (ISortExpression)sorter,
+                    sorter,
                     false);
             }
             return dt;
@@ -162,9 +162,9 @@ namespace PRIRAVIA.BLL
                 adapter.FetchTypedList(
                     col.EntityFactoryToUse.CreateFields(),
                     dt,
-                    (IRelationPredicateBucket)relationBucket,
+                    relationBucket,
                     iTop,
-                    (ISortExpression)sorter,
+                    sorter,
                     false);
             }
             return dt;
@@ -230,9 +230,9 @@ namespace PRIRAVIA.BLL
                 adapter.FetchTypedList(
                     col.EntityFactoryToUse.CreateFields(),
                     dt,
-                    (IRelationPredicateBucket)relationBucket,
+                    relationBucket,
                     iTop,
-                    (ISortExpression)sorter,
+                    sorter,
                     false);
             }
             return dt;
@@ -298,9 +298,9 @@ namespace PRIRAVIA.BLL
                 adapter.FetchTypedList(
                     col.EntityFactoryToUse.CreateFields(),
                     dt,
-                    (IRelationPredicateBucket)relationBucket,
+                    relationBucket,
                     iTop,
-                    (ISortExpression)sorter,
+                    sorter,
                     false);
             }
             return dt;

@@ -30,7 +30,7 @@ namespace PRIRAVIA.BLL
             bCheckLicense = License.Main.CheckLicense();
             if (bCheckLicense == false)
                 return null;
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.NgayHetHanSoHuu == NgayHetHanSoHuu);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
@@ -83,7 +83,7 @@ namespace PRIRAVIA.BLL
             if (bCheckLicense == false)
                 return null;
             DataTable dt = new DataTable();
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.NgayHetHanSoHuu == NgayHetHanSoHuu);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
@@ -122,7 +122,7 @@ namespace PRIRAVIA.BLL
             bCheckLicense = License.Main.CheckLicense();
             if (bCheckLicense == false)
                 return null;
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.ThoiHanSoHuu == ThoiHanSoHuu);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
@@ -175,7 +175,7 @@ namespace PRIRAVIA.BLL
             if (bCheckLicense == false)
                 return null;
             DataTable dt = new DataTable();
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.ThoiHanSoHuu == ThoiHanSoHuu);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
@@ -214,7 +214,7 @@ namespace PRIRAVIA.BLL
             bCheckLicense = License.Main.CheckLicense();
             if (bCheckLicense == false)
                 return null;
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.XaId == XaId);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
@@ -267,7 +267,7 @@ namespace PRIRAVIA.BLL
             if (bCheckLicense == false)
                 return null;
             DataTable dt = new DataTable();
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.XaId == XaId);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
@@ -306,7 +306,7 @@ namespace PRIRAVIA.BLL
             bCheckLicense = License.Main.CheckLicense();
             if (bCheckLicense == false)
                 return null;
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Uid == Uid);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
@@ -359,7 +359,7 @@ namespace PRIRAVIA.BLL
             if (bCheckLicense == false)
                 return null;
             DataTable dt = new DataTable();
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Uid == Uid);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
@@ -398,7 +398,7 @@ namespace PRIRAVIA.BLL
             bCheckLicense = License.Main.CheckLicense();
             if (bCheckLicense == false)
                 return null;
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Oid == Oid);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);
@@ -451,7 +451,7 @@ namespace PRIRAVIA.BLL
             if (bCheckLicense == false)
                 return null;
             DataTable dt = new DataTable();
-            EntityCollection bc = new EntityCollection((IEntityFactory2)new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
+            EntityCollection bc = new EntityCollection(new PRIRAVIA.DAL.FactoryClasses.DangKyHangMucCongTrinhEntityFactory());
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.Oid == Oid);
             filterBucket.PredicateExpression.Add(DangKyHangMucCongTrinhFields.TrangThai == bStatus);

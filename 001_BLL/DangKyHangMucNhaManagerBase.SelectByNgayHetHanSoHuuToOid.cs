@@ -89,7 +89,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)collectionToReturn).EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collectionToReturn.EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
 			}
 			finally
 			{
@@ -202,7 +202,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)collectionToReturn).EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collectionToReturn.EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
 			}
 			finally
 			{
@@ -315,7 +315,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)collectionToReturn).EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collectionToReturn.EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
 			}
 			finally
 			{
@@ -428,7 +428,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)collectionToReturn).EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collectionToReturn.EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
 			}
 			finally
 			{
@@ -541,7 +541,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)collectionToReturn).EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collectionToReturn.EntityFactoryToUse.CreateFields(), dtToReturn, predicateBucket, iTop, sorter, false);
 			}
 			finally
 			{

@@ -43,7 +43,7 @@ namespace PRIRAVIA.BLL
 				_DanhMucGhiChuTrang2Entity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 					if (PRIRAVIA.GlobalVariables.Main.User != null)
 						_DanhMucGhiChuTrang2Entity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
-				adapter.SaveEntity((IEntity2)_DanhMucGhiChuTrang2Entity, true);
+				adapter.SaveEntity(_DanhMucGhiChuTrang2Entity, true);
 			}
 			finally
 			{
@@ -89,7 +89,7 @@ namespace PRIRAVIA.BLL
 					_DanhMucGhiChuTrang2Entity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 					if (PRIRAVIA.GlobalVariables.Main.User != null)
 						_DanhMucGhiChuTrang2Entity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
-				adapter.SaveEntity((IEntity2)_DanhMucGhiChuTrang2Entity, true);
+				adapter.SaveEntity(_DanhMucGhiChuTrang2Entity, true);
 			}
 			finally
 			{
@@ -133,7 +133,7 @@ namespace PRIRAVIA.BLL
 					_DanhMucGhiChuTrang2Entity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
 					if (PRIRAVIA.GlobalVariables.Main.User != null)
 						_DanhMucGhiChuTrang2Entity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
-				adapter.SaveEntity((IEntity2)_DanhMucGhiChuTrang2Entity, true);
+				adapter.SaveEntity(_DanhMucGhiChuTrang2Entity, true);
 			}
 			finally
 			{
@@ -172,7 +172,7 @@ namespace PRIRAVIA.BLL
 				if (PRIRAVIA.GlobalVariables.Main.User != null)
 					_DanhMucGhiChuTrang2Entity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
 				if (!_DanhMucGhiChuTrang2Entity.Uid.HasValue) _DanhMucGhiChuTrang2Entity.Uid = default(Guid);
-				adapter.UpdateEntitiesDirectly((IEntity2)_DanhMucGhiChuTrang2Entity, (IRelationPredicateBucket)filter);
+				adapter.UpdateEntitiesDirectly(_DanhMucGhiChuTrang2Entity, filter);
 				recordUpdated = true;
 			}
 			finally
@@ -207,7 +207,7 @@ namespace PRIRAVIA.BLL
 					_DanhMucGhiChuTrang2Entity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
 				if (!_DanhMucGhiChuTrang2Entity.Uid.HasValue) _DanhMucGhiChuTrang2Entity.Uid = default(Guid);
 				
-				adapter.UpdateEntitiesDirectly((IEntity2)_DanhMucGhiChuTrang2Entity, (IRelationPredicateBucket)filter);
+				adapter.UpdateEntitiesDirectly(_DanhMucGhiChuTrang2Entity, filter);
 				recordsUpdated = true;
 			}
 			finally
@@ -244,7 +244,7 @@ namespace PRIRAVIA.BLL
 			{
 					DanhMucGhiChuTrang2Entity _DanhMucGhiChuTrang2Entity = new DanhMucGhiChuTrang2Entity(DanhMucGhiChuTrang2Id);
 
-				if(adapter.FetchEntity((IEntity2)_DanhMucGhiChuTrang2Entity))
+				if(adapter.FetchEntity(_DanhMucGhiChuTrang2Entity))
 				{
 					_DanhMucGhiChuTrang2Entity.NoiDungGhiChuTrang2 = NoiDungGhiChuTrang2;
 					_DanhMucGhiChuTrang2Entity.Uid = Uid;
@@ -257,7 +257,7 @@ namespace PRIRAVIA.BLL
 					if (PRIRAVIA.GlobalVariables.Main.User != null)
 						_DanhMucGhiChuTrang2Entity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
 					if (!_DanhMucGhiChuTrang2Entity.Uid.HasValue) _DanhMucGhiChuTrang2Entity.Uid = default(Guid);
-					adapter.SaveEntity((IEntity2)_DanhMucGhiChuTrang2Entity, true);
+					adapter.SaveEntity(_DanhMucGhiChuTrang2Entity, true);
 					recordUpdated = true;
 				}
 			}
@@ -291,9 +291,9 @@ namespace PRIRAVIA.BLL
 			{
 				DanhMucGhiChuTrang2Entity _DanhMucGhiChuTrang2Entity = new DanhMucGhiChuTrang2Entity(DanhMucGhiChuTrang2Id);
 
-				if(adapter.FetchEntity((IEntity2)_DanhMucGhiChuTrang2Entity))
+				if(adapter.FetchEntity(_DanhMucGhiChuTrang2Entity))
 				{
-					adapter.DeleteEntity((IEntity2)_DanhMucGhiChuTrang2Entity);
+					adapter.DeleteEntity(_DanhMucGhiChuTrang2Entity);
 					recordDeleted = true;
 				}
 			}
@@ -604,7 +604,7 @@ namespace PRIRAVIA.BLL
 			{
 				DanhMucGhiChuTrang2Entity fetchedEntity = new DanhMucGhiChuTrang2Entity(DanhMucGhiChuTrang2Id);
 
-				if(adapter.FetchEntity((IEntity2)fetchedEntity))
+				if(adapter.FetchEntity(fetchedEntity))
 				{
 					_DanhMucGhiChuTrang2Entity = fetchedEntity;
 				}
@@ -688,7 +688,7 @@ namespace PRIRAVIA.BLL
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{		
-				adapter.FetchEntityCollection((IEntityCollection2)_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
+				adapter.FetchEntityCollection(_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -816,7 +816,7 @@ namespace PRIRAVIA.BLL
 
 			try
 			{
-				adapter.FetchEntityCollection((IEntityCollection2)_DanhMucGhiChuTrang2CollectionEntity, filter, 1);
+				adapter.FetchEntityCollection(_DanhMucGhiChuTrang2CollectionEntity, filter, 1);
 			}
 			finally
 			{
@@ -876,7 +876,7 @@ namespace PRIRAVIA.BLL
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection((IEntityCollection2)_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
+				adapter.FetchEntityCollection(_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -988,7 +988,7 @@ namespace PRIRAVIA.BLL
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection((IEntityCollection2)_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
+				adapter.FetchEntityCollection(_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -1100,7 +1100,7 @@ namespace PRIRAVIA.BLL
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection((IEntityCollection2)_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
+				adapter.FetchEntityCollection(_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -1212,7 +1212,7 @@ namespace PRIRAVIA.BLL
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection((IEntityCollection2)_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
+				adapter.FetchEntityCollection(_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -1324,7 +1324,7 @@ namespace PRIRAVIA.BLL
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection((IEntityCollection2)_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
+				adapter.FetchEntityCollection(_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -1436,7 +1436,7 @@ namespace PRIRAVIA.BLL
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection((IEntityCollection2)_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
+				adapter.FetchEntityCollection(_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -1548,7 +1548,7 @@ namespace PRIRAVIA.BLL
 			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection((IEntityCollection2)_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
+				adapter.FetchEntityCollection(_DanhMucGhiChuTrang2CollectionEntity, filter, iTop, sorter);
 			}
 			finally
 			{

@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
                 if (GlobalVariables.Main.User != null)
                     _DotCapGiayEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 
-                adapter.SaveEntity((IEntity2)_DotCapGiayEntity, true);
+                adapter.SaveEntity(_DotCapGiayEntity, true);
             }
             
             finally
@@ -76,7 +76,7 @@ namespace PRIRAVIA.BLL
                 entity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
                     entity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
-                adapter.SaveEntity((IEntity2)entity, true);
+                adapter.SaveEntity(entity, true);
             }
             finally
             {
@@ -116,7 +116,7 @@ namespace PRIRAVIA.BLL
                 entity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
                     entity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
-                adapter.SaveEntity((IEntity2)entity, true);
+                adapter.SaveEntity(entity, true);
             }
             finally
             {
@@ -148,7 +148,7 @@ namespace PRIRAVIA.BLL
                 {
                     _DotCapGiayEntity.Uid = new Guid();
                 }
-                adapter.UpdateEntitiesDirectly((IEntity2)_DotCapGiayEntity, filter);            
+                adapter.UpdateEntitiesDirectly(_DotCapGiayEntity, filter);            
                 Success = true;
             }            
             finally
@@ -179,7 +179,7 @@ namespace PRIRAVIA.BLL
                 {
                     _DotCapGiayEntity.Uid = new Guid();
                 }
-                adapter.UpdateEntitiesDirectly((IEntity2)_DotCapGiayEntity, filter);            
+                adapter.UpdateEntitiesDirectly(_DotCapGiayEntity, filter);            
                 Success = true;
             }            
             finally
@@ -204,7 +204,7 @@ namespace PRIRAVIA.BLL
             try
             {
                 DotCapGiayEntity entity = new DotCapGiayEntity(DotCapGiayId);
-                if (adapter.FetchEntity((IEntity2)entity))
+                if (adapter.FetchEntity(entity))
                 {
                     entity.TenDotCapGiay = TenDotCapGiay;
                     entity.SoQuyetDinh = SoQuyetDinh;
@@ -228,7 +228,7 @@ namespace PRIRAVIA.BLL
                     {
                         entity.Uid = new Guid();
                     }
-                    adapter.SaveEntity((IEntity2)entity, true);
+                    adapter.SaveEntity(entity, true);
                     Success = true;
                 }
             }
@@ -257,9 +257,9 @@ namespace PRIRAVIA.BLL
             try
             {
                 DotCapGiayEntity entity = new DotCapGiayEntity(DotCapGiayId);
-                if (adapter.FetchEntity((IEntity2)entity))
+                if (adapter.FetchEntity(entity))
                 {
-                    adapter.DeleteEntity((IEntity2)entity);
+                    adapter.DeleteEntity(entity);
                     Success = true;
                 }
             }
@@ -717,7 +717,7 @@ namespace PRIRAVIA.BLL
             try
             {
                 DotCapGiayEntity entity = new DotCapGiayEntity(DotCapGiayId);
-                if (adapter.FetchEntity((IEntity2)entity))
+                if (adapter.FetchEntity(entity))
                 {
                     Entity = entity;
                 }
@@ -791,7 +791,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             { 
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -940,7 +940,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, 1);
+                adapter.FetchEntityCollection(Entities, filter, 1);
             }
             finally
             {
@@ -992,7 +992,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -1093,7 +1093,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -1194,7 +1194,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -1295,7 +1295,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -1396,7 +1396,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -1497,7 +1497,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -1598,7 +1598,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -1699,7 +1699,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -1800,7 +1800,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -1901,7 +1901,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -2002,7 +2002,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -2103,7 +2103,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -2204,7 +2204,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -2305,7 +2305,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -2406,7 +2406,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {
@@ -2578,7 +2578,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                adapter.FetchEntityCollection((IEntityCollection2)Entities, filter, iTop, sorter);
+                adapter.FetchEntityCollection(Entities, filter, iTop, sorter);
             }
             finally
             {

@@ -28,7 +28,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.Oid == Oid);
-            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == (object)bStatus);
+            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -65,7 +65,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.Oid == Oid);
-            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == (object)bStatus);
+            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -107,7 +107,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.NguoiSuaId == NguoiSuaId);
-            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == (object)bStatus);
+            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -144,7 +144,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.NguoiSuaId == NguoiSuaId);
-            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == (object)bStatus);
+            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -186,7 +186,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.NgayChinhSua == NgayChinhSua);
-            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == (object)bStatus);
+            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -223,7 +223,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.NgayChinhSua == NgayChinhSua);
-            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == (object)bStatus);
+            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -265,7 +265,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.DonViChinhSua == DonViChinhSua);
-            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == (object)bStatus);
+            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -302,7 +302,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.DonViChinhSua == DonViChinhSua);
-            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == (object)bStatus);
+            filterBucket.PredicateExpression.Add(GiaHanGiayPhepXayDungFields.TrangThai == bStatus);
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {

@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL
                 _HoSoPrirevexDichLuuEntity.DonViChinhSua = PRIRAVIA.GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (PRIRAVIA.GlobalVariables.Main.User != null) _HoSoPrirevexDichLuuEntity.NguoiSuaId = PRIRAVIA.GlobalVariables.Main.User.NguoiDungId;
 
-                adapter.SaveEntity((IEntity2)_HoSoPrirevexDichLuuEntity, true);
+                adapter.SaveEntity(_HoSoPrirevexDichLuuEntity, true);
             }
 
             return _HoSoPrirevexDichLuuEntity;

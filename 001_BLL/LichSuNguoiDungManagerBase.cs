@@ -421,7 +421,7 @@ namespace PRIRAVIA.BLL
             EntityCollection _LichSuNguoiDungEntityCollection = new EntityCollection(new LichSuNguoiDungEntityFactory());
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -513,7 +513,7 @@ namespace PRIRAVIA.BLL
             EntityCollection _LichSuNguoiDungEntityCollection = new EntityCollection(new LichSuNguoiDungEntityFactory());
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, 1);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, 1);
             }
 
             if (_LichSuNguoiDungEntityCollection.Count > 0)
@@ -548,7 +548,7 @@ namespace PRIRAVIA.BLL
             filter.PredicateExpression.Add(LichSuNguoiDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -611,7 +611,7 @@ namespace PRIRAVIA.BLL
             filter.PredicateExpression.Add(LichSuNguoiDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -674,7 +674,7 @@ namespace PRIRAVIA.BLL
             filter.PredicateExpression.Add(LichSuNguoiDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -737,7 +737,7 @@ namespace PRIRAVIA.BLL
             filter.PredicateExpression.Add(LichSuNguoiDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -800,7 +800,7 @@ namespace PRIRAVIA.BLL
             filter.PredicateExpression.Add(LichSuNguoiDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -863,7 +863,7 @@ namespace PRIRAVIA.BLL
             filter.PredicateExpression.Add(LichSuNguoiDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -926,7 +926,7 @@ namespace PRIRAVIA.BLL
             filter.PredicateExpression.Add(LichSuNguoiDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -989,7 +989,7 @@ namespace PRIRAVIA.BLL
             filter.PredicateExpression.Add(LichSuNguoiDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -1052,7 +1052,7 @@ namespace PRIRAVIA.BLL
             filter.PredicateExpression.Add(LichSuNguoiDungFields.TrangThai == bStatus);
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }
@@ -1124,7 +1124,7 @@ namespace PRIRAVIA.BLL
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection((IEntityCollection2)_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
+                adapter.FetchEntityCollection(_LichSuNguoiDungEntityCollection, filter, iTop, sorter);
             }
             return _LichSuNguoiDungEntityCollection;
         }

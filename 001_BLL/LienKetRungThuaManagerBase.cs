@@ -1516,27 +1516,27 @@ namespace PRIRAVIA.BLL
             EntityCollection _LienKetRungThuaEntity = new EntityCollection(new LienKetRungThuaEntityFactory());
             RelationPredicateBucket parameters = new RelationPredicateBucket();
             if (_LienKetRungThuaId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.LienKetRungThuaId, ComparisonOperator.Equal,(object) _LienKetRungThuaId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.LienKetRungThuaId, ComparisonOperator.Equal,_LienKetRungThuaId));
             if (_RungId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.RungId, ComparisonOperator.Equal,(object) _RungId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.RungId, ComparisonOperator.Equal,_RungId));
             if (_ThuaDatId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.ThuaDatId, ComparisonOperator.Equal,(object) _ThuaDatId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.ThuaDatId, ComparisonOperator.Equal,_ThuaDatId));
             if (_XaId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.XaId, ComparisonOperator.Equal,(object) _XaId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.XaId, ComparisonOperator.Equal,_XaId));
             if (_Uid.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.Uid, ComparisonOperator.Equal,(object) _Uid));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.Uid, ComparisonOperator.Equal,_Uid));
             if (_Oid.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.Oid, ComparisonOperator.Equal,(object) _Oid));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.Oid, ComparisonOperator.Equal,_Oid));
             if (_NguoiSuaId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal,(object) _NguoiSuaId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal,_NguoiSuaId));
             if (_NgayChinhSua.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal,(object) _NgayChinhSua));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal,_NgayChinhSua));
             if (_TrangThai.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.TrangThai, ComparisonOperator.Equal,(object) _TrangThai));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.TrangThai, ComparisonOperator.Equal,_TrangThai));
             if (_SaoLuuId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal,(object) _SaoLuuId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal,_SaoLuuId));
             if (_DonViChinhSua.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal,(object) _DonViChinhSua));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal,_DonViChinhSua));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             
             try
@@ -1565,27 +1565,27 @@ namespace PRIRAVIA.BLL
             EntityCollection _LienKetRungThuaEntity = new EntityCollection(new LienKetRungThuaEntityFactory());
             RelationPredicateBucket parameters = new RelationPredicateBucket();
             if (_LienKetRungThuaId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.LienKetRungThuaId, ComparisonOperator.Equal,(object) _LienKetRungThuaId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.LienKetRungThuaId, ComparisonOperator.Equal,_LienKetRungThuaId));
             if (_RungId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.RungId, ComparisonOperator.Equal,(object) _RungId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.RungId, ComparisonOperator.Equal,_RungId));
             if (_ThuaDatId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.ThuaDatId, ComparisonOperator.Equal,(object) _ThuaDatId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.ThuaDatId, ComparisonOperator.Equal,_ThuaDatId));
             if (_XaId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.XaId, ComparisonOperator.Equal,(object) _XaId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.XaId, ComparisonOperator.Equal,_XaId));
             if (_Uid.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.Uid, ComparisonOperator.Equal,(object) _Uid));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.Uid, ComparisonOperator.Equal,_Uid));
             if (_Oid.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.Oid, ComparisonOperator.Equal,(object) _Oid));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.Oid, ComparisonOperator.Equal,_Oid));
             if (_NguoiSuaId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal,(object) _NguoiSuaId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal,_NguoiSuaId));
             if (_NgayChinhSua.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal,(object) _NgayChinhSua));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal,_NgayChinhSua));
             if (_TrangThai.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.TrangThai, ComparisonOperator.Equal,(object) _TrangThai));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.TrangThai, ComparisonOperator.Equal,_TrangThai));
             if (_SaoLuuId.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal,(object) _SaoLuuId));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.SaoLuuId, ComparisonOperator.Equal,_SaoLuuId));
             if (_DonViChinhSua.HasValue)
-                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal,(object) _DonViChinhSua));
+                parameters.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetRungThuaFieldIndex.DonViChinhSua, ComparisonOperator.Equal,_DonViChinhSua));
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             
             try

@@ -1925,40 +1925,40 @@ namespace PRIRAVIA.BLL{
 			#region Add Predicate
             
 			if (_LienKetTrangThaiMauId.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.LienKetTrangThaiMauId, ComparisonOperator.Equal, _LienKetTrangThaiMauId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.LienKetTrangThaiMauId, ComparisonOperator.Equal, _LienKetTrangThaiMauId));
             
 			if (_TenLienKet != null)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TenLienKet, ComparisonOperator.Equal, _TenLienKet));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TenLienKet, ComparisonOperator.Equal, _TenLienKet));
             
 			if (_MoTa != null)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.MoTa, ComparisonOperator.Equal, _MoTa));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.MoTa, ComparisonOperator.Equal, _MoTa));
             
 			if (_TrangThaiDauId.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThaiDauId, ComparisonOperator.Equal, _TrangThaiDauId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThaiDauId, ComparisonOperator.Equal, _TrangThaiDauId));
             
 			if (_TrangThaiCuoiId.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThaiCuoiId, ComparisonOperator.Equal, _TrangThaiCuoiId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThaiCuoiId, ComparisonOperator.Equal, _TrangThaiCuoiId));
             
 			if (_Uid.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.Uid, ComparisonOperator.Equal, _Uid));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.Uid, ComparisonOperator.Equal, _Uid));
             
 			if (_Oid.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.Oid, ComparisonOperator.Equal, _Oid));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.Oid, ComparisonOperator.Equal, _Oid));
             
 			if (_NguoiSuaId.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.NguoiSuaId, ComparisonOperator.Equal, _NguoiSuaId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.NguoiSuaId, ComparisonOperator.Equal, _NguoiSuaId));
             
 			if (_NgayChinhSua.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.NgayChinhSua, ComparisonOperator.Equal, _NgayChinhSua));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.NgayChinhSua, ComparisonOperator.Equal, _NgayChinhSua));
             
 			if (_TrangThai.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThai, ComparisonOperator.Equal, _TrangThai));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThai, ComparisonOperator.Equal, _TrangThai));
             
 			if (_LaLienKetChuyenLai.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.LaLienKetChuyenLai, ComparisonOperator.Equal, _LaLienKetChuyenLai));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.LaLienKetChuyenLai, ComparisonOperator.Equal, _LaLienKetChuyenLai));
             
 			if (_DonViChinhSua.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
             
             
 			#endregion
@@ -2033,40 +2033,40 @@ namespace PRIRAVIA.BLL{
 			#region Add Predicate
             
 			if (_LienKetTrangThaiMauId.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.LienKetTrangThaiMauId, ComparisonOperator.Equal, _LienKetTrangThaiMauId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.LienKetTrangThaiMauId, ComparisonOperator.Equal, _LienKetTrangThaiMauId));
             
 			if (_TenLienKet != null)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TenLienKet, ComparisonOperator.Equal, _TenLienKet));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TenLienKet, ComparisonOperator.Equal, _TenLienKet));
             
 			if (_MoTa != null)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.MoTa, ComparisonOperator.Equal, _MoTa));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.MoTa, ComparisonOperator.Equal, _MoTa));
             
 			if (_TrangThaiDauId.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThaiDauId, ComparisonOperator.Equal, _TrangThaiDauId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThaiDauId, ComparisonOperator.Equal, _TrangThaiDauId));
             
 			if (_TrangThaiCuoiId.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThaiCuoiId, ComparisonOperator.Equal, _TrangThaiCuoiId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThaiCuoiId, ComparisonOperator.Equal, _TrangThaiCuoiId));
             
 			if (_Uid.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.Uid, ComparisonOperator.Equal, _Uid));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.Uid, ComparisonOperator.Equal, _Uid));
             
 			if (_Oid.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.Oid, ComparisonOperator.Equal, _Oid));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.Oid, ComparisonOperator.Equal, _Oid));
             
 			if (_NguoiSuaId.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.NguoiSuaId, ComparisonOperator.Equal, _NguoiSuaId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.NguoiSuaId, ComparisonOperator.Equal, _NguoiSuaId));
             
 			if (_NgayChinhSua.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.NgayChinhSua, ComparisonOperator.Equal, _NgayChinhSua));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.NgayChinhSua, ComparisonOperator.Equal, _NgayChinhSua));
             
 			if (_TrangThai.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThai, ComparisonOperator.Equal, _TrangThai));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.TrangThai, ComparisonOperator.Equal, _TrangThai));
             
 			if (_LaLienKetChuyenLai.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.LaLienKetChuyenLai, ComparisonOperator.Equal, _LaLienKetChuyenLai));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.LaLienKetChuyenLai, ComparisonOperator.Equal, _LaLienKetChuyenLai));
             
 			if (_DonViChinhSua.HasValue == true)
-				filter.PredicateExpression.Add((IPredicate)PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LienKetTrangThaiMauFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
                         
 			#endregion
 

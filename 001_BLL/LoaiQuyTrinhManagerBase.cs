@@ -149,7 +149,7 @@ namespace PRIRAVIA.BLL
                 if (GlobalVariables.Main.User != null)
                     _LoaiQuyTrinhEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 			    if (!_LoaiQuyTrinhEntity.Uid.HasValue) _LoaiQuyTrinhEntity.Uid = Guid.Empty;
-				adapter.UpdateEntitiesDirectly((IEntity2)_LoaiQuyTrinhEntity, filter);
+				adapter.UpdateEntitiesDirectly(_LoaiQuyTrinhEntity, filter);
 				result = true;
 			}
 			finally
@@ -179,7 +179,7 @@ namespace PRIRAVIA.BLL
                 if (GlobalVariables.Main.User != null)
                     _LoaiQuyTrinhEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 			    if (!_LoaiQuyTrinhEntity.Uid.HasValue) _LoaiQuyTrinhEntity.Uid = Guid.Empty;
-				adapter.UpdateEntitiesDirectly((IEntity2)_LoaiQuyTrinhEntity, filter);
+				adapter.UpdateEntitiesDirectly(_LoaiQuyTrinhEntity, filter);
 				result = true;
 			}
 			finally

@@ -692,7 +692,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -785,7 +785,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -855,7 +855,7 @@ namespace PRIRAVIA.BLL
 
 			if (strColumnName.ToUpper().Equals("DonViChinhSua".ToUpper()))
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.DonViChinhSua, ComparisonOperator.Equal, objValue));
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
@@ -913,7 +913,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.LockTableId, ComparisonOperator.Equal, LockTableId));
@@ -978,7 +978,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.LockTableId, ComparisonOperator.Equal, LockTableId));
@@ -1035,7 +1035,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.ComputerName, ComparisonOperator.Equal, ComputerName));
@@ -1100,7 +1100,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.ComputerName, ComparisonOperator.Equal, ComputerName));
@@ -1157,7 +1157,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.TableName, ComparisonOperator.Equal, TableName));
@@ -1222,7 +1222,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.TableName, ComparisonOperator.Equal, TableName));
@@ -1279,7 +1279,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.Uid, ComparisonOperator.Equal, Uid));
@@ -1344,7 +1344,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.Uid, ComparisonOperator.Equal, Uid));
@@ -1401,7 +1401,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.Oid, ComparisonOperator.Equal, Oid));
@@ -1466,7 +1466,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.Oid, ComparisonOperator.Equal, Oid));
@@ -1523,7 +1523,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
@@ -1588,7 +1588,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
@@ -1645,7 +1645,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
@@ -1710,7 +1710,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
@@ -1767,7 +1767,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
@@ -1832,7 +1832,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(LockTableFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
@@ -1891,7 +1891,7 @@ namespace PRIRAVIA.BLL
 		if (!License.Main.CheckLicense())
 				return null;
 
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			if (_LockTableId != null)
@@ -1972,7 +1972,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
 			DataTable dataReturn = new DataTable();
-			EntityCollection entitys = new EntityCollection((IEntityFactory2)(new LockTableEntityFactory()));
+			EntityCollection entitys = new EntityCollection(new LockTableEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 
 			if (_LockTableId != null)

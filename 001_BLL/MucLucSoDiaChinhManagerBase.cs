@@ -529,7 +529,7 @@ namespace PRIRAVIA.BLL
 
             using (DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                _Adapter.FetchEntityCollection(result, filter, iTop, (ISortExpression)sorter);
+                _Adapter.FetchEntityCollection(result, filter, iTop, sorter);
             }
 
             return result;
@@ -584,7 +584,7 @@ namespace PRIRAVIA.BLL
 
             using (DataAccessAdapterBase _Adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                _Adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), result, filter, iTop, (ISortExpression)sorter, false);
+                _Adapter.FetchTypedList(col.EntityFactoryToUse.CreateFields(), result, filter, iTop, sorter, false);
             }
 
             return result;

@@ -342,7 +342,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -372,7 +372,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -402,7 +402,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -432,7 +432,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -462,7 +462,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -492,7 +492,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -522,7 +522,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -552,7 +552,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -582,7 +582,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -612,7 +612,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", (IRelationPredicateBucket)filter);
+				ret = bllDAB.DeleteEntitiesDirectly("NgayHenTraEntity", filter);
 			}
 			finally
 			{
@@ -852,7 +852,7 @@ namespace PRIRAVIA.BLL
 		
 			try
 			{
-				bllDAB.FetchEntityCollection((IEntityCollection2)entityCollectionObject, bucket, 1);
+				bllDAB.FetchEntityCollection(entityCollectionObject, bucket, 1);
 			}
 			finally
 			{

@@ -15,7 +15,7 @@ namespace PRIRAVIA.BLL
 		{
             if (!License.Main.CheckLicense()) return null;
 
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				_NgayNghiEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
@@ -35,7 +35,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return null;
 			
 			NgayNghiEntity entity = new NgayNghiEntity();
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				entity.NgayNghiId = NgayNghiId;
@@ -64,7 +64,7 @@ namespace PRIRAVIA.BLL
 			if (!License.Main.CheckLicense()) return null;
 			
 			NgayNghiEntity entity = new NgayNghiEntity();
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				entity.Ngay = Ngay;
@@ -95,7 +95,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return false;
 
 			bool bResult = false;
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				IRelationPredicateBucket filter = new RelationPredicateBucket();
@@ -119,7 +119,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return false;
 
 			bool bResult = false;
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				_NgayNghiEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
@@ -141,7 +141,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return false;
 			
 			bool bResult = false;
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				NgayNghiEntity entity = new NgayNghiEntity(NgayNghiId);
@@ -178,7 +178,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return false;
 			
 			bool bResult = false;
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				NgayNghiEntity entity = new NgayNghiEntity(NgayNghiId);
@@ -199,7 +199,7 @@ namespace PRIRAVIA.BLL
 		{
             if (!License.Main.CheckLicense()) return;
 			
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.DeleteEntitiesDirectly("NgayNghiEntity", null);
@@ -215,7 +215,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return 0;
 
 			int iResult = 0;
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -234,7 +234,7 @@ namespace PRIRAVIA.BLL
 			int iResult = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.NgayNghiId, ComparisonOperator.Equal, NgayNghiId));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -253,7 +253,7 @@ namespace PRIRAVIA.BLL
 			int iResult = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.Ngay, ComparisonOperator.Equal, Ngay));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -272,7 +272,7 @@ namespace PRIRAVIA.BLL
 			int iResult = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -291,7 +291,7 @@ namespace PRIRAVIA.BLL
 			int iResult = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.Uid, ComparisonOperator.Equal, Uid));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -310,7 +310,7 @@ namespace PRIRAVIA.BLL
 			int iResult = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.Oid, ComparisonOperator.Equal, Oid));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -329,7 +329,7 @@ namespace PRIRAVIA.BLL
 			int iResult = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -348,7 +348,7 @@ namespace PRIRAVIA.BLL
 			int iResult = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -367,7 +367,7 @@ namespace PRIRAVIA.BLL
 			int iResult = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, TrangThai));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -386,7 +386,7 @@ namespace PRIRAVIA.BLL
 			int iResult = 0;
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				iResult = adapter.DeleteEntitiesDirectly("NgayNghiEntity", filter);
@@ -406,7 +406,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return null;
 			
 			NgayNghiEntity entityResult = null;
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				NgayNghiEntity entity = new NgayNghiEntity(NgayNghiId);
@@ -454,7 +454,7 @@ namespace PRIRAVIA.BLL
             if (!License.Main.CheckLicense()) return null;
 
 			EntityCollection collection = new EntityCollection(new NgayNghiEntityFactory());
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -502,7 +502,7 @@ namespace PRIRAVIA.BLL
 
 			DataTable dtResult = new DataTable();
 			EntityCollection collection = new EntityCollection(new NgayNghiEntityFactory());
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);
@@ -548,7 +548,7 @@ namespace PRIRAVIA.BLL
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.DonViChinhSua, ComparisonOperator.Equal, objValue));
 			
 			EntityCollection collection = new EntityCollection(new NgayNghiEntityFactory());
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, 1);
@@ -586,7 +586,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.NgayNghiId, ComparisonOperator.Equal, NgayNghiId));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -622,7 +622,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.NgayNghiId, ComparisonOperator.Equal, NgayNghiId));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);
@@ -657,7 +657,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.Ngay, ComparisonOperator.Equal, Ngay));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -693,7 +693,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.Ngay, ComparisonOperator.Equal, Ngay));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);
@@ -728,7 +728,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -764,7 +764,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);
@@ -799,7 +799,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.Uid, ComparisonOperator.Equal, Uid));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -835,7 +835,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.Uid, ComparisonOperator.Equal, Uid));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);
@@ -870,7 +870,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.Oid, ComparisonOperator.Equal, Oid));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -906,7 +906,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.Oid, ComparisonOperator.Equal, Oid));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);
@@ -941,7 +941,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -977,7 +977,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);
@@ -1012,7 +1012,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -1048,7 +1048,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);
@@ -1083,7 +1083,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -1119,7 +1119,7 @@ namespace PRIRAVIA.BLL
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);
@@ -1162,7 +1162,7 @@ namespace PRIRAVIA.BLL
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, _TrangThai));
 			if (_DonViChinhSua.HasValue)
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchEntityCollection(collection, filter, iTop, sorter);
@@ -1206,7 +1206,7 @@ namespace PRIRAVIA.BLL
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.TrangThai, ComparisonOperator.Equal, _TrangThai));
 			if (_DonViChinhSua.HasValue)
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(NgayNghiFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
-			IDataAccessAdapter adapter = (IDataAccessAdapter)DataAccessAdapterFactory.CreateAdapter();
+			IDataAccessAdapter adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
 				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dtResult, filter, iTop, sorter, false);

@@ -355,7 +355,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -375,7 +375,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -395,7 +395,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -415,7 +415,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -435,7 +435,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -455,7 +455,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -475,7 +475,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -495,7 +495,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -515,7 +515,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -535,7 +535,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {
@@ -555,7 +555,7 @@ namespace PRIRAVIA.BLL
             DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
             try
             {
-                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", (IRelationPredicateBucket)filter);
+                opResult = adapter.DeleteEntitiesDirectly("NghiaVuTaiChinhEntity", filter);
             }
             finally
             {

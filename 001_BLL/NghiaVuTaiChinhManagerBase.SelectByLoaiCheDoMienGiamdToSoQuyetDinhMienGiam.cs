@@ -52,8 +52,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd, ComparisonOperator.Equal, (object)LoaiCheDoMienGiamd));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd, ComparisonOperator.Equal, LoaiCheDoMienGiamd));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -120,8 +120,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd, ComparisonOperator.Equal, (object)LoaiCheDoMienGiamd));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd, ComparisonOperator.Equal, LoaiCheDoMienGiamd));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -186,8 +186,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TongSoTien, ComparisonOperator.Equal, (object)TongSoTien));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TongSoTien, ComparisonOperator.Equal, TongSoTien));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -254,8 +254,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TongSoTien, ComparisonOperator.Equal, (object)TongSoTien));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TongSoTien, ComparisonOperator.Equal, TongSoTien));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -320,8 +320,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.MucMienGiam, ComparisonOperator.Equal, (object)MucMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.MucMienGiam, ComparisonOperator.Equal, MucMienGiam));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -388,8 +388,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.MucMienGiam, ComparisonOperator.Equal, (object)MucMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.MucMienGiam, ComparisonOperator.Equal, MucMienGiam));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -454,8 +454,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayBatDauMienGiam, ComparisonOperator.Equal, (object)NgayBatDauMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayBatDauMienGiam, ComparisonOperator.Equal, NgayBatDauMienGiam));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -522,8 +522,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayBatDauMienGiam, ComparisonOperator.Equal, (object)NgayBatDauMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayBatDauMienGiam, ComparisonOperator.Equal, NgayBatDauMienGiam));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -588,8 +588,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayHetMienGiam, ComparisonOperator.Equal, (object)NgayHetMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayHetMienGiam, ComparisonOperator.Equal, NgayHetMienGiam));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -656,8 +656,8 @@ namespace PRIRAVIA.BLL
 
 			RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayHetMienGiam, ComparisonOperator.Equal, (object)NgayHetMienGiam));
-			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, (object)bStatus));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.NgayHetMienGiam, ComparisonOperator.Equal, NgayHetMienGiam));
+			filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(NghiaVuTaiChinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase dataAccessAdapter = DataAccessAdapterFactory.CreateAdapter();
 			try

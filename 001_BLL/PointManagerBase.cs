@@ -31,7 +31,7 @@ return null;
 			{
                 _PointEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null) _PointEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
-				adapter.SaveEntity((IEntity2)_PointEntity, true);
+				adapter.SaveEntity(_PointEntity, true);
 			}
 			finally
 			{
@@ -69,7 +69,7 @@ return null;
                         // save inherited
                         _PointEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                         if (GlobalVariables.Main.User != null) _PointEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
-				adapter.SaveEntity((IEntity2)_PointEntity, true);
+				adapter.SaveEntity(_PointEntity, true);
 			}
 			finally
 			{
@@ -105,7 +105,7 @@ return null;
                         // save inherited
                         _PointEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                         if (GlobalVariables.Main.User != null) _PointEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
-				adapter.SaveEntity((IEntity2)_PointEntity, true);
+				adapter.SaveEntity(_PointEntity, true);
 			}
 			finally
 			{
@@ -131,7 +131,7 @@ return false;
                 if (GlobalVariables.Main.User != null) _PointEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
                 if (!_PointEntity.Uid.HasValue)
                     _PointEntity.Uid = new Guid();
-				adapter.UpdateEntitiesDirectly((IEntity2)_PointEntity, filterBucket);
+				adapter.UpdateEntitiesDirectly(_PointEntity, filterBucket);
 				ret=true;
 			}
 			finally
@@ -156,7 +156,7 @@ return false;
                 if (GlobalVariables.Main.User != null) _PointEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
                 if (!_PointEntity.Uid.HasValue)
                     _PointEntity.Uid = new Guid();
-                adapter.UpdateEntitiesDirectly((IEntity2)_PointEntity, filter);
+                adapter.UpdateEntitiesDirectly(_PointEntity, filter);
                 ret = true;
 			}
 			finally
@@ -178,7 +178,7 @@ return false;
 			try
 			{
 				PointEntity _PointEntity = new PointEntity(PointId);
-				if (adapter.FetchEntity((IEntity2)_PointEntity))
+				if (adapter.FetchEntity(_PointEntity))
 				{
 						_PointEntity.GraphicConfigId=GraphicConfigId;
 						_PointEntity.TextId=TextId;
@@ -199,7 +199,7 @@ return false;
                         if (GlobalVariables.Main.User != null) _PointEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
                         if (!_PointEntity.Uid.HasValue)
                             _PointEntity.Uid = new Guid();
-					adapter.SaveEntity((IEntity2)_PointEntity, true);
+					adapter.SaveEntity(_PointEntity, true);
 					ret = true;
 				}
 			}
@@ -222,9 +222,9 @@ return false;
 			try
 			{
 				PointEntity _PointEntity = new PointEntity(PointId);
-				if (adapter.FetchEntity((IEntity2)_PointEntity))
+				if (adapter.FetchEntity(_PointEntity))
 				{
-					adapter.DeleteEntity((IEntity2)_PointEntity);
+					adapter.DeleteEntity(_PointEntity);
 					ret = true;
 				}
 			}
@@ -648,7 +648,7 @@ return null;
 			try
 			{
 				PointEntity _PointEntity = new PointEntity(PointId);
-				if (adapter.FetchEntity((IEntity2)_PointEntity))
+				if (adapter.FetchEntity(_PointEntity))
 				{
 				ret = _PointEntity;
 				}

@@ -59,7 +59,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedView(ds.GetFieldsInfo(), ds,(IRelationPredicateBucket)filter, iTop, sorter, true);
+				adapter.FetchTypedView(ds.GetFieldsInfo(), ds,filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -95,7 +95,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.RungId, ComparisonOperator.Equal, RungId));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -131,7 +131,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DiaChi, ComparisonOperator.Equal, DiaChi));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -167,7 +167,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, NguonGocHinhThanh));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -203,7 +203,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -239,7 +239,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -275,7 +275,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DienTich, ComparisonOperator.Equal, DienTich));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -311,7 +311,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.ChuSoHuuId, ComparisonOperator.Equal, ChuSoHuuId));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -347,7 +347,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DangKyRungId, ComparisonOperator.Equal, DangKyRungId));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -383,7 +383,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DonDangKyId, ComparisonOperator.Equal, DonDangKyId));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -419,7 +419,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.GiayChungNhanId, ComparisonOperator.Equal, GiayChungNhanId));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -455,7 +455,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NguoiId, ComparisonOperator.Equal, NguoiId));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -491,7 +491,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NgayDangKy, ComparisonOperator.Equal, NgayDangKy));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -527,7 +527,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DaDangKy, ComparisonOperator.Equal, DaDangKy));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -563,7 +563,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -599,7 +599,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.DuDieuKien, ComparisonOperator.Equal, DuDieuKien));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -635,7 +635,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.LyDoKhongDuDieuKien, ComparisonOperator.Equal, LyDoKhongDuDieuKien));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -671,7 +671,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NgayBatDauSoHuu, ComparisonOperator.Equal, NgayBatDauSoHuu));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -707,7 +707,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.NgayHetHanSoHuu, ComparisonOperator.Equal, NgayHetHanSoHuu));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -743,7 +743,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.LoaiNguonGocRungId, ComparisonOperator.Equal, LoaiNguonGocRungId));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -779,7 +779,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.MaNguonGoc, ComparisonOperator.Equal, MaNguonGoc));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -815,7 +815,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.LoaiRungId, ComparisonOperator.Equal, LoaiRungId));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -851,7 +851,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.MaLoaiRung, ComparisonOperator.Equal, MaLoaiRung));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -887,7 +887,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.Expr16, ComparisonOperator.Equal, Expr16));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -923,7 +923,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.MaMucDichSuDungRung, ComparisonOperator.Equal, MaMucDichSuDungRung));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -959,7 +959,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {
@@ -995,7 +995,7 @@ namespace PRIRAVIA.BLL
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
                 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyRungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, (IRelationPredicateBucket)filter, iTop, sorter, true);
+                adapter.FetchTypedView(ds.GetFieldsInfo(), ds, filter, iTop, sorter, true);
             }
             finally
             {

@@ -51,7 +51,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -97,7 +97,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -143,7 +143,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.MaDon, ComparisonOperator.Equal, MaDon));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -189,7 +189,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TenDot, ComparisonOperator.Equal, TenDot));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -235,7 +235,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.TuNgay, ComparisonOperator.Equal, TuNgay));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -281,7 +281,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DenNgay, ComparisonOperator.Equal, DenNgay));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -327,7 +327,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DotDangKyId, ComparisonOperator.Equal, DotDangKyId));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -373,7 +373,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyThuaFieldIndex.DongSuDung, ComparisonOperator.Equal, DongSuDung));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryDangKyThuaFieldIndex.TrangThai,  ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				adapter.FetchTypedView(entity.GetFieldsInfo(),entity,  bucket, iTop, sorter, true);
 			}
 			finally
 			{

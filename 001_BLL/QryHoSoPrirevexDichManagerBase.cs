@@ -51,7 +51,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -88,7 +88,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.MaTiepNhan,ComparisonOperator.Equal,MaTiepNhan));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -125,7 +125,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.NgayTiepNhan,ComparisonOperator.Equal,NgayTiepNhan));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -162,7 +162,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.QuyTrinhId,ComparisonOperator.Equal,QuyTrinhId));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -199,7 +199,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TenQuyTrinh,ComparisonOperator.Equal,TenQuyTrinh));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -236,7 +236,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.HoTen,ComparisonOperator.Equal,HoTen));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -273,7 +273,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.SoGiayTo,ComparisonOperator.Equal,SoGiayTo));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -310,7 +310,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.DienThoai,ComparisonOperator.Equal,DienThoai));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -347,7 +347,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.DiaChi,ComparisonOperator.Equal,DiaChi));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -384,7 +384,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.NoiDung,ComparisonOperator.Equal,NoiDung));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -421,7 +421,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.DaTra,ComparisonOperator.Equal,DaTra));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -458,7 +458,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.SoHoSoLuuTru,ComparisonOperator.Equal,SoHoSoLuuTru));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -495,7 +495,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TinhTrangHoSo,ComparisonOperator.Equal,TinhTrangHoSo));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -532,7 +532,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.HoSoPrirevexDichId,ComparisonOperator.Equal,HoSoPrirevexDichId));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -569,7 +569,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThaiDauId,ComparisonOperator.Equal,TrangThaiDauId));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -606,7 +606,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TenTrangThaiTruoc,ComparisonOperator.Equal,TenTrangThaiTruoc));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -643,7 +643,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TenNguoiChuyen,ComparisonOperator.Equal,TenNguoiChuyen));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -680,7 +680,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThaiId,ComparisonOperator.Equal,TrangThaiId));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -717,7 +717,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.NguoiThucHienId,ComparisonOperator.Equal,NguoiThucHienId));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -754,7 +754,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.NgayNhan,ComparisonOperator.Equal,NgayNhan));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -791,7 +791,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.NgayTra,ComparisonOperator.Equal,NgayTra));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -828,7 +828,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.NoiDungThucHien,ComparisonOperator.Equal,NoiDungThucHien));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -865,7 +865,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TinhTrang,ComparisonOperator.Equal,TinhTrang));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -902,7 +902,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.StrTinhTrangXuLy,ComparisonOperator.Equal,StrTinhTrangXuLy));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -939,7 +939,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThaiMauId,ComparisonOperator.Equal,TrangThaiMauId));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -976,7 +976,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TenTrangThai,ComparisonOperator.Equal,TenTrangThai));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -1013,7 +1013,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.LaTacNhanTrong,ComparisonOperator.Equal,LaTacNhanTrong));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -1050,7 +1050,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.LaTrangThaiBatDau,ComparisonOperator.Equal,LaTrangThaiBatDau));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -1087,7 +1087,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.LaTrangThaiKetThuc,ComparisonOperator.Equal,LaTrangThaiKetThuc));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{
@@ -1124,7 +1124,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket filter = new RelationPredicateBucket();
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.NguoiPhuTrachId,ComparisonOperator.Equal,NguoiPhuTrachId));
 				filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryHoSoPrirevexDichFieldIndex.TrangThai,ComparisonOperator.Equal,bStatus));
-				adapter.FetchTypedView(typedView.GetFieldsInfo(),(System.Data.DataTable) typedView, filter, iTop, (ISortExpression) sorter, true);
+				adapter.FetchTypedView(typedView.GetFieldsInfo(),typedView, filter, iTop, sorter, true);
 			}
 			finally
 			{

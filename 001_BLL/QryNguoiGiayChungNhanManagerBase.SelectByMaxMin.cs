@@ -32,7 +32,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.SoHoSoGocCu, ComparisonOperator.Equal,SoHoSoGocCu));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -70,7 +70,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.ThoiHan, ComparisonOperator.Equal,ThoiHan));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -108,7 +108,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.NgayBatDau, ComparisonOperator.Equal,NgayBatDau));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -146,7 +146,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.Expr1, ComparisonOperator.Equal,Expr1));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -184,7 +184,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GhiChuTrang1, ComparisonOperator.Equal,GhiChuTrang1));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -222,7 +222,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GhiChuTrang2, ComparisonOperator.Equal,GhiChuTrang2));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -260,7 +260,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GhiChuTrang3, ComparisonOperator.Equal,GhiChuTrang3));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -298,7 +298,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.GhiChuTrang4, ComparisonOperator.Equal,GhiChuTrang4));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -336,7 +336,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.ThayDoiTrongQuaTrinhSuDung, ComparisonOperator.Equal,ThayDoiTrongQuaTrinhSuDung));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -374,7 +374,7 @@ namespace PRIRAVIA.BLL
 				RelationPredicateBucket bucket = new RelationPredicateBucket();
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal,XaId));
 				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryNguoiGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus));
-				da.FetchTypedView(entity.GetFieldsInfo(), entity, (IRelationPredicateBucket)bucket, iTop, sorter, true);
+				da.FetchTypedView(entity.GetFieldsInfo(), entity, bucket, iTop, sorter, true);
 			}
 			finally
 			{

@@ -61,7 +61,7 @@ namespace PRIRAVIA.BLL
         QryNhaGiayChungNhanTypedView typedView = new QryNhaGiayChungNhanTypedView();
         using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
         {
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.ThuaDatId, ComparisonOperator.Equal, ThuaDatId));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -137,7 +137,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NhaId, ComparisonOperator.Equal, NhaId));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -175,7 +175,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoHieuToBanDo, ComparisonOperator.Equal, SoHieuToBanDo));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -213,7 +213,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoThuTuThua, ComparisonOperator.Equal, SoThuTuThua));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -251,7 +251,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.ChungCuId, ComparisonOperator.Equal, ChungCuId));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -289,7 +289,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.NhaRiengLe, ComparisonOperator.Equal, NhaRiengLe));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -327,7 +327,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TenDuong, ComparisonOperator.Equal, TenDuong));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -365,7 +365,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.SoNha, ComparisonOperator.Equal, SoNha));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -403,7 +403,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DienTichSan, ComparisonOperator.Equal, DienTichSan));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }
@@ -441,7 +441,7 @@ namespace PRIRAVIA.BLL
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.DienTichSanPhu, ComparisonOperator.Equal, DienTichSanPhu));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-            adapter.FetchTypedView(typedView.GetFieldsInfo(), (DataTable)typedView, filter, iTop, sorter, true);
+            adapter.FetchTypedView(typedView.GetFieldsInfo(), typedView, filter, iTop, sorter, true);
         }
         return typedView;
     }

@@ -40,7 +40,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.NgayBatDau, ComparisonOperator.Equal , NgayBatDau));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -85,7 +85,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.GhiChuTrang1, ComparisonOperator.Equal , GhiChuTrang1));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -130,7 +130,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.GhiChuTrang2, ComparisonOperator.Equal , GhiChuTrang2));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -175,7 +175,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.GhiChuTrang4, ComparisonOperator.Equal , GhiChuTrang4));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -220,7 +220,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.GhiChuTrang3, ComparisonOperator.Equal , GhiChuTrang3));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -265,7 +265,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.ThayDoiTrongQuaTrinhSuDung, ComparisonOperator.Equal , ThayDoiTrongQuaTrinhSuDung));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -310,7 +310,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.LoaiGiayChungNhanId, ComparisonOperator.Equal , LoaiGiayChungNhanId));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -355,7 +355,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TenLoai, ComparisonOperator.Equal , TenLoai));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -400,7 +400,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.DotCapGiayId, ComparisonOperator.Equal , DotCapGiayId));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -445,7 +445,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.QuyetDinhId, ComparisonOperator.Equal , QuyetDinhId));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{
@@ -490,7 +490,7 @@ using PRIRAVIA.License;
 				RelationPredicateBucket oRelationPredicateBucket = new RelationPredicateBucket();
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.NguoiId, ComparisonOperator.Equal , NguoiId));
 				oRelationPredicateBucket.PredicateExpression.Add(PredicateFactory.CompareValue( QryNhaGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal , bStatus));
-				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), (DataTable) oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
+				oDataAccessAdapter.FetchTypedView(oQryNhaGiayChungNhan.GetFieldsInfo(), oQryNhaGiayChungNhan, oRelationPredicateBucket, iTop, sorter, true);
 			}
 			finally
 			{

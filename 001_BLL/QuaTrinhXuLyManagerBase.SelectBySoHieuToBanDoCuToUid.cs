@@ -15,7 +15,7 @@ namespace PRIRAVIA.BLL
 	{
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
-		EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+		EntityCollection collection = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 		RelationPredicateBucket filter = new RelationPredicateBucket();
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -43,7 +43,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
 		DataTable dt = new DataTable();
-		EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+		EntityCollection col = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 		RelationPredicateBucket filter = new RelationPredicateBucket();
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoHieuToBanDoCu, ComparisonOperator.Equal, SoHieuToBanDoCu));
 filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -74,7 +74,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 	{
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
-		EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+		EntityCollection collection = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 		RelationPredicateBucket filter = new RelationPredicateBucket();
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -103,7 +103,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
 		DataTable dt = new DataTable();
-		EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+		EntityCollection col = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 		RelationPredicateBucket filter = new RelationPredicateBucket();
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.SoThuTuThuaCu, ComparisonOperator.Equal, SoThuTuThuaCu));
 		filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -133,7 +133,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		{
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
-			EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+			EntityCollection collection = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NgayXuLy, ComparisonOperator.Equal,NgayXuLy ));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
@@ -162,7 +162,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
 			DataTable dt = new DataTable();
-			EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+			EntityCollection col = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NgayXuLy, ComparisonOperator.Equal,NgayXuLy ));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
@@ -192,7 +192,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		{
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
-			EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+			EntityCollection collection = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NoiDung, ComparisonOperator.Equal,NoiDung ));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
@@ -221,7 +221,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
 			DataTable dt = new DataTable();
-			EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+			EntityCollection col = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.NoiDung, ComparisonOperator.Equal,NoiDung ));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
@@ -251,7 +251,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		{
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
-			EntityCollection collection = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+			EntityCollection collection = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.GachChan, ComparisonOperator.Equal,GachChan ));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));
@@ -279,7 +279,7 @@ filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIn
 		bool check = Main.CheckLicense();
 		if (!check)  return null;
 			DataTable dt = new DataTable();
-			EntityCollection col = new EntityCollection((IEntityFactory2)new QuaTrinhXuLyEntityFactory());
+			EntityCollection col = new EntityCollection(new QuaTrinhXuLyEntityFactory());
 			RelationPredicateBucket filter = new RelationPredicateBucket();
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.GachChan, ComparisonOperator.Equal,GachChan ));
 			filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuaTrinhXuLyFieldIndex.TrangThai, ComparisonOperator.Equal,bStatus ));

@@ -375,7 +375,7 @@ namespace PRIRAVIA.BLL {
             if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             return SelectAll(iTop, sorter, filter);
         }
@@ -383,7 +383,7 @@ namespace PRIRAVIA.BLL {
         {
             if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return SelectAll(iTop, sorter, filter);
         }
         public static EntityCollection SelectAll(int iTop, SortExpression sorter, RelationPredicateBucket filter)
@@ -408,7 +408,7 @@ namespace PRIRAVIA.BLL {
             if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             return SelectAllRDT(iTop, sorter, filter);
         }
@@ -416,7 +416,7 @@ namespace PRIRAVIA.BLL {
         {
             if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
             return SelectAllRDT(iTop, sorter, filter);
         }
         public static DataTable SelectAllRDT(int iTop, SortExpression sorter, RelationPredicateBucket filter)
@@ -490,7 +490,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.QuyTrinhId, ComparisonOperator.Equal, QuyTrinhId));//A.QuyTrinhId=QuyTrinhId
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -510,7 +510,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.QuyTrinhId, ComparisonOperator.Equal, QuyTrinhId));//A.QuyTrinhId=QuyTrinhId
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -528,7 +528,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.LoaiQuyTrinhId, ComparisonOperator.Equal, LoaiQuyTrinhId));//A.LoaiQuyTrinhId=LoaiQuyTrinhId
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -548,7 +548,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.LoaiQuyTrinhId, ComparisonOperator.Equal, LoaiQuyTrinhId));//A.LoaiQuyTrinhId=LoaiQuyTrinhId
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -566,7 +566,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TenQuyTrinh, ComparisonOperator.Equal, TenQuyTrinh));//A.TenQuyTrinh=TenQuyTrinh
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -586,7 +586,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TenQuyTrinh, ComparisonOperator.Equal, TenQuyTrinh));//A.TenQuyTrinh=TenQuyTrinh
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -604,7 +604,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.SoNgay, ComparisonOperator.Equal, SoNgay));//A.SoNgay=SoNgay
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -624,7 +624,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.SoNgay, ComparisonOperator.Equal, SoNgay));//A.SoNgay=SoNgay
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -642,7 +642,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));//A.MoTa=MoTa
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -662,7 +662,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.MoTa, ComparisonOperator.Equal, MoTa));//A.MoTa=MoTa
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -680,7 +680,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.HuyenId, ComparisonOperator.Equal, HuyenId));//A.HuyenId=HuyenId
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -700,7 +700,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.HuyenId, ComparisonOperator.Equal, HuyenId));//A.HuyenId=HuyenId
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -718,7 +718,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.Uid, ComparisonOperator.Equal, Uid));//A.Uid=Uid
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -738,7 +738,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.Uid, ComparisonOperator.Equal, Uid));//A.Uid=Uid
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -756,7 +756,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.Oid, ComparisonOperator.Equal, Oid));//A.Oid=Oid
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -776,7 +776,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.Oid, ComparisonOperator.Equal, Oid));//A.Oid=Oid
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -794,7 +794,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));//A.NguoiSuaId=NguoiSuaId
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -814,7 +814,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));//A.NguoiSuaId=NguoiSuaId
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -832,7 +832,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));//A.NgayChinhSua=NgayChinhSua
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -852,7 +852,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));//A.NgayChinhSua=NgayChinhSua
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
@@ -870,7 +870,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));//A.DonViChinhSua=DonViChinhSua
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
@@ -890,7 +890,7 @@ namespace PRIRAVIA.BLL {
             EntityCollection collection = new EntityCollection(new QuyTrinhEntityFactory());
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));//A.DonViChinhSua=DonViChinhSua
-            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, (Object)bStatus)); //A.TrangThai=bStatus
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(QuyTrinhFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus)); //A.TrangThai=bStatus
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);

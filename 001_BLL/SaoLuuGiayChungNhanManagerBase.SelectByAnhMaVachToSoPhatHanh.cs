@@ -23,7 +23,7 @@ namespace PRIRAVIA.BLL
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
             DataTable dt = new DataTable();
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.AnhMaVach, ComparisonOperator.Equal, AnhMaVach));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -69,7 +69,7 @@ namespace PRIRAVIA.BLL
 		{
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoHieuGiayChungNhanId, ComparisonOperator.Equal, SoHieuGiayChungNhanId));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -115,7 +115,7 @@ namespace PRIRAVIA.BLL
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
             DataTable dt = new DataTable();
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoHieuGiayChungNhanId, ComparisonOperator.Equal, SoHieuGiayChungNhanId));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -161,7 +161,7 @@ namespace PRIRAVIA.BLL
 		{
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoHieuGiayChungNhan, ComparisonOperator.Equal, SoHieuGiayChungNhan));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -207,7 +207,7 @@ namespace PRIRAVIA.BLL
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
             DataTable dt = new DataTable();
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoHieuGiayChungNhan, ComparisonOperator.Equal, SoHieuGiayChungNhan));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -253,7 +253,7 @@ namespace PRIRAVIA.BLL
 		{
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -299,7 +299,7 @@ namespace PRIRAVIA.BLL
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
             DataTable dt = new DataTable();
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.CanCuPhapLy, ComparisonOperator.Equal, CanCuPhapLy));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -345,7 +345,7 @@ namespace PRIRAVIA.BLL
 		{
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.DonViCap, ComparisonOperator.Equal, DonViCap));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -391,7 +391,7 @@ namespace PRIRAVIA.BLL
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
             DataTable dt = new DataTable();
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.DonViCap, ComparisonOperator.Equal, DonViCap));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -437,7 +437,7 @@ namespace PRIRAVIA.BLL
 		{
 		    if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
-            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory()));
+            PRIRAVIA.DAL.HelperClasses.EntityCollection collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.SaoLuuGiayChungNhanEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.SoPhatHanh, ComparisonOperator.Equal, SoPhatHanh));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));

@@ -32,7 +32,7 @@ namespace PRIRAVIA.BLL
         DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
-            adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entCol).EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
+            adapter.FetchTypedList(entCol.EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
         }
         finally
         {
@@ -106,7 +106,7 @@ public static DataTable SelectBySoVaoSoGiayChungNhanIdRDT(int SoVaoSoGiayChungNh
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
-            adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entCol).EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
+            adapter.FetchTypedList(entCol.EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
 		}
         finally
         {
@@ -178,7 +178,7 @@ public static DataTable SelectBySoVaoSoRDT(int SoVaoSo, int iTop, SortExpression
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
-            adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entCol).EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
+            adapter.FetchTypedList(entCol.EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
 		}
         finally
         {
@@ -250,7 +250,7 @@ public static DataTable SelectByNgayVaoSoRDT(DateTime NgayVaoSo, int iTop, SortE
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
-            adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entCol).EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
+            adapter.FetchTypedList(entCol.EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
 		}
         finally
         {
@@ -322,7 +322,7 @@ public static DataTable SelectByNgayTraRDT(DateTime NgayTra, int iTop, SortExpre
     DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
         try
         {
-            adapter.FetchTypedList(((EntityCollectionBase2<EntityBase2>)entCol).EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
+            adapter.FetchTypedList(entCol.EntityFactoryToUse.CreateFields(), tb, filter, iTop, sorter, false);
 		}
         finally
         {

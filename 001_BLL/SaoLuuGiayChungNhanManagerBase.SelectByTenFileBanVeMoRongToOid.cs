@@ -22,7 +22,7 @@ namespace PRIRAVIA.BLL {
             
 			DataTable tmp = new DataTable();
             
-            EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+            EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TenFileBanVeMoRong, ComparisonOperator.Equal, TenFileBanVeMoRong));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -62,7 +62,7 @@ namespace PRIRAVIA.BLL {
 		   if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
 		        
-		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+		 	EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.FontIndex, ComparisonOperator.Equal, FontIndex));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -97,7 +97,7 @@ namespace PRIRAVIA.BLL {
 		        
 		 	DataTable tmp = new DataTable();
 
-            EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+            EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.FontIndex, ComparisonOperator.Equal, FontIndex));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -137,7 +137,7 @@ namespace PRIRAVIA.BLL {
 		   if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
 		        
-		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+		 	EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -172,7 +172,7 @@ namespace PRIRAVIA.BLL {
 		        
 		 	DataTable tmp = new DataTable();
 
-            EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+            EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.NoiDung, ComparisonOperator.Equal, NoiDung));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -212,7 +212,7 @@ namespace PRIRAVIA.BLL {
 		   if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
 		        
-		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+		 	EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -247,7 +247,7 @@ namespace PRIRAVIA.BLL {
 		        
 		 	DataTable tmp = new DataTable();
 
-            EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+            EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.XaId, ComparisonOperator.Equal, XaId));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -287,7 +287,7 @@ namespace PRIRAVIA.BLL {
 		   if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
 		        
-		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+		 	EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -322,7 +322,7 @@ namespace PRIRAVIA.BLL {
 		        
 		 	DataTable tmp = new DataTable();
 
-            EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+            EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Uid, ComparisonOperator.Equal, Uid));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -362,7 +362,7 @@ namespace PRIRAVIA.BLL {
 		   if (!PRIRAVIA.License.Main.CheckLicense())
 		        return null;
 		        
-		 	EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+		 	EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
@@ -397,7 +397,7 @@ namespace PRIRAVIA.BLL {
 		        
 		 	DataTable tmp = new DataTable();
 
-            EntityCollection collection = new EntityCollection((IEntityFactory2)new SaoLuuGiayChungNhanEntityFactory());        
+            EntityCollection collection = new EntityCollection(new SaoLuuGiayChungNhanEntityFactory());        
             RelationPredicateBucket filter = new RelationPredicateBucket();            
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.Oid, ComparisonOperator.Equal, Oid));
             filter.PredicateExpression.Add(PredicateFactory.CompareValue(SaoLuuGiayChungNhanFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));

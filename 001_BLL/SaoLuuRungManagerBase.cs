@@ -34,7 +34,7 @@ namespace PRIRAVIA.BLL
 			DataTable dt = new DataTable();
             
             // create a collection
-            EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+            EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
@@ -99,7 +99,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
             // create a collection
-            EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+            EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
@@ -164,7 +164,7 @@ namespace PRIRAVIA.BLL
 			
 			DataTable dt = new DataTable();
             // create a collection
-            EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+            EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
@@ -229,7 +229,7 @@ namespace PRIRAVIA.BLL
 				return null;
 
             // create a collection
-            EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+            EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
@@ -294,7 +294,7 @@ namespace PRIRAVIA.BLL
 			
 			DataTable dt = new DataTable();
             // create a collection
-            EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+            EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
@@ -359,7 +359,7 @@ namespace PRIRAVIA.BLL
 				return null;
 			
 			// create a collection
-            EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+            EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
@@ -425,7 +425,7 @@ namespace PRIRAVIA.BLL
 			DataTable dt = new DataTable();
             
             // create a collection
-			EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+			EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
@@ -490,7 +490,7 @@ namespace PRIRAVIA.BLL
 				return null;
 			
 			// create a collection
-            EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+            EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
@@ -555,7 +555,7 @@ namespace PRIRAVIA.BLL
 			
 			DataTable dt = new DataTable();
             // create a collection
-            EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+            EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
@@ -620,7 +620,7 @@ namespace PRIRAVIA.BLL
 				return null;
 			
 			// create a collection
-            EntityCollection collection = new EntityCollection((IEntityFactory2) (new SaoLuuRungEntityFactory()));
+            EntityCollection collection = new EntityCollection(new SaoLuuRungEntityFactory());
 
             // create a filter and relation collection which will be used as parameters for the fetch logic. 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();

@@ -135,7 +135,7 @@ namespace PRIRAVIA.BLL
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
 				PRIRAVIA.DAL.EntityClasses.TextEntity tempEntity = new PRIRAVIA.DAL.EntityClasses.TextEntity(TextId);
-				if (adapter.FetchEntity((IEntity2)tempEntity))
+				if (adapter.FetchEntity(tempEntity))
 				{
 					entity = tempEntity;
 					

@@ -18,7 +18,7 @@ namespace PRIRAVIA.BLL
 			
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetBanVe, ComparisonOperator.Equal, (object)NhanXetBanVe));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetBanVe, ComparisonOperator.Equal, NhanXetBanVe));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -63,7 +63,7 @@ namespace PRIRAVIA.BLL
 			if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayBaoCao3, ComparisonOperator.Equal, (object)NgayBaoCao3));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayBaoCao3, ComparisonOperator.Equal, NgayBaoCao3));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -104,7 +104,7 @@ namespace PRIRAVIA.BLL
 			
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayBaoCao3, ComparisonOperator.Equal, (object)NgayBaoCao3));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NgayBaoCao3, ComparisonOperator.Equal, NgayBaoCao3));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -149,7 +149,7 @@ namespace PRIRAVIA.BLL
 			if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.SoBaoCao3, ComparisonOperator.Equal, (object)SoBaoCao3));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.SoBaoCao3, ComparisonOperator.Equal, SoBaoCao3));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -190,7 +190,7 @@ namespace PRIRAVIA.BLL
 			
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.SoBaoCao3, ComparisonOperator.Equal, (object)SoBaoCao3));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.SoBaoCao3, ComparisonOperator.Equal, SoBaoCao3));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -235,7 +235,7 @@ namespace PRIRAVIA.BLL
 			if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetCuaCanBoThuLy3, ComparisonOperator.Equal, (object)NhanXetCuaCanBoThuLy3));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetCuaCanBoThuLy3, ComparisonOperator.Equal, NhanXetCuaCanBoThuLy3));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -276,7 +276,7 @@ namespace PRIRAVIA.BLL
 			
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetCuaCanBoThuLy3, ComparisonOperator.Equal, (object)NhanXetCuaCanBoThuLy3));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.NhanXetCuaCanBoThuLy3, ComparisonOperator.Equal, NhanXetCuaCanBoThuLy3));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -321,7 +321,7 @@ namespace PRIRAVIA.BLL
 			if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.CanBoThuLyId3, ComparisonOperator.Equal, (object)CanBoThuLyId3));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.CanBoThuLyId3, ComparisonOperator.Equal, CanBoThuLyId3));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
@@ -362,7 +362,7 @@ namespace PRIRAVIA.BLL
 			
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.CanBoThuLyId3, ComparisonOperator.Equal, (object)CanBoThuLyId3));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.CanBoThuLyId3, ComparisonOperator.Equal, CanBoThuLyId3));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
@@ -407,7 +407,7 @@ namespace PRIRAVIA.BLL
 			if (!PRIRAVIA.License.Main.CheckLicense()) return null;
 			EntityCollection aCollection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 			RelationPredicateBucket extraBucket = new RelationPredicateBucket();
-			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.XaId, ComparisonOperator.Equal, (object)XaId));
+			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.XaId, ComparisonOperator.Equal, XaId));
 			extraBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try

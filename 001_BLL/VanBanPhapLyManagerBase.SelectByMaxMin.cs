@@ -49,7 +49,7 @@ namespace PRIRAVIA.BLL
             DataTable dt = new DataTable();
             // Create a collection which will hold the results.
             // Create a reference to the factory class of the entity.
-            IEntityFactory2 factoryToUse = (IEntityFactory2)new VanBanPhapLyEntityFactory();
+            IEntityFactory2 factoryToUse = new VanBanPhapLyEntityFactory();
             EntityCollection collectionToFill = new EntityCollection(factoryToUse);
 
             RelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -191,7 +191,7 @@ namespace PRIRAVIA.BLL
             // Create a collection which will 
             // hold the results from the query over the VanBanPhapLys table.
             // Create a reference to the factory class of the entity.
-            IEntityFactory2 factoryToUse = (IEntityFactory2)new VanBanPhapLyEntityFactory();
+            IEntityFactory2 factoryToUse = new VanBanPhapLyEntityFactory();
             EntityCollection collectionToFill = new EntityCollection(factoryToUse);
 
             // build a relationpredicatebucket object holding the filters.
