@@ -218,8 +218,7 @@ namespace PRIRAVIA.BLL
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.DangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
 
-			DAL.HelperClasses.EntityCollection Result = SelectAll(iTop, sorter, filter);
-			return Result;
+			return SelectAll(iTop, sorter, filter);
 		}
 		/// <summary>
 		/// Returns an EntityCollection with all the DangKyRung instances with
@@ -232,8 +231,7 @@ namespace PRIRAVIA.BLL
 		{
 			if (License.Main.CheckLicense() == false) return null;
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(DAL.DangKyRungFieldIndex.TrangThai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, bStatus));
-			DAL.HelperClasses.EntityCollection Result = SelectAll(iTop, sorter, filter);
-			return Result;
+			return SelectAll(iTop, sorter, filter);
 		}
 		/// <summary>
 		/// Returns an EntityCollection with all the DangKyRung instances with
