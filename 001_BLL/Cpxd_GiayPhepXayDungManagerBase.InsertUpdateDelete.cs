@@ -136,7 +136,7 @@ namespace PRIRAVIA.BLL
         {if(!License.Main.CheckLicense())
 				return false;
             bool toReturn = false;
-			DataAccessAdapterBase toReturn1 = null;
+			DataAccessAdapterBase adapter = null;
 			try
 			{
 				RelationPredicateBucket _filter = new RelationPredicateBucket();
@@ -148,15 +148,15 @@ namespace PRIRAVIA.BLL
                 if(!_CPXD_GiayPhepXayDungEntity.Uid.HasValue)
                     _CPXD_GiayPhepXayDungEntity.Uid = new Guid();
                 
-				toReturn1 = DataAccessAdapterFactory.CreateAdapter();				
-				toReturn1.UpdateEntitiesDirectly(_CPXD_GiayPhepXayDungEntity, _filter);
+				adapter = DataAccessAdapterFactory.CreateAdapter();				
+				adapter.UpdateEntitiesDirectly(_CPXD_GiayPhepXayDungEntity, _filter);
 				toReturn = true;
 			}			
 			finally
 			{
-				if (toReturn1 != null)
+				if (adapter != null)
 				{
-					toReturn1.Dispose();
+					adapter.Dispose();
 				}
 			}
             return toReturn;
@@ -167,7 +167,7 @@ namespace PRIRAVIA.BLL
             if(!License.Main.CheckLicense())
 				return false;
             bool toReturn = false;
-			DataAccessAdapterBase toReturn1 = null;
+			DataAccessAdapterBase adapter = null;
 			try
 			{
                 _CPXD_GiayPhepXayDungEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL ;
@@ -176,15 +176,15 @@ namespace PRIRAVIA.BLL
                 if(!_CPXD_GiayPhepXayDungEntity.Uid.HasValue)
                     _CPXD_GiayPhepXayDungEntity.Uid = new Guid();
                 
-				toReturn1 = DataAccessAdapterFactory.CreateAdapter();				
-				toReturn1.UpdateEntitiesDirectly(_CPXD_GiayPhepXayDungEntity, filter);
+				adapter = DataAccessAdapterFactory.CreateAdapter();				
+				adapter.UpdateEntitiesDirectly(_CPXD_GiayPhepXayDungEntity, filter);
 				toReturn = true;
 			}			
 			finally
 			{
-                if (toReturn1 != null)
+                if (adapter != null)
 				{
-					toReturn1.Dispose();
+					adapter.Dispose();
 				}
 			}
             return toReturn;
@@ -195,12 +195,12 @@ namespace PRIRAVIA.BLL
             if(!License.Main.CheckLicense())
 				return false;
             bool toReturn = false;
-			DataAccessAdapterBase toReturn1 = null;
+			DataAccessAdapterBase adapter = null;
 			Cpxd_GiayPhepXayDungEntity _CPXD_GiayPhepXayDungEntity = new Cpxd_GiayPhepXayDungEntity(Cpxd_GiayPhepXayDungId);
 			try
 			{
-				toReturn1 = DataAccessAdapterFactory.CreateAdapter();
-				if (toReturn1.FetchEntity(_CPXD_GiayPhepXayDungEntity))
+				adapter = DataAccessAdapterFactory.CreateAdapter();
+				if (adapter.FetchEntity(_CPXD_GiayPhepXayDungEntity))
 				{
 					_CPXD_GiayPhepXayDungEntity.Cpxd_DangKyCapPhepXayDungId = Cpxd_DangKyCapPhepXayDungId;
 					_CPXD_GiayPhepXayDungEntity.CongTyDoDacId = CongTyDoDacId;
@@ -232,15 +232,15 @@ namespace PRIRAVIA.BLL
                     if(!_CPXD_GiayPhepXayDungEntity.Uid.HasValue)
                         _CPXD_GiayPhepXayDungEntity.Uid = new Guid();
                     
-					toReturn1.SaveEntity(_CPXD_GiayPhepXayDungEntity, true);
+					adapter.SaveEntity(_CPXD_GiayPhepXayDungEntity, true);
 					toReturn = true;
 				}
 			}			
 			finally
 			{
-				if (toReturn1 != null)
+				if (adapter != null)
 				{
-					toReturn1.Dispose();
+					adapter.Dispose();
 				}
 			}
             return toReturn;
@@ -251,22 +251,22 @@ namespace PRIRAVIA.BLL
             if(!License.Main.CheckLicense())
 				return false;
             bool toReturn = false;
-			DataAccessAdapterBase toReturn1 = null;
+			DataAccessAdapterBase adapter = null;
 			Cpxd_GiayPhepXayDungEntity _CPXD_GiayPhepXayDungEntity = new Cpxd_GiayPhepXayDungEntity(Cpxd_GiayPhepXayDungId);
 			try
 			{
-				toReturn1 = DataAccessAdapterFactory.CreateAdapter();
-				if (toReturn1.FetchEntity(_CPXD_GiayPhepXayDungEntity))
+				adapter = DataAccessAdapterFactory.CreateAdapter();
+				if (adapter.FetchEntity(_CPXD_GiayPhepXayDungEntity))
 				{
-					toReturn1.DeleteEntity(_CPXD_GiayPhepXayDungEntity);
+					adapter.DeleteEntity(_CPXD_GiayPhepXayDungEntity);
 					toReturn = true;
 				}
 			}			
 			finally
 			{
-				if (toReturn1 != null)
+				if (adapter != null)
 				{
-					toReturn1.Dispose();
+					adapter.Dispose();
 				}
 			}
 			return toReturn;

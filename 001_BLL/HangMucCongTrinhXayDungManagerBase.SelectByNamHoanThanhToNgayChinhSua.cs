@@ -27,16 +27,16 @@ namespace PRIRAVIA.BLL
 
             if (!bRegistered) return null;
 
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.NamHoanThanh, ComparisonOperator.Equal, NamHoanThanh));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection(contactCollection, bucket, iTop, sorter);
+                adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
             }
-            return contactCollection;
+            return collection;
         }
 
         /// <summary>
@@ -67,14 +67,14 @@ namespace PRIRAVIA.BLL
             if (!bRegistered) return null;
 
             DataTable dt = new DataTable();
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.NamHoanThanh, ComparisonOperator.Equal, NamHoanThanh));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchTypedList(contactCollection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
+                adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
             }
             return dt;
         }
@@ -106,16 +106,16 @@ namespace PRIRAVIA.BLL
 
             if (!bRegistered) return null;
 
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection(contactCollection, bucket, iTop, sorter);
+                adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
             }
-            return contactCollection;
+            return collection;
         }
 
         /// <summary>
@@ -146,14 +146,14 @@ namespace PRIRAVIA.BLL
             if (!bRegistered) return null;
 
             DataTable dt = new DataTable();
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchTypedList(contactCollection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
+                adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
             }
             return dt;
         }
@@ -185,16 +185,16 @@ namespace PRIRAVIA.BLL
 
             if (!bRegistered) return null;
 
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection(contactCollection, bucket, iTop, sorter);
+                adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
             }
-            return contactCollection;
+            return collection;
         }
 
         /// <summary>
@@ -225,14 +225,14 @@ namespace PRIRAVIA.BLL
             if (!bRegistered) return null;
 
             DataTable dt = new DataTable();
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.Uid, ComparisonOperator.Equal, Uid));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchTypedList(contactCollection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
+                adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
             }
             return dt;
         }
@@ -264,16 +264,16 @@ namespace PRIRAVIA.BLL
 
             if (!bRegistered) return null;
 
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection(contactCollection, bucket, iTop, sorter);
+                adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
             }
-            return contactCollection;
+            return collection;
         }
 
         /// <summary>
@@ -304,14 +304,14 @@ namespace PRIRAVIA.BLL
             if (!bRegistered) return null;
 
             DataTable dt = new DataTable();
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.Oid, ComparisonOperator.Equal, Oid));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchTypedList(contactCollection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
+                adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
             }
             return dt;
         }
@@ -343,16 +343,16 @@ namespace PRIRAVIA.BLL
 
             if (!bRegistered) return null;
 
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchEntityCollection(contactCollection, bucket, iTop, sorter);
+                adapter.FetchEntityCollection(collection, bucket, iTop, sorter);
             }
-            return contactCollection;
+            return collection;
         }
 
         /// <summary>
@@ -383,14 +383,14 @@ namespace PRIRAVIA.BLL
             if (!bRegistered) return null;
 
             DataTable dt = new DataTable();
-            EntityCollection contactCollection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new HangMucCongTrinhXayDungEntityFactory());
             RelationPredicateBucket bucket = new RelationPredicateBucket();
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.NguoiSuaId, ComparisonOperator.Equal, NguoiSuaId));
             bucket.PredicateExpression.Add(PredicateFactory.CompareValue(HangMucCongTrinhXayDungFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
             {
-                adapter.FetchTypedList(contactCollection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
+                adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, bucket, iTop, sorter, false);
             }
             return dt;
         }

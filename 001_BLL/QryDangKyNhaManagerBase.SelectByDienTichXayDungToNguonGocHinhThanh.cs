@@ -13,10 +13,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichXayDung, ComparisonOperator.Equal, DienTichXayDung));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -42,10 +42,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSuDung, ComparisonOperator.Equal, DienTichSuDung));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSuDung, ComparisonOperator.Equal, DienTichSuDung));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -71,10 +71,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSoHuuRieng, ComparisonOperator.Equal, DienTichSoHuuRieng));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSoHuuRieng, ComparisonOperator.Equal, DienTichSoHuuRieng));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -100,10 +100,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSoHuuChung, ComparisonOperator.Equal, DienTichSoHuuChung));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.DienTichSoHuuChung, ComparisonOperator.Equal, DienTichSoHuuChung));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -129,10 +129,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.KetCauChiTiet, ComparisonOperator.Equal, KetCauChiTiet));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -158,10 +158,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.SoTang, ComparisonOperator.Equal, SoTang));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -187,10 +187,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NamXayDung, ComparisonOperator.Equal, NamXayDung));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -216,10 +216,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NhaRiengLe, ComparisonOperator.Equal, NhaRiengLe));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NhaRiengLe, ComparisonOperator.Equal, NhaRiengLe));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -245,10 +245,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, HinhThanhTrongTuongLai));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -274,10 +274,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, NgayHinhThanh));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}
@@ -303,10 +303,10 @@ namespace PRIRAVIA.BLL
 			DAL.TypedViewClasses.QryDangKyNhaTypedView oTypedView = new DAL.TypedViewClasses.QryDangKyNhaTypedView();
 			using(DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				RelationPredicateBucket betItem = new RelationPredicateBucket();
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
-				betItem.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
-				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, betItem,iTop,sorter,true);
+				RelationPredicateBucket bucket = new RelationPredicateBucket();
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, ThoiHanSoHuu));
+				bucket.PredicateExpression.Add(PredicateFactory.CompareValue(QryDangKyNhaFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+				adapter.FetchTypedView(oTypedView.GetFieldsInfo(), oTypedView, bucket,iTop,sorter,true);
 				return oTypedView;
 			}
 		}

@@ -40,14 +40,14 @@ namespace PRIRAVIA.BLL
 			
 			EntityCollection taiSanKhacCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 
-			RelationPredicateBucket customerFilter = new RelationPredicateBucket();
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+			RelationPredicateBucket filter = new RelationPredicateBucket();
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection(taiSanKhacCollection, customerFilter, iTop, sorter);
+				adapter.FetchEntityCollection(taiSanKhacCollection, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -80,14 +80,14 @@ namespace PRIRAVIA.BLL
 			DataTable table = new DataTable();
 			EntityCollection taiSanKhacCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 
-			RelationPredicateBucket customerFilter = new RelationPredicateBucket();
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+			RelationPredicateBucket filter = new RelationPredicateBucket();
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.NgayChinhSua, ComparisonOperator.Equal, NgayChinhSua));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedList(taiSanKhacCollection.EntityFactoryToUse.CreateFields(), table, customerFilter, iTop, sorter, false);
+				adapter.FetchTypedList(taiSanKhacCollection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false);
 			}
 			finally
 			{
@@ -120,14 +120,14 @@ namespace PRIRAVIA.BLL
 			
 			EntityCollection taiSanKhacCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 
-			RelationPredicateBucket customerFilter = new RelationPredicateBucket();
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+			RelationPredicateBucket filter = new RelationPredicateBucket();
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection(taiSanKhacCollection, customerFilter, iTop, sorter);
+				adapter.FetchEntityCollection(taiSanKhacCollection, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -160,14 +160,14 @@ namespace PRIRAVIA.BLL
 			DataTable table = new DataTable();
 			EntityCollection taiSanKhacCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 
-			RelationPredicateBucket customerFilter = new RelationPredicateBucket();
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+			RelationPredicateBucket filter = new RelationPredicateBucket();
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.SaoLuuId, ComparisonOperator.Equal, SaoLuuId));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedList(taiSanKhacCollection.EntityFactoryToUse.CreateFields(), table, customerFilter, iTop, sorter, false);
+				adapter.FetchTypedList(taiSanKhacCollection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false);
 			}
 			finally
 			{
@@ -200,14 +200,14 @@ namespace PRIRAVIA.BLL
 			
 			EntityCollection taiSanKhacCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 
-			RelationPredicateBucket customerFilter = new RelationPredicateBucket();
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+			RelationPredicateBucket filter = new RelationPredicateBucket();
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection(taiSanKhacCollection, customerFilter, iTop, sorter);
+				adapter.FetchEntityCollection(taiSanKhacCollection, filter, iTop, sorter);
 			}
 			finally
 			{
@@ -240,14 +240,14 @@ namespace PRIRAVIA.BLL
 			DataTable table = new DataTable();
 			EntityCollection taiSanKhacCollection = new EntityCollection(new TaiSanKhacEntityFactory());
 
-			RelationPredicateBucket customerFilter = new RelationPredicateBucket();
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
-			customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
+			RelationPredicateBucket filter = new RelationPredicateBucket();
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.DonViChinhSua, ComparisonOperator.Equal, DonViChinhSua));
+			filter.PredicateExpression.Add(PredicateFactory.CompareValue(TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedList(taiSanKhacCollection.EntityFactoryToUse.CreateFields(), table, customerFilter, iTop, sorter, false);
+				adapter.FetchTypedList(taiSanKhacCollection.EntityFactoryToUse.CreateFields(), table, filter, iTop, sorter, false);
 			}
 			finally
 			{
@@ -271,51 +271,51 @@ namespace PRIRAVIA.BLL
 				return null;
 			
 			PRIRAVIA.DAL.HelperClasses.EntityCollection 	taiSanKhacCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.TaiSanKhacEntityFactory());
-			RelationPredicateBucket customerFilter = new RelationPredicateBucket();
+			RelationPredicateBucket filter = new RelationPredicateBucket();
 			if (_TaiSanKhacId != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, _TaiSanKhacId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.TaiSanKhacId, ComparisonOperator.Equal, _TaiSanKhacId));
 			if (_LoaiTaiSanKhacId != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.LoaiTaiSanKhacId, ComparisonOperator.Equal, _LoaiTaiSanKhacId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.LoaiTaiSanKhacId, ComparisonOperator.Equal, _LoaiTaiSanKhacId));
 			if (_ChuSoHuuId != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.ChuSoHuuId, ComparisonOperator.Equal, _ChuSoHuuId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.ChuSoHuuId, ComparisonOperator.Equal, _ChuSoHuuId));
 			if (_TenTaiSan != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.TenTaiSan, ComparisonOperator.Equal, _TenTaiSan));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.TenTaiSan, ComparisonOperator.Equal, _TenTaiSan));
 			if (_DienTich != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.DienTich, ComparisonOperator.Equal, _DienTich));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.DienTich, ComparisonOperator.Equal, _DienTich));
 			if (_MucDich != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.MucDich, ComparisonOperator.Equal, _MucDich));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.MucDich, ComparisonOperator.Equal, _MucDich));
 			if (_DacDiem != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.DacDiem, ComparisonOperator.Equal, _DacDiem));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.DacDiem, ComparisonOperator.Equal, _DacDiem));
 			if (_HinhThanhTrongTuongLai != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, _HinhThanhTrongTuongLai));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.HinhThanhTrongTuongLai, ComparisonOperator.Equal, _HinhThanhTrongTuongLai));
 			if (_NgayHinhThanh != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, _NgayHinhThanh));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.NgayHinhThanh, ComparisonOperator.Equal, _NgayHinhThanh));
 			if (_ThoiHanSoHuu != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, _ThoiHanSoHuu));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.ThoiHanSoHuu, ComparisonOperator.Equal, _ThoiHanSoHuu));
 			if (_NguonGocHinhThanh != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, _NguonGocHinhThanh));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.NguonGocHinhThanh, ComparisonOperator.Equal, _NguonGocHinhThanh));
 			if (_DiaChi != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.DiaChi, ComparisonOperator.Equal, _DiaChi));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.DiaChi, ComparisonOperator.Equal, _DiaChi));
 			if (_XaId != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.XaId, ComparisonOperator.Equal, _XaId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.XaId, ComparisonOperator.Equal, _XaId));
 			if (_Uid != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.Uid, ComparisonOperator.Equal, _Uid));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.Uid, ComparisonOperator.Equal, _Uid));
 			if (_Oid != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.Oid, ComparisonOperator.Equal, _Oid));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.Oid, ComparisonOperator.Equal, _Oid));
 			if (_NguoiSuaId != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.NguoiSuaId, ComparisonOperator.Equal, _NguoiSuaId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.NguoiSuaId, ComparisonOperator.Equal, _NguoiSuaId));
 			if (_NgayChinhSua != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.NgayChinhSua, ComparisonOperator.Equal, _NgayChinhSua));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.NgayChinhSua, ComparisonOperator.Equal, _NgayChinhSua));
 			if (_TrangThai != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, _TrangThai));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.TrangThai, ComparisonOperator.Equal, _TrangThai));
 			if (_SaoLuuId != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.SaoLuuId, ComparisonOperator.Equal, _SaoLuuId));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.SaoLuuId, ComparisonOperator.Equal, _SaoLuuId));
 			if (_DonViChinhSua != null)
-				customerFilter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
+				filter.PredicateExpression.Add(PredicateFactory.CompareValue(PRIRAVIA.DAL.TaiSanKhacFieldIndex.DonViChinhSua, ComparisonOperator.Equal, _DonViChinhSua));
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchEntityCollection(taiSanKhacCollection, customerFilter, iTop, sorter);
+				adapter.FetchEntityCollection(taiSanKhacCollection, filter, iTop, sorter);
 			}
 			finally
 			{

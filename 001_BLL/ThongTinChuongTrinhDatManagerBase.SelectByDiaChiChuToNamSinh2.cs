@@ -13,7 +13,7 @@ namespace PRIRAVIA.BLL{
 			bool resultLicense = PRIRAVIA.License.Main.CheckLicense();
 			if (!resultLicense) return null;
 
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.DiaChiChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DiaChiChu));
@@ -21,12 +21,12 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{
-				adapter.FetchEntityCollection(patients, filter, iTop, sorter);
+				adapter.FetchEntityCollection(thongTinChuongTrinhDatCollection, filter, iTop, sorter);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}	
 
-			return patients;
+			return thongTinChuongTrinhDatCollection;
 		}
 		/// <summary>Retrieves a collection of all ThongTinChuongTrinhDat objects which match the specified criterium.</summary>
 		/// <param name="DiaChiChu">Value to match</param> 
@@ -62,7 +62,7 @@ namespace PRIRAVIA.BLL{
 
 			DataTable dt = new DataTable();
 			
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.DiaChiChu, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, DiaChiChu));
@@ -70,7 +70,7 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{	
-				adapter.FetchTypedList(patients.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
+				adapter.FetchTypedList(thongTinChuongTrinhDatCollection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}
@@ -111,7 +111,7 @@ namespace PRIRAVIA.BLL{
 			bool resultLicense = PRIRAVIA.License.Main.CheckLicense();
 			if (!resultLicense) return null;
 
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.TruQuan, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, TruQuan));
@@ -119,12 +119,12 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{
-				adapter.FetchEntityCollection(patients, filter, iTop, sorter);
+				adapter.FetchEntityCollection(thongTinChuongTrinhDatCollection, filter, iTop, sorter);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}	
 
-			return patients;
+			return thongTinChuongTrinhDatCollection;
 		}
 		/// <summary>Retrieves a collection of all ThongTinChuongTrinhDat objects which match the specified criterium.</summary>
 		/// <param name="TruQuan">Value to match</param> 
@@ -160,7 +160,7 @@ namespace PRIRAVIA.BLL{
 
 			DataTable dt = new DataTable();
 			
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.TruQuan, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, TruQuan));
@@ -168,7 +168,7 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{	
-				adapter.FetchTypedList(patients.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
+				adapter.FetchTypedList(thongTinChuongTrinhDatCollection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}
@@ -209,7 +209,7 @@ namespace PRIRAVIA.BLL{
 			bool resultLicense = PRIRAVIA.License.Main.CheckLicense();
 			if (!resultLicense) return null;
 
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.XuDongTruQuan, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, XuDongTruQuan));
@@ -217,12 +217,12 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{
-				adapter.FetchEntityCollection(patients, filter, iTop, sorter);
+				adapter.FetchEntityCollection(thongTinChuongTrinhDatCollection, filter, iTop, sorter);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}	
 
-			return patients;
+			return thongTinChuongTrinhDatCollection;
 		}
 		/// <summary>Retrieves a collection of all ThongTinChuongTrinhDat objects which match the specified criterium.</summary>
 		/// <param name="XuDongTruQuan">Value to match</param> 
@@ -258,7 +258,7 @@ namespace PRIRAVIA.BLL{
 
 			DataTable dt = new DataTable();
 			
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.XuDongTruQuan, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, XuDongTruQuan));
@@ -266,7 +266,7 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{	
-				adapter.FetchTypedList(patients.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
+				adapter.FetchTypedList(thongTinChuongTrinhDatCollection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}
@@ -307,7 +307,7 @@ namespace PRIRAVIA.BLL{
 			bool resultLicense = PRIRAVIA.License.Main.CheckLicense();
 			if (!resultLicense) return null;
 
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.GioiTinh2, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GioiTinh2));
@@ -315,12 +315,12 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{
-				adapter.FetchEntityCollection(patients, filter, iTop, sorter);
+				adapter.FetchEntityCollection(thongTinChuongTrinhDatCollection, filter, iTop, sorter);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}	
 
-			return patients;
+			return thongTinChuongTrinhDatCollection;
 		}
 		/// <summary>Retrieves a collection of all ThongTinChuongTrinhDat objects which match the specified criterium.</summary>
 		/// <param name="GioiTinh2">Value to match</param> 
@@ -356,7 +356,7 @@ namespace PRIRAVIA.BLL{
 
 			DataTable dt = new DataTable();
 			
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.GioiTinh2, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, GioiTinh2));
@@ -364,7 +364,7 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{	
-				adapter.FetchTypedList(patients.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
+				adapter.FetchTypedList(thongTinChuongTrinhDatCollection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}
@@ -405,7 +405,7 @@ namespace PRIRAVIA.BLL{
 			bool resultLicense = PRIRAVIA.License.Main.CheckLicense();
 			if (!resultLicense) return null;
 
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.HoTen2, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HoTen2));
@@ -413,12 +413,12 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{
-				adapter.FetchEntityCollection(patients, filter, iTop, sorter);
+				adapter.FetchEntityCollection(thongTinChuongTrinhDatCollection, filter, iTop, sorter);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}	
 
-			return patients;
+			return thongTinChuongTrinhDatCollection;
 		}
 		/// <summary>Retrieves a collection of all ThongTinChuongTrinhDat objects which match the specified criterium.</summary>
 		/// <param name="HoTen2">Value to match</param> 
@@ -454,7 +454,7 @@ namespace PRIRAVIA.BLL{
 
 			DataTable dt = new DataTable();
 			
-			PRIRAVIA.DAL.HelperClasses.EntityCollection patients = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
+			PRIRAVIA.DAL.HelperClasses.EntityCollection thongTinChuongTrinhDatCollection = new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.ThongTinChuongTrinhDatEntityFactory());
 
 			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			filter.PredicateExpression.Add(PRIRAVIA.DAL.FactoryClasses.PredicateFactory.CompareValue(PRIRAVIA.DAL.ThongTinChuongTrinhDatFieldIndex.HoTen2, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HoTen2));
@@ -462,7 +462,7 @@ namespace PRIRAVIA.BLL{
 
 			SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try{	
-				adapter.FetchTypedList(patients.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
+				adapter.FetchTypedList(thongTinChuongTrinhDatCollection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}finally{
 				if(adapter != null) adapter.Dispose(); 
 			}

@@ -32,7 +32,7 @@ namespace PRIRAVIA.BLL
             if (bLicense == false) return null;
 
 		    DataTable dt = new DataTable();
-            EntityCollection podc = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.QuanHeRanhGioiSuDungDat, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, QuanHeRanhGioiSuDungDat));
@@ -40,7 +40,7 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
 
 			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
-				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
 
 			return dt;
@@ -170,7 +170,7 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
             if (bLicense == false) return null;
 
 		    DataTable dt = new DataTable();
-            EntityCollection podc = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.TyLeSanBai, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, TyLeSanBai));
@@ -178,7 +178,7 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
 
 			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
-				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
 
 			return dt;
@@ -312,7 +312,7 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
             if (bLicense == false) return null;
 
 		    DataTable dt = new DataTable();
-            EntityCollection podc = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.KienTrucSuThietKe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, KienTrucSuThietKe));
@@ -320,7 +320,7 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
 
 			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
-				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
 
 			return dt;
@@ -450,7 +450,7 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
             if (bLicense == false) return null;
 
 		    DataTable dt = new DataTable();
-            EntityCollection podc = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.ThamDinhBanVe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ThamDinhBanVe));
@@ -458,7 +458,7 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
 
 			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
-				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
 
 			return dt;
@@ -592,7 +592,7 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
             if (bLicense == false) return null;
 
 		    DataTable dt = new DataTable();
-            EntityCollection podc = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
+            EntityCollection collection = new EntityCollection(new ThuLyGiayPhepXayDungEntityFactory());
 		    RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
             filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhepXayDungFieldIndex.HanhLangKyThuatBanVe, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, HanhLangKyThuatBanVe));
@@ -600,7 +600,7 @@ filterBucket.PredicateExpression.Add(PredicateFactory.CompareValue(ThuLyGiayPhep
 
 			using (DataAccessAdapter adapter = (DataAccessAdapter)DataAccessAdapterFactory.CreateAdapter())
 			{
-				adapter.FetchTypedList(podc.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
+				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filterBucket, iTop, sorter, false);
 			}
 
 			return dt;

@@ -23,17 +23,17 @@ namespace PRIRAVIA.BLL
 bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.ActiveLayers, ComparisonOperator.Equal, ActiveLayers));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchEntityCollection(emplCol, fltr, iTop, sorter);
+                da.FetchEntityCollection(collection, fltr, iTop, sorter);
             }
 
-            return emplCol;
+            return collection;
         }
 
             public static DataTable SelectByActiveLayersRDT(string ActiveLayers)
@@ -60,14 +60,14 @@ bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
             var dt = new DataTable();
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.ActiveLayers, ComparisonOperator.Equal, ActiveLayers));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchTypedList(emplCol.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
+                da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
             }
 
             return dt;
@@ -95,17 +95,17 @@ if (bResult == false) return null;
 bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Shape, ComparisonOperator.Equal, Shape));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchEntityCollection(emplCol, fltr, iTop, sorter);
+                da.FetchEntityCollection(collection, fltr, iTop, sorter);
             }
 
-            return emplCol;
+            return collection;
         }
 
             public static DataTable SelectByShapeRDT(byte[] Shape)
@@ -132,14 +132,14 @@ bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
             var dt = new DataTable();
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Shape, ComparisonOperator.Equal, Shape));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchTypedList(emplCol.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
+                da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
             }
 
             return dt;
@@ -167,17 +167,17 @@ if (bResult == false) return null;
 bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Scale, ComparisonOperator.Equal, Scale));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchEntityCollection(emplCol, fltr, iTop, sorter);
+                da.FetchEntityCollection(collection, fltr, iTop, sorter);
             }
 
-            return emplCol;
+            return collection;
         }
 
             public static DataTable SelectByScaleRDT(int Scale)
@@ -204,14 +204,14 @@ bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
             var dt = new DataTable();
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.Scale, ComparisonOperator.Equal, Scale));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchTypedList(emplCol.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
+                da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
             }
 
             return dt;
@@ -239,17 +239,17 @@ if (bResult == false) return null;
 bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.XMin, ComparisonOperator.Equal, XMin));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchEntityCollection(emplCol, fltr, iTop, sorter);
+                da.FetchEntityCollection(collection, fltr, iTop, sorter);
             }
 
-            return emplCol;
+            return collection;
         }
 
             public static DataTable SelectByXMinRDT(double XMin)
@@ -276,14 +276,14 @@ bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
             var dt = new DataTable();
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.XMin, ComparisonOperator.Equal, XMin));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchTypedList(emplCol.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
+                da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
             }
 
             return dt;
@@ -311,17 +311,17 @@ if (bResult == false) return null;
 bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.YMin, ComparisonOperator.Equal, YMin));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchEntityCollection(emplCol, fltr, iTop, sorter);
+                da.FetchEntityCollection(collection, fltr, iTop, sorter);
             }
 
-            return emplCol;
+            return collection;
         }
 
             public static DataTable SelectByYMinRDT(double YMin)
@@ -348,14 +348,14 @@ bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
             var dt = new DataTable();
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.YMin, ComparisonOperator.Equal, YMin));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchTypedList(emplCol.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
+                da.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, fltr, iTop, sorter, false);
             }
 
             return dt;
@@ -383,17 +383,17 @@ if (bResult == false) return null;
 bool bResult = License.Main.CheckLicense();
 if (bResult == false) return null;
 
-            var emplCol = new EntityCollection(new TrichLucBanDoEntityFactory());
+            var collection = new EntityCollection(new TrichLucBanDoEntityFactory());
             var fltr = new RelationPredicateBucket();
                             fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.XMax, ComparisonOperator.Equal, XMax));
                                 fltr.PredicateExpression.Add(PredicateFactory.CompareValue(TrichLucBanDoFieldIndex.TrangThai, ComparisonOperator.Equal, bStatus));
 
             using (var da = DataAccessAdapterFactory.CreateAdapter())
             {
-                da.FetchEntityCollection(emplCol, fltr, iTop, sorter);
+                da.FetchEntityCollection(collection, fltr, iTop, sorter);
             }
 
-            return emplCol;
+            return collection;
         }
 
             public static DataTable SelectByXMaxRDT(double XMax)
