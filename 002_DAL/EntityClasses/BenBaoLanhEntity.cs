@@ -471,7 +471,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory))), (IEntityRelation)GetRelationsForField("DangKyPrirevexDichBaoDamGiayChungNhan")[0], 1, 35, 0, null, null, null, null, "DangKyPrirevexDichBaoDamGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DangKyPrirevexDichBaoDamGiayChungNhanEntityFactory))), (IEntityRelation)GetRelationsForField("DangKyPrirevexDichBaoDamGiayChungNhan")[0], (int)PRIRAVIA.DAL.EntityType.BenBaoLanhEntity, (int)PRIRAVIA.DAL.EntityType.DangKyPrirevexDichBaoDamGiayChungNhanEntity, 0, null, null, null, null, "DangKyPrirevexDichBaoDamGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -609,7 +609,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 1; }
+			get { return (int)PRIRAVIA.DAL.EntityType.BenBaoLanhEntity; }
 		}
 
 		#endregion

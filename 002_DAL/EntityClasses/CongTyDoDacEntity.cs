@@ -461,7 +461,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[System.ComponentModel.Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 20; }
+			get { return (int)PRIRAVIA.DAL.EntityType.CongTyDoDacEntity; }
 		}
 
 		/// <summary>Returns the LLBLGenProInheritanceHierarchyEnum value of the entity hierarchy type. This value is used during data-binding.</summary>

@@ -577,7 +577,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2( new PRIRAVIA.DAL.HelperClasses.EntityCollection<Cpxd_DangKyCapPhepXayDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_DangKyCapPhepXayDungEntityFactory))),
-					(IEntityRelation)GetRelationsForField("Cpxd_DangKyCapPhepXayDung")[0], 23, 24, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("Cpxd_DangKyCapPhepXayDung")[0], (int)PRIRAVIA.DAL.EntityType.Cpxd_BanVeHienTrangEntity, (int)PRIRAVIA.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", RelationType.OneToMany);
 			}
 		}
 
@@ -877,7 +877,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 23;}
+			get { return (int)PRIRAVIA.DAL.EntityType.Cpxd_BanVeHienTrangEntity;}
 		}
 
 		/// <summary>Names of the navigator members of this entity.</summary>

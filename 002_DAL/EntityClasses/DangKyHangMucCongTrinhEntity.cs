@@ -541,7 +541,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DangKyCongTrinhEntityFactory))), (IEntityRelation)GetRelationsForField("DangKyCongTrinh")[0], 36, 34, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DangKyCongTrinhEntityFactory))), (IEntityRelation)GetRelationsForField("DangKyCongTrinh")[0], (int)PRIRAVIA.DAL.EntityType.DangKyHangMucCongTrinhEntity, (int)PRIRAVIA.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -550,7 +550,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(HangMucCongTrinhXayDungEntityFactory))), (IEntityRelation)GetRelationsForField("HangMucCongTrinhXayDung")[0], 36, 82, 0, null, null, null, null, "HangMucCongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(HangMucCongTrinhXayDungEntityFactory))), (IEntityRelation)GetRelationsForField("HangMucCongTrinhXayDung")[0], (int)PRIRAVIA.DAL.EntityType.DangKyHangMucCongTrinhEntity, (int)PRIRAVIA.DAL.EntityType.HangMucCongTrinhXayDungEntity, 0, null, null, null, null, "HangMucCongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 	
@@ -1008,7 +1008,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 36; }
+			get { return (int)PRIRAVIA.DAL.EntityType.DangKyHangMucCongTrinhEntity; }
 		}
 		
 		/// <summary>Returns the related entities, stored in the members, keyed by their member name. Used by the prefetch path fetch logic.</summary>

@@ -442,7 +442,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Returns a prefetch path element which can be used by a dao to prefetch the related entities for this entity.</summary>
 		public static IPrefetchPathElement2 PrefetchPathBienDong
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(BienDongEntityFactory))), (IEntityRelation)GetRelationsForField("BienDong")[0], 45, 2, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(BienDongEntityFactory))), (IEntityRelation)GetRelationsForField("BienDong")[0], (int)PRIRAVIA.DAL.EntityType.DangKyTruocBienDongEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets the custom properties hashtable per Field name based on fieldsCustomPropertyHashtable</summary>
@@ -607,6 +607,6 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Returns the EntityType value for this entity. </summary>
 		[System.Xml.Serialization.XmlIgnore]
 		[System.ComponentModel.Browsable(false)]
-		public override int LLBLGenProEntityTypeValue { get { return 45; } }
+		public override int LLBLGenProEntityTypeValue { get { return (int)PRIRAVIA.DAL.EntityType.DangKyTruocBienDongEntity; } }
 	}
 }

@@ -422,7 +422,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 50; }
+			get { return (int)PRIRAVIA.DAL.EntityType.DanhMucGhiChuTrang2Entity; }
 		}
 		#endregion
 

@@ -538,7 +538,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 66; }
+			get { return (int)PRIRAVIA.DAL.EntityType.DuLieuXoaEntity; }
 		}
 		#endregion
 	}

@@ -532,7 +532,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[System.ComponentModel.Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{ 
-			get { return 73; } 
+			get { return (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity; } 
 		}
 
 		#region Custom Entity code

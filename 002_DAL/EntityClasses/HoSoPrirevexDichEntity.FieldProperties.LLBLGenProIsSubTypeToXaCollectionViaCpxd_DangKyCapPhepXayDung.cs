@@ -131,7 +131,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[System.ComponentModel.Browsable(false)]
 		public override int LLBLGenProEntityTypeValue 
 		{
-			get	{ return 85; }
+			get	{ return (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity; }
 		}
 
 		/// <summary>Member names of the fields and relations of this entity.</summary>

@@ -503,7 +503,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ThongTinChuongTrinhDatEntityFactory))), (IEntityRelation)GetRelationsForField("ThongTinChuongTrinhDat")[0], 99, 245, 0, null, null, null, null, "ThongTinChuongTrinhDat", RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ThongTinChuongTrinhDatEntityFactory))), (IEntityRelation)GetRelationsForField("ThongTinChuongTrinhDat")[0], (int)PRIRAVIA.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)PRIRAVIA.DAL.EntityType.ThongTinChuongTrinhDatEntity, 0, null, null, null, null, "ThongTinChuongTrinhDat", RelationType.ManyToOne);
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ThuaDatEntityFactory))), (IEntityRelation)GetRelationsForField("ThuaDat")[0], 99, 250, 0, null, null, null, null, "ThuaDat", RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ThuaDatEntityFactory))), (IEntityRelation)GetRelationsForField("ThuaDat")[0], (int)PRIRAVIA.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", RelationType.ManyToOne);
 			}
 		}
 
@@ -684,7 +684,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 99; }
+			get { return (int)PRIRAVIA.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity; }
 		}
 		#endregion
 

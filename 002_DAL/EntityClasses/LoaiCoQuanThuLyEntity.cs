@@ -532,7 +532,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <remarks>Is set in the entity constructor.<br/></remarks>
 		[System.Xml.Serialization.XmlIgnore]
 		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue {get { return 113; } }
+		public override int LLBLGenProEntityTypeValue {get { return (int)PRIRAVIA.DAL.EntityType.LoaiCoQuanThuLyEntity; } }
 
 		#region Custom Entity Methods
 		#endregion

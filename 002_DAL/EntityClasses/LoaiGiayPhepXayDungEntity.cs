@@ -462,7 +462,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Returns a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'GiayPhepXayDungEntity' using the relations specified in this Entity, walking via the relation(s) installed for one or more target entity types.</summary>
 		public static IPrefetchPathElement2 PrefetchPathGiayPhepXayDung
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection<GiayPhepXayDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(GiayPhepXayDungEntityFactory)))), (IEntityRelation)GetRelationsForField("GiayPhepXayDung")[0], 120, 77, 0, null, null, null, null, "GiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany) ; }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection<GiayPhepXayDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(GiayPhepXayDungEntityFactory)))), (IEntityRelation)GetRelationsForField("GiayPhepXayDung")[0], (int)PRIRAVIA.DAL.EntityType.LoaiGiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, null, null, "GiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany) ; }
 		}
 
 
@@ -583,7 +583,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[XmlIgnore, Browsable(false)]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 120; }
+			get { return (int)PRIRAVIA.DAL.EntityType.LoaiGiayPhepXayDungEntity; }
 		}
 		#endregion
 	}

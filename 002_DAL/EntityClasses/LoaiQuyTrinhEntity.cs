@@ -458,7 +458,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<QuyTrinhEntity>(SD.LLBLGen.Pro.ORMSupportClasses.EntityFactoryCache2.GetEntityFactory(typeof(global::PRIRAVIA.DAL.FactoryClasses.QuyTrinhEntityFactory))),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("QuyTrinh")[0], 132, 185, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("QuyTrinh")[0], (int)PRIRAVIA.DAL.EntityType.LoaiQuyTrinhEntity, (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -607,7 +607,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[System.Xml.Serialization.XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 132; }
+			get { return (int)PRIRAVIA.DAL.EntityType.LoaiQuyTrinhEntity; }
 		}
 		#endregion
 

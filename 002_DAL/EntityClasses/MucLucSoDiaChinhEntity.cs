@@ -465,7 +465,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(SoDiaChinhEntityFactory))), (IEntityRelation)GetRelationsForField("SoDiaChinh")[0], 147, 228, 0, null, null, null, null, "SoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(SoDiaChinhEntityFactory))), (IEntityRelation)GetRelationsForField("SoDiaChinh")[0], (int)PRIRAVIA.DAL.EntityType.MucLucSoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.SoDiaChinhEntity, 0, null, null, null, null, "SoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -645,7 +645,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[XmlIgnore, Browsable(false)]
 		public override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 147; }
+			get { return (int)PRIRAVIA.DAL.EntityType.MucLucSoDiaChinhEntity; }
 		}
 
 		#endregion

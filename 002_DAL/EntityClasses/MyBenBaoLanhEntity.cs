@@ -82,7 +82,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyDangKyPrirevexDichBaoDamGiayChungNhanEntityFactory()), BenBaoLanhEntity.Relations.DangKyPrirevexDichBaoDamGiayChungNhanEntityUsingDangKyPrirevexDichBaoDamGiayChungNhanId, 1, 35, 0, null, null, null, null, "DangKyPrirevexDichBaoDamGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyDangKyPrirevexDichBaoDamGiayChungNhanEntityFactory()), BenBaoLanhEntity.Relations.DangKyPrirevexDichBaoDamGiayChungNhanEntityUsingDangKyPrirevexDichBaoDamGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.BenBaoLanhEntity, (int)PRIRAVIA.DAL.EntityType.DangKyPrirevexDichBaoDamGiayChungNhanEntity, 0, null, null, null, null, "DangKyPrirevexDichBaoDamGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -86,7 +86,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(
-						new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), (IEntityRelation)DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, 33, 2, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+						new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), (IEntityRelation)DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.DaMucDichSuDungTruocBienDongEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(
-						new PRIRAVIA.DAL.FactoryClasses.MyDaMucDichSuDungEntityFactory()), (IEntityRelation)DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, 33, 30, 0, null, null, null, null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+						new PRIRAVIA.DAL.FactoryClasses.MyDaMucDichSuDungEntityFactory()), (IEntityRelation)DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, (int)PRIRAVIA.DAL.EntityType.DaMucDichSuDungTruocBienDongEntity, (int)PRIRAVIA.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, null, null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -138,7 +138,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Returns prefetch path element which will load the related NguoiEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoi
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), (IEntityRelation)DanTocEntity.Relations.NguoiEntityUsingDanTocId, 56, 151, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), (IEntityRelation)DanTocEntity.Relations.NguoiEntityUsingDanTocId, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
 
 		/// <summary>Returns prefetch path element which will load the related LoaiDoiTuongEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathLoaiDoiTuongCollectionViaNguoi
@@ -148,7 +148,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			relation0.SetAliases(string.Empty, "Nguoi_");
 			relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			relations.Add(NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, "Nguoi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-			return new PrefetchPathElement2(new EntityCollection(new MyLoaiDoiTuongEntityFactory()), relation0, 56, 116, 0, null, null, relations, null, "LoaiDoiTuongCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
+			return new PrefetchPathElement2(new EntityCollection(new MyLoaiDoiTuongEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, relations, null, "LoaiDoiTuongCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
 
 		/// <summary>Returns prefetch path element which will load the related VelnorixTichEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathVelnorixTichCollectionViaNguoi__
@@ -158,7 +158,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			relation0.SetAliases(string.Empty, "Nguoi_");
 			relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			relations.Add(NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId21, "Nguoi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-			return new PrefetchPathElement2(new EntityCollection(new MyVelnorixTichEntityFactory()), relation0, 56, 181, 0, null, null, relations, null, "VelnorixTichCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
+			return new PrefetchPathElement2(new EntityCollection(new MyVelnorixTichEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, relations, null, "VelnorixTichCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
 
 		/// <summary>Returns prefetch path element which will load the related VelnorixTichEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathVelnorixTichCollectionViaNguoi___
@@ -168,7 +168,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			relation0.SetAliases(string.Empty, "Nguoi_");
 			relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			relations.Add(NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId22, "Nguoi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-			return new PrefetchPathElement2(new EntityCollection(new MyVelnorixTichEntityFactory()), relation0, 56, 181, 0, null, null, relations, null, "VelnorixTichCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
+			return new PrefetchPathElement2(new EntityCollection(new MyVelnorixTichEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, relations, null, "VelnorixTichCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
 
 		/// <summary>Returns prefetch path element which will load the related VelnorixTichEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathVelnorixTichCollectionViaNguoi
@@ -178,7 +178,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			relation0.SetAliases(string.Empty, "Nguoi_");
 			relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			relations.Add(NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId11, "Nguoi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-			return new PrefetchPathElement2(new EntityCollection(new MyVelnorixTichEntityFactory()), relation0, 56, 181, 0, null, null, relations, null, "VelnorixTichCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
+			return new PrefetchPathElement2(new EntityCollection(new MyVelnorixTichEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, relations, null, "VelnorixTichCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
 
 		/// <summary>Returns prefetch path element which will load the related VelnorixTichEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathVelnorixTichCollectionViaNguoi_
@@ -188,7 +188,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			relation0.SetAliases(string.Empty, "Nguoi_");
 			relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			relations.Add(NguoiEntity.Relations.VelnorixTichEntityUsingVelnorixTichId12, "Nguoi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-			return new PrefetchPathElement2(new EntityCollection(new MyVelnorixTichEntityFactory()), relation0, 56, 181, 0, null, null, relations, null, "VelnorixTichCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
+			return new PrefetchPathElement2(new EntityCollection(new MyVelnorixTichEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, relations, null, "VelnorixTichCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
 
 		/// <summary>Returns prefetch path element which will load the related QuyChuEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathQuyChuCollectionViaNguoi
@@ -198,7 +198,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			relation0.SetAliases(string.Empty, "Nguoi_");
 			relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			relations.Add(NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, "Nguoi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-			return new PrefetchPathElement2(new EntityCollection(new MyQuyChuEntityFactory()), relation0, 56, 182, 0, null, null, relations, null, "QuyChuCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
+			return new PrefetchPathElement2(new EntityCollection(new MyQuyChuEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, 0, null, null, relations, null, "QuyChuCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);}}
 		
 		#endregion
 

@@ -67,13 +67,13 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Returns a new IPrefetchPathElement2 object which eagerly fetches the related MyNguoiDungEntity.</summary>
 		public static new IPrefetchPathElement2 PrefetchPathNguoiDung
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiDungEntityFactory()), DangKyNguoiDungSoTiepNhanEntity.Relations.NguoiDungEntityUsingNguoiDungId, 38, 153, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiDungEntityFactory()), DangKyNguoiDungSoTiepNhanEntity.Relations.NguoiDungEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.DangKyNguoiDungSoTiepNhanEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement2 object which eagerly fetches the related MySoTiepNhanEntity.</summary>
 		public static new IPrefetchPathElement2 PrefetchPathSoTiepNhan
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MySoTiepNhanEntityFactory()), DangKyNguoiDungSoTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, 38, 233, 0, null, null, null, null, "SoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MySoTiepNhanEntityFactory()), DangKyNguoiDungSoTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, (int)PRIRAVIA.DAL.EntityType.DangKyNguoiDungSoTiepNhanEntity, (int)PRIRAVIA.DAL.EntityType.SoTiepNhanEntity, 0, null, null, null, null, "SoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets / sets the related entity as MyNguoiDungEntity.</summary>

@@ -60,7 +60,7 @@ namespace PRIRAVIA.DAL.EntityClasses
         {
             get
             {
-                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyHangMucNhaEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.DangKyHangMucNhaEntityUsingDangKyNhaId, 39, 37, 0, null, null, null, null, "DangKyHangMucNha", RelationType.OneToMany);
+                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDangKyHangMucNhaEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.DangKyHangMucNhaEntityUsingDangKyNhaId, (int)PRIRAVIA.DAL.EntityType.DangKyNhaEntity, (int)PRIRAVIA.DAL.EntityType.DangKyHangMucNhaEntity, 0, null, null, null, null, "DangKyHangMucNha", RelationType.OneToMany);
             }
         }
 
@@ -74,7 +74,7 @@ namespace PRIRAVIA.DAL.EntityClasses
                 relations.Add(DangKyNhaEntity.Relations.DangKyHangMucNhaEntityUsingDangKyNhaId, "DangKyNhaEntity__", "DangKyHangMucNha_", JoinHint.None);
                 relations.Add(DangKyHangMucNhaEntity.Relations.HangMucNhaEntityUsingHangMucNhaId, "DangKyHangMucNha_", string.Empty, JoinHint.None);
 
-                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyHangMucNhaEntityFactory()), relation, 39, 83, 0, null, null, relations, null, "HangMucNhaCollectionViaDangKyHangMucNha", RelationType.ManyToMany);
+                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyHangMucNhaEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.DangKyNhaEntity, (int)PRIRAVIA.DAL.EntityType.HangMucNhaEntity, 0, null, null, relations, null, "HangMucNhaCollectionViaDangKyHangMucNha", RelationType.ManyToMany);
             }
         }
 
@@ -82,7 +82,7 @@ namespace PRIRAVIA.DAL.EntityClasses
         {
             get
             {
-                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, 39, 59, 0, null, null, null, null, "DonDangKy", RelationType.ManyToOne);
+                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, (int)PRIRAVIA.DAL.EntityType.DangKyNhaEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", RelationType.ManyToOne);
             }
         }
 
@@ -90,7 +90,7 @@ namespace PRIRAVIA.DAL.EntityClasses
         {
             get
             {
-                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, 39, 73, 0, null, null, null, null, "GiayChungNhan", RelationType.ManyToOne);
+                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.DangKyNhaEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", RelationType.ManyToOne);
             }
         }
 
@@ -98,7 +98,7 @@ namespace PRIRAVIA.DAL.EntityClasses
         {
             get
             {
-                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, 39, 151, 0, null, null, null, null, "Nguoi", RelationType.ManyToOne);
+                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.DangKyNhaEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", RelationType.ManyToOne);
             }
         }
 
@@ -106,7 +106,7 @@ namespace PRIRAVIA.DAL.EntityClasses
         {
             get
             {
-                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNhaEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.NhaEntityUsingNhaId, 39, 160, 0, null, null, null, null, "Nha", RelationType.ManyToOne);
+                return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNhaEntityFactory()), (IEntityRelation)DangKyNhaEntity.Relations.NhaEntityUsingNhaId, (int)PRIRAVIA.DAL.EntityType.DangKyNhaEntity, (int)PRIRAVIA.DAL.EntityType.NhaEntity, 0, null, null, null, null, "Nha", RelationType.ManyToOne);
             }
         }
 

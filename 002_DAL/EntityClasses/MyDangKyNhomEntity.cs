@@ -77,12 +77,12 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Used by prefetch path logic.</summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoiDung
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiDungEntityFactory()), (IEntityRelation)DangKyNhomEntity.Relations.NguoiDungEntityUsingNguoiDungId, 40, 153, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiDungEntityFactory()), (IEntityRelation)DangKyNhomEntity.Relations.NguoiDungEntityUsingNguoiDungId, (int)PRIRAVIA.DAL.EntityType.DangKyNhomEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		/// <summary>Used by prefetch path logic.</summary>
 		public static IPrefetchPathElement2 PrefetchPathNhomNguoiDung
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhomNguoiDungEntityFactory()), (IEntityRelation)DangKyNhomEntity.Relations.NhomNguoiDungEntityUsingNhomNguoiDungId, 40, 165, 0, null, null, null, null, "NhomNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhomNguoiDungEntityFactory()), (IEntityRelation)DangKyNhomEntity.Relations.NhomNguoiDungEntityUsingNhomNguoiDungId, (int)PRIRAVIA.DAL.EntityType.DangKyNhomEntity, (int)PRIRAVIA.DAL.EntityType.NhomNguoiDungEntity, 0, null, null, null, null, "NhomNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 

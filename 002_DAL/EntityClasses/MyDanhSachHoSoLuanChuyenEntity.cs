@@ -70,7 +70,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyHoSoPrirevexDichEntityFactory()), Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, 54, 85, 0, null, null, null, null,"HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyHoSoPrirevexDichEntityFactory()), Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.DanhSachHoSoLuanChuyenEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, null, null,"HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyLuanChuyenHoSoEntityFactory()), Relations.LuanChuyenHoSoEntityUsingLuanChuyenHoSoId, 54, 143, 0, null, null, null, null,"LuanChuyenHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyLuanChuyenHoSoEntityFactory()), Relations.LuanChuyenHoSoEntityUsingLuanChuyenHoSoId, (int)PRIRAVIA.DAL.EntityType.DanhSachHoSoLuanChuyenEntity, (int)PRIRAVIA.DAL.EntityType.LuanChuyenHoSoEntity, 0, null, null, null, null,"LuanChuyenHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -59,7 +59,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		
 		public static IPrefetchPathElement2 PrefetchPathGiayChungNhan
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), (IEntityRelation)DotCapGiayEntity.Relations.GiayChungNhanEntityUsingDotCapGiayId, 63, 73, 0, null, null, null, null, "GiayChungNhan", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), (IEntityRelation)DotCapGiayEntity.Relations.GiayChungNhanEntityUsingDotCapGiayId, (int)PRIRAVIA.DAL.EntityType.DotCapGiayEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", RelationType.OneToMany); }
 		}
 		
 		public static IPrefetchPathElement2 PrefetchPathLoaiGiayChungNhanCollectionViaGiayChungNhan
@@ -72,7 +72,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DotCapGiayEntity.Relations.GiayChungNhanEntityUsingDotCapGiayId, "DotCapGiayEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiGiayChungNhanEntityFactory()), intermediateRelation0, 63, 119, 0, null, null, relations, null, "LoaiGiayChungNhanCollectionViaGiayChungNhan", RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiGiayChungNhanEntityFactory()), intermediateRelation0, (int)PRIRAVIA.DAL.EntityType.DotCapGiayEntity, (int)PRIRAVIA.DAL.EntityType.LoaiGiayChungNhanEntity, 0, null, null, relations, null, "LoaiGiayChungNhanCollectionViaGiayChungNhan", RelationType.ManyToMany);
 			}
 		}
 		
@@ -86,7 +86,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DotCapGiayEntity.Relations.GiayChungNhanEntityUsingDotCapGiayId, "DotCapGiayEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, "GiayChungNhan_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyetDinhEntityFactory()), intermediateRelation0, 63, 183, 0, null, null, relations, null, "QuyetDinhCollectionViaGiayChungNhan", RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyetDinhEntityFactory()), intermediateRelation0, (int)PRIRAVIA.DAL.EntityType.DotCapGiayEntity, (int)PRIRAVIA.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaGiayChungNhan", RelationType.ManyToMany);
 			}
 		}
 		
@@ -100,7 +100,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DotCapGiayEntity.Relations.GiayChungNhanEntityUsingDotCapGiayId, "DotCapGiayEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), intermediateRelation0, 63, 230, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), intermediateRelation0, (int)PRIRAVIA.DAL.EntityType.DotCapGiayEntity, (int)PRIRAVIA.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", RelationType.ManyToMany);
 			}
 		}
 		
@@ -114,7 +114,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DotCapGiayEntity.Relations.GiayChungNhanEntityUsingDotCapGiayId, "DotCapGiayEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory()), intermediateRelation0, 63, 234, 0, null, null, relations, null, "SoVaoSoGiayChungNhanCollectionViaGiayChungNhan", RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory()), intermediateRelation0, (int)PRIRAVIA.DAL.EntityType.DotCapGiayEntity, (int)PRIRAVIA.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, relations, null, "SoVaoSoGiayChungNhanCollectionViaGiayChungNhan", RelationType.ManyToMany);
 			}
 		}
 		

@@ -80,7 +80,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDonDangKyEntityFactory()), DotDangKyEntity.Relations.DonDangKyEntityUsingDotDangKyId, 64, 59, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDonDangKyEntityFactory()), DotDangKyEntity.Relations.DonDangKyEntityUsingDotDangKyId, (int)PRIRAVIA.DAL.EntityType.DotDangKyEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DotDangKyEntity.Relations.DonDangKyEntityUsingDotDangKyId, "DotDangKyEntity__", "DonDangKy_", JoinHint.None);
 				relations.Add(DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, "DonDangKy_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), relation, 64, 2, 0, null, null, relations, null, "BienDongCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.DotDangKyEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DotDangKyEntity.Relations.DonDangKyEntityUsingDotDangKyId, "DotDangKyEntity__", "DonDangKy_", JoinHint.None);
 				relations.Add(DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, "DonDangKy_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyQh_VungEntityFactory()), relation, 64, 176, 0, null, null, relations, null, "Qh_VungCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyQh_VungEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.DotDangKyEntity, (int)PRIRAVIA.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

@@ -88,14 +88,14 @@ namespace PRIRAVIA.DAL.EntityClasses
         /// <returns>IPrefetchPathElement2 ready to be used.</returns>
         public static IPrefetchPathElement2 PrefetchPathThanhPhanHoSo
         {
-            get	{ return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory())), GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, 77, 242, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+            get	{ return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory())), GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
         }
 
 		/// <summary> Gets a prefetchpathelement to be used for eager loading 'ThuLyGiayPhepXayDung' entities when fetching 'GiayPhepXayDung' entities.</summary>
         /// <returns>IPrefetchPathElement2 ready to be used.</returns>
         public static IPrefetchPathElement2 PrefetchPathThuLyGiayPhepXayDung
         {
-            get	{ return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThuLyGiayPhepXayDungEntityFactory())), GiayPhepXayDungEntity.Relations.ThuLyGiayPhepXayDungEntityUsingGiayPhepXayDungId, 77, 254, 0, null, null, null, null, "ThuLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+            get	{ return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyThuLyGiayPhepXayDungEntityFactory())), GiayPhepXayDungEntity.Relations.ThuLyGiayPhepXayDungEntityUsingGiayPhepXayDungId, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.ThuLyGiayPhepXayDungEntity, 0, null, null, null, null, "ThuLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
         }
 
 		/// <summary> Gets a prefetchpathelement to be used for eager loading 'GiaHanGiayPhepXayDung' entities when fetching 'GiayPhepXayDung' entities.</summary>
@@ -110,7 +110,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, "GiayPhepXayDungEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory())), relation, 77, 71, 0, null, null, relations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.GiaHanGiayPhepXayDungEntity, 0, null, null, relations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
 
@@ -126,7 +126,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, "GiayPhepXayDungEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), relation, 77, 73, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
 
@@ -142,7 +142,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, "GiayPhepXayDungEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayPhepDaoDuongEntityFactory())), relation, 77, 76, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyGiayPhepDaoDuongEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
 
@@ -158,7 +158,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, "GiayPhepXayDungEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyHoSoPrirevexDichEntityFactory())), relation, 77, 85, 0, null, null, relations, null, "HoSoPrirevexDichCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyHoSoPrirevexDichEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, relations, null, "HoSoPrirevexDichCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
 
@@ -174,7 +174,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 
 				relations.Add(GiayPhepXayDungEntity.Relations.ThuLyGiayPhepXayDungEntityUsingGiayPhepXayDungId, "GiayPhepXayDungEntity__", "ThuLyGiayPhepXayDung_", JoinHint.None);
 				relations.Add(ThuLyGiayPhepXayDungEntity.Relations.KienTrucKhuVucEntityUsingKienTrucKhuVucId, "ThuLyGiayPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyKienTrucKhuVucEntityFactory())), relation, 77, 89, 0, null, null, relations, null, "KienTrucKhuVucCollectionViaThuLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyKienTrucKhuVucEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.KienTrucKhuVucEntity, 0, null, null, relations, null, "KienTrucKhuVucCollectionViaThuLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
 
@@ -190,7 +190,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, "GiayPhepXayDungEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory())), relation, 77, 151, 0, null, null, relations, null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
 
@@ -198,7 +198,7 @@ namespace PRIRAVIA.DAL.EntityClasses
         /// <returns>IPrefetchPathElement2 ready to be used.</returns>
         public static IPrefetchPathElement2 PrefetchPathLoaiGiayPhepXayDung
         {
-            get	{ return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiGiayPhepXayDungEntityFactory())), GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, 77, 120, 0, null, null, null, null, "LoaiGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+            get	{ return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiGiayPhepXayDungEntityFactory())), GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, (int)PRIRAVIA.DAL.EntityType.GiayPhepXayDungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiGiayPhepXayDungEntity, 0, null, null, null, null, "LoaiGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
         }
 
 

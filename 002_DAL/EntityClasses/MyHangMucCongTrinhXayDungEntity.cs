@@ -82,7 +82,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDangKyHangMucCongTrinhEntityFactory()),
-					HangMucCongTrinhXayDungEntity.Relations.DangKyHangMucCongTrinhEntityUsingHangMucCongTrinhXayDungId, 82, 36, 0, null, null, 
+					HangMucCongTrinhXayDungEntity.Relations.DangKyHangMucCongTrinhEntityUsingHangMucCongTrinhXayDungId, (int)PRIRAVIA.DAL.EntityType.HangMucCongTrinhXayDungEntity, (int)PRIRAVIA.DAL.EntityType.DangKyHangMucCongTrinhEntity, 0, null, null, 
 					null, null, "DangKyHangMucCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -99,7 +99,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DangKyHangMucCongTrinhEntity.Relations.DangKyCongTrinhEntityUsingDangKyCongTrinhId, "DangKyHangMucCongTrinh_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDangKyCongTrinhEntityFactory()),
-					deleg, 82, 34, 0, null, null, 
+					deleg, (int)PRIRAVIA.DAL.EntityType.HangMucCongTrinhXayDungEntity, (int)PRIRAVIA.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, 
 					relations, null, "DangKyCongTrinhCollectionViaDangKyHangMucCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -109,7 +109,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyCongTrinhXayDungEntityFactory()),
-					HangMucCongTrinhXayDungEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, 82, 16, 0, null, null, 
+					HangMucCongTrinhXayDungEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, (int)PRIRAVIA.DAL.EntityType.HangMucCongTrinhXayDungEntity, (int)PRIRAVIA.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, 
 					null, null, "CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
@@ -119,7 +119,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyLoaiCapCongTrinhEntityFactory()),
-					HangMucCongTrinhXayDungEntity.Relations.LoaiCapCongTrinhEntityUsingLoaiCapCongTrinhId, 82, 105, 0, null, null, 
+					HangMucCongTrinhXayDungEntity.Relations.LoaiCapCongTrinhEntityUsingLoaiCapCongTrinhId, (int)PRIRAVIA.DAL.EntityType.HangMucCongTrinhXayDungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCapCongTrinhEntity, 0, null, null, 
 					null, null, "LoaiCapCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}

@@ -115,7 +115,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, 92, 15, 0, null, null, null, null, @"ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, (int)PRIRAVIA.DAL.EntityType.LienKetDiaChiEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, @"ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, 92, 16, 0, null, null, null, null, @"CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, (int)PRIRAVIA.DAL.EntityType.LienKetDiaChiEntity, (int)PRIRAVIA.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, null, null, @"CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyDiaChiEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, 92, 57, 0, null, null, null, null, @"DiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyDiaChiEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, (int)PRIRAVIA.DAL.EntityType.LienKetDiaChiEntity, (int)PRIRAVIA.DAL.EntityType.DiaChiEntity, 0, null, null, null, null, @"DiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, 92, 160, 0, null, null, null, null, @"Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, (int)PRIRAVIA.DAL.EntityType.LienKetDiaChiEntity, (int)PRIRAVIA.DAL.EntityType.NhaEntity, 0, null, null, null, null, @"Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		
@@ -151,7 +151,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.RungEntityUsingRungId, 92, 186, 0, null, null, null, null, @"Rung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.RungEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.LienKetDiaChiEntity, (int)PRIRAVIA.DAL.EntityType.RungEntity, 0, null, null, null, null, @"Rung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, 92, 237, 0, null, null, null, null, @"TaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, (int)PRIRAVIA.DAL.EntityType.LienKetDiaChiEntity, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, 0, null, null, null, null, @"TaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyThuaDatEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, 92, 250, 0, null, null, null, null, @"ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyThuaDatEntityFactory()), (IEntityRelation)LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, (int)PRIRAVIA.DAL.EntityType.LienKetDiaChiEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, @"ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		

@@ -83,17 +83,17 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Returns prefetch path element which will load the related ChungCuEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathChungCu
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), (IEntityRelation)LienKetNhaThuaEntity.Relations.ChungCuEntityUsingChungCuId, 94, 15, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), (IEntityRelation)LienKetNhaThuaEntity.Relations.ChungCuEntityUsingChungCuId, (int)PRIRAVIA.DAL.EntityType.LienKetNhaThuaEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
 
 		/// <summary>Returns prefetch path element which will load the related NhaEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathNha
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), (IEntityRelation)LienKetNhaThuaEntity.Relations.NhaEntityUsingNhaId, 94, 160, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), (IEntityRelation)LienKetNhaThuaEntity.Relations.NhaEntityUsingNhaId, (int)PRIRAVIA.DAL.EntityType.LienKetNhaThuaEntity, (int)PRIRAVIA.DAL.EntityType.NhaEntity, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
 
 		/// <summary>Returns prefetch path element which will load the related ThuaDatEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathThuaDat
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyThuaDatEntityFactory()), (IEntityRelation)LienKetNhaThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, 94, 250, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyThuaDatEntityFactory()), (IEntityRelation)LienKetNhaThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, (int)PRIRAVIA.DAL.EntityType.LienKetNhaThuaEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
 		
 		#endregion
 

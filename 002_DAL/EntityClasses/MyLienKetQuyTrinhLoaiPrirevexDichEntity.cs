@@ -66,7 +66,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// However, to achieve this, you'll have to regenerate the complete .cs file. When regenerating the code, be sure to select partial entity class generation.</summary>
 		public static new IPrefetchPathElement2 PrefetchPathLoaiPrirevexDich
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiPrirevexDichEntityFactory()), (IEntityRelation)LienKetQuyTrinhLoaiPrirevexDichEntity.Relations.LoaiPrirevexDichEntityUsingLoaiPrirevexDichId, 95, 118, 0, null, null, null, null, "LoaiPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);	}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiPrirevexDichEntityFactory()), (IEntityRelation)LienKetQuyTrinhLoaiPrirevexDichEntity.Relations.LoaiPrirevexDichEntityUsingLoaiPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.LienKetQuyTrinhLoaiPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.LoaiPrirevexDichEntity, 0, null, null, null, null, "LoaiPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);	}
 		}
 
 		/// <summary> Gets a prefetch path element, determining a relation 'QuyTrinh', to 'QuyTrinhEntity' for use with the PrefetchPath system. Use this method directly or override this method
@@ -74,7 +74,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// However, to achieve this, you'll have to regenerate the complete .cs file. When regenerating the code, be sure to select partial entity class generation.</summary>
 		public static new IPrefetchPathElement2 PrefetchPathQuyTrinh
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), (IEntityRelation)LienKetQuyTrinhLoaiPrirevexDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, 95, 185, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);	}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), (IEntityRelation)LienKetQuyTrinhLoaiPrirevexDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, (int)PRIRAVIA.DAL.EntityType.LienKetQuyTrinhLoaiPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);	}
 		}
 
 		/// <summary> Gets / sets related entity of type 'MyLoaiPrirevexDichEntity'.</summary>

@@ -78,7 +78,7 @@ public MyLineEntity() : base()
 		/// <summary>Gets a PrefetchPathElement2 to be used for eager loading 'ObjectGroup' to this MyLineEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathObjectGroup
 		{
-			get	{ return new PrefetchPathElement2(new EntityCollection(new MyObjectGroupEntityFactory()), (IEntityRelation)LineEntity.Relations.ObjectGroupEntityUsingLineId, 103, 168, 0, null, null, null, null, "ObjectGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyObjectGroupEntityFactory()), (IEntityRelation)LineEntity.Relations.ObjectGroupEntityUsingLineId, (int)PRIRAVIA.DAL.EntityType.LineEntity, (int)PRIRAVIA.DAL.EntityType.ObjectGroupEntity, 0, null, null, null, null, "ObjectGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		/// <summary>Gets a PrefetchPathElement2 to be used for eager loading 'GraphicConfigCollectionViaObjectGroup' to this MyLineEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathGraphicConfigCollectionViaObjectGroup
@@ -88,7 +88,7 @@ public MyLineEntity() : base()
 				intermediateRelation.SetAliases(string.Empty, "ObjectGroup_");
 				relations.Add((IEntityRelation)LineEntity.Relations.ObjectGroupEntityUsingLineId, "LineEntity__", "ObjectGroup_", JoinHint.None);
 				relations.Add((IEntityRelation)ObjectGroupEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, "ObjectGroup_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), intermediateRelation, 103, 80, 0, null, null, relations, null, "GraphicConfigCollectionViaObjectGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LineEntity, (int)PRIRAVIA.DAL.EntityType.GraphicConfigEntity, 0, null, null, relations, null, "GraphicConfigCollectionViaObjectGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 		/// <summary>Gets a PrefetchPathElement2 to be used for eager loading 'TextCollectionViaObjectGroup' to this MyLineEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathTextCollectionViaObjectGroup
@@ -98,17 +98,17 @@ public MyLineEntity() : base()
 				intermediateRelation.SetAliases(string.Empty, "ObjectGroup_");
 				relations.Add((IEntityRelation)LineEntity.Relations.ObjectGroupEntityUsingLineId, "LineEntity__", "ObjectGroup_", JoinHint.None);
 				relations.Add((IEntityRelation)ObjectGroupEntity.Relations.TextEntityUsingTextId, "ObjectGroup_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), intermediateRelation, 103, 241, 0, null, null, relations, null, "TextCollectionViaObjectGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LineEntity, (int)PRIRAVIA.DAL.EntityType.TextEntity, 0, null, null, relations, null, "TextCollectionViaObjectGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 		/// <summary>Gets a PrefetchPathElement2 to be used for eager loading 'GraphicConfig' to this MyLineEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathGraphicConfig
 		{
-			get	{ return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), (IEntityRelation)LineEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, 103, 80, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), (IEntityRelation)LineEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, (int)PRIRAVIA.DAL.EntityType.LineEntity, (int)PRIRAVIA.DAL.EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		/// <summary>Gets a PrefetchPathElement2 to be used for eager loading 'Text' to this MyLineEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathText
 		{
-			get	{ return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), (IEntityRelation)LineEntity.Relations.TextEntityUsingTextId, 103, 241, 0, null, null, null, null, "Text", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), (IEntityRelation)LineEntity.Relations.TextEntityUsingTextId, (int)PRIRAVIA.DAL.EntityType.LineEntity, (int)PRIRAVIA.DAL.EntityType.TextEntity, 0, null, null, null, null, "Text", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 

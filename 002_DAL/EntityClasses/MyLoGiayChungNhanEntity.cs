@@ -91,7 +91,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Gets the prefetch path for the QuanLySoPhatHanh</summary>
 		public static IPrefetchPathElement2 PrefetchPathQuanLySoPhatHanh
 		{ 
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyQuanLySoPhatHanhEntityFactory()), (IEntityRelation)LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, 141, 177, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyQuanLySoPhatHanhEntityFactory()), (IEntityRelation)LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.LoGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.QuanLySoPhatHanhEntity, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets the prefetch path for the DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh</summary>
@@ -104,7 +104,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
 				relations.Add(LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, "LoGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanCapGiayChungNhanEntityFactory()), intermediateRelation, 141, 46, 0, null, null, relations, null, "DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanCapGiayChungNhanEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, 0, null, null, relations, null, "DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
@@ -118,7 +118,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
 				relations.Add(LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, "LoGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), intermediateRelation, 141, 47, 0, null, null, relations, null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, relations, null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
@@ -132,7 +132,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
 				relations.Add(LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, "LoGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory()), intermediateRelation, 141, 48, 0, null, null, relations, null, "DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, 0, null, null, relations, null, "DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
@@ -146,14 +146,14 @@ namespace PRIRAVIA.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
 				relations.Add(LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, "LoGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiDungEntityFactory()), intermediateRelation, 141, 153, 0, null, null, relations, null, "NguoiDungCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiDungEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, 0, null, null, relations, null, "NguoiDungCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
 		/// <summary>Gets the prefetch path for the DanhMucCoQuanPhatHanhGiayChungNhan</summary>
 		public static IPrefetchPathElement2 PrefetchPathDanhMucCoQuanPhatHanhGiayChungNhan
 		{ 
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), (IEntityRelation)LoGiayChungNhanEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingDanhMucCoquanPhatHanhGiayChungNhanId, 141, 47, 0, null, null, null, null, "DanhMucCoQuanPhatHanhGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), (IEntityRelation)LoGiayChungNhanEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingDanhMucCoquanPhatHanhGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.LoGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, null, null, "DanhMucCoQuanPhatHanhGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary>Gets the collection of related entities of type 'QuanLySoPhatHanhEntity', set to create 'MyQuanLySoPhatHanhEntity' objects.

@@ -82,7 +82,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.MyNghiaVuTaiChinhEntityFactory()))), 
-					LoaiCheDoMienGiamEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiCheDoMienGiamd, 107, 150, 0, null, null,
+					LoaiCheDoMienGiamEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiCheDoMienGiamd, (int)PRIRAVIA.DAL.EntityType.LoaiCheDoMienGiamEntity, (int)PRIRAVIA.DAL.EntityType.NghiaVuTaiChinhEntity, 0, null, null,
 					null, null, "NghiaVuTaiChinh", RelationType.OneToMany);
 			}
 		}
@@ -99,7 +99,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NghiaVuTaiChinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()))), 
-					intermediateRelation, 107, 73, 0, null, null, relations,
+					intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiCheDoMienGiamEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations,
 					null, "GiayChungNhanCollectionViaNghiaVuTaiChinh", RelationType.ManyToMany);
 			}
 		}
@@ -116,7 +116,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiCheDoNoEntityUsingLoaiCheDoNoId, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.MyLoaiCheDoNoEntityFactory()))), 
-					intermediateRelation, 107, 108, 0, null, null, relations,
+					intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiCheDoMienGiamEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCheDoNoEntity, 0, null, null, relations,
 					null, "LoaiCheDoNoCollectionViaNghiaVuTaiChinh", RelationType.ManyToMany);
 			}
 		}
@@ -133,7 +133,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiNghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2((IEntityCollection2)(new PRIRAVIA.DAL.HelperClasses.EntityCollection((IEntityFactory2)(new PRIRAVIA.DAL.FactoryClasses.MyLoaiNghiaVuTaiChinhEntityFactory()))), 
-					intermediateRelation, 107, 128, 0, null, null, relations,
+					intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiCheDoMienGiamEntity, (int)PRIRAVIA.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, 0, null, null, relations,
 					null, "LoaiNghiaVuTaiChinhCollectionViaNghiaVuTaiChinh", RelationType.ManyToMany);
 			}
 		}

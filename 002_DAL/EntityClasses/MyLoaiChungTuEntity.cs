@@ -77,7 +77,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathThucHienNghiaVuTaiChinh
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyThucHienNghiaVuTaiChinhEntityFactory()), LoaiChungTuEntity.Relations.ThucHienNghiaVuTaiChinhEntityUsingLoaiChungTuId, 109, 253, 0, null, null, null, null, "ThucHienNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyThucHienNghiaVuTaiChinhEntityFactory()), LoaiChungTuEntity.Relations.ThucHienNghiaVuTaiChinhEntityUsingLoaiChungTuId, (int)PRIRAVIA.DAL.EntityType.LoaiChungTuEntity, (int)PRIRAVIA.DAL.EntityType.ThucHienNghiaVuTaiChinhEntity, 0, null, null, null, null, "ThucHienNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>
@@ -94,7 +94,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiChungTuEntity.Relations.ThucHienNghiaVuTaiChinhEntityUsingLoaiChungTuId, "LoaiChungTuEntity__", "ThucHienNghiaVuTaiChinh_", JoinHint.None);
 				relations.Add(ThucHienNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingNghiaVuTaiChinhId, "ThucHienNghiaVuTaiChinh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyNghiaVuTaiChinhEntityFactory()), intermediateRelation, 109, 150, 0, null, null, relations, null, "NghiaVuTaiChinhCollectionViaThucHienNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNghiaVuTaiChinhEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiChungTuEntity, (int)PRIRAVIA.DAL.EntityType.NghiaVuTaiChinhEntity, 0, null, null, relations, null, "NghiaVuTaiChinhCollectionViaThucHienNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		

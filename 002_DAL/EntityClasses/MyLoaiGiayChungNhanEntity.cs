@@ -79,7 +79,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), LoaiGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingLoaiGiayChungNhanId, 119, 73, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), LoaiGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingLoaiGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.LoaiGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		/// <summary>Gets the prefetch path which walks over all related entities of type 'SoHieuGiayChungNhanHienTai'.</summary>
@@ -88,7 +88,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MySoHieuGiayChungNhanHienTaiEntityFactory()), LoaiGiayChungNhanEntity.Relations.SoHieuGiayChungNhanHienTaiEntityUsingLoGiayChungNhanId, 119, 231, 0, null, null, null, null, "SoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MySoHieuGiayChungNhanHienTaiEntityFactory()), LoaiGiayChungNhanEntity.Relations.SoHieuGiayChungNhanHienTaiEntityUsingLoGiayChungNhanId, (int)PRIRAVIA.DAL.EntityType.LoaiGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.SoHieuGiayChungNhanHienTaiEntity, 0, null, null, null, null, "SoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingLoaiGiayChungNhanId, "LoaiGiayChungNhanEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.DotCapGiayEntityUsingDotCapGiayId, "GiayChungNhan_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyDotCapGiayEntityFactory()), intermediateRelation, 119, 63, 0, null, null, relations, null, "DotCapGiayCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyDotCapGiayEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.DotCapGiayEntity, 0, null, null, relations, null, "DotCapGiayCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiGiayChungNhanEntity.Relations.SoHieuGiayChungNhanHienTaiEntityUsingLoGiayChungNhanId, "LoaiGiayChungNhanEntity__", "SoHieuGiayChungNhanHienTai_", JoinHint.None);
 				relations.Add(SoHieuGiayChungNhanHienTaiEntity.Relations.NguoiDungEntityUsingNguoiDungId, "SoHieuGiayChungNhanHienTai_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDungEntityFactory()), intermediateRelation, 119, 153, 0, null, null, relations, null, "NguoiDungCollectionViaSoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDungEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, 0, null, null, relations, null, "NguoiDungCollectionViaSoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingLoaiGiayChungNhanId, "LoaiGiayChungNhanEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, "GiayChungNhan_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyQuyetDinhEntityFactory()), intermediateRelation, 119, 183, 0, null, null, relations, null, "QuyetDinhCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuyetDinhEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingLoaiGiayChungNhanId, "LoaiGiayChungNhanEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), intermediateRelation, 119, 230, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingLoaiGiayChungNhanId, "LoaiGiayChungNhanEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory()), intermediateRelation, 119, 234, 0, null, null, relations, null, "SoVaoSoGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiGiayChungNhanEntity, (int)PRIRAVIA.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, relations, null, "SoVaoSoGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

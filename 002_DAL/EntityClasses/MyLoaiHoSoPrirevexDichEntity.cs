@@ -76,13 +76,13 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>The relation object representing the one to many relation between LoaiHoSoPrirevexDich and HoSoPrirevexDich</summary>
 		public static IPrefetchPathElement2 PrefetchPathHoSoPrirevexDich
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyHoSoPrirevexDichEntityFactory()), LoaiHoSoPrirevexDichEntity.Relations.HoSoPrirevexDichEntityUsingLoaiHoSoPrirevexDichId, 123, 85, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyHoSoPrirevexDichEntityFactory()), LoaiHoSoPrirevexDichEntity.Relations.HoSoPrirevexDichEntityUsingLoaiHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.LoaiHoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		/// <summary>The relation object representing the one to many relation between LoaiHoSoPrirevexDich and LienKetQuyTrinhLoaiHoSoPrirevexDich</summary>
 		public static IPrefetchPathElement2 PrefetchPathLienKetQuyTrinhLoaiHoSoPrirevexDich
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyLienKetQuyTrinhLoaiHoSoPrirevexDichEntityFactory()), LoaiHoSoPrirevexDichEntity.Relations.LienKetQuyTrinhLoaiHoSoPrirevexDichEntityUsingLoaiHoSoPrirevexDichId, 123, 96, 0, null, null, null, null, "LienKetQuyTrinhLoaiHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyLienKetQuyTrinhLoaiHoSoPrirevexDichEntityFactory()), LoaiHoSoPrirevexDichEntity.Relations.LienKetQuyTrinhLoaiHoSoPrirevexDichEntityUsingLoaiHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.LoaiHoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.LienKetQuyTrinhLoaiHoSoPrirevexDichEntity, 0, null, null, null, null, "LienKetQuyTrinhLoaiHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		/// <summary>The relation object representing the many to many relation between LoaiHoSoPrirevexDich and Huyen using the relations between the following entities: HoSoPrirevexDich</summary>
@@ -96,7 +96,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiHoSoPrirevexDichEntity.Relations.HoSoPrirevexDichEntityUsingLoaiHoSoPrirevexDichId, "LoaiHoSoPrirevexDichEntity__", "HoSoPrirevexDich_", JoinHint.None);
 				relations.Add(HoSoPrirevexDichEntity.Relations.HuyenEntityUsingHuyenId, "HoSoPrirevexDich_", string.Empty, JoinHint.None);
 				
-				return new PrefetchPathElement2(new EntityCollection(new MyHuyenEntityFactory()), intermediateRelation, 123, 88, 0, null, null, relations, null, "HuyenCollectionViaHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyHuyenEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiHoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -111,7 +111,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiHoSoPrirevexDichEntity.Relations.HoSoPrirevexDichEntityUsingLoaiHoSoPrirevexDichId, "LoaiHoSoPrirevexDichEntity__", "HoSoPrirevexDich_", JoinHint.None);
 				relations.Add(HoSoPrirevexDichEntity.Relations.LoaiPrirevexDichEntityUsingLoaiPrirevexDichId, "HoSoPrirevexDich_", string.Empty, JoinHint.None);
 				
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiPrirevexDichEntityFactory()), intermediateRelation, 123, 118, 0, null, null, relations, null, "LoaiPrirevexDichCollectionViaHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiPrirevexDichEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiHoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.LoaiPrirevexDichEntity, 0, null, null, relations, null, "LoaiPrirevexDichCollectionViaHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -126,7 +126,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiHoSoPrirevexDichEntity.Relations.HoSoPrirevexDichEntityUsingLoaiHoSoPrirevexDichId, "LoaiHoSoPrirevexDichEntity__", "HoSoPrirevexDich_", JoinHint.None);
 				relations.Add(HoSoPrirevexDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, "HoSoPrirevexDich_", string.Empty, JoinHint.None);
 				
-				return new PrefetchPathElement2(new EntityCollection(new MyMaTiepNhanEntityFactory()), intermediateRelation, 123, 144, 0, null, null, relations, null, "MaTiepNhanCollectionViaHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyMaTiepNhanEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiHoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.MaTiepNhanEntity, 0, null, null, relations, null, "MaTiepNhanCollectionViaHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -141,7 +141,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiHoSoPrirevexDichEntity.Relations.LienKetQuyTrinhLoaiHoSoPrirevexDichEntityUsingLoaiHoSoPrirevexDichId, "LoaiHoSoPrirevexDichEntity__", "LienKetQuyTrinhLoaiHoSoPrirevexDich_", JoinHint.None);
 				relations.Add(LienKetQuyTrinhLoaiHoSoPrirevexDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, "LienKetQuyTrinhLoaiHoSoPrirevexDich_", string.Empty, JoinHint.None);
 				
-				return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), intermediateRelation, 123, 185, 0, null, null, relations, null, "QuyTrinhCollectionViaLienKetQuyTrinhLoaiHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiHoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaLienKetQuyTrinhLoaiHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -156,7 +156,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiHoSoPrirevexDichEntity.Relations.HoSoPrirevexDichEntityUsingLoaiHoSoPrirevexDichId, "LoaiHoSoPrirevexDichEntity__", "HoSoPrirevexDich_", JoinHint.None);
 				relations.Add(HoSoPrirevexDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, "HoSoPrirevexDich_", string.Empty, JoinHint.None);
 				
-				return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), intermediateRelation, 123, 185, 0, null, null, relations, null, "QuyTrinhCollectionViaHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiHoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		#endregion

@@ -80,13 +80,13 @@ namespace PRIRAVIA.DAL.EntityClasses {
 		/// <summary> Creates a new PrefetchPath element.</summary>
 		public new static IPrefetchPathElement2 PrefetchPathChungCu
 		{ 
-			get { return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), LoaiKetCauEntity.Relations.ChungCuEntityUsingLoaiKetCauId, 124, 15, 0, null, null, null, null, "ChungCu", RelationType.OneToMany); } 
+			get { return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), LoaiKetCauEntity.Relations.ChungCuEntityUsingLoaiKetCauId, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", RelationType.OneToMany); } 
 		}
 
 		/// <summary> Creates a new PrefetchPath element.</summary>
 		public new static IPrefetchPathElement2 PrefetchPathNha
 		{ 
-			get { return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), LoaiKetCauEntity.Relations.NhaEntityUsingLoaiKetCauId, 124, 160, 0, null, null, null, null, "Nha", RelationType.OneToMany); } 
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), LoaiKetCauEntity.Relations.NhaEntityUsingLoaiKetCauId, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, (int)PRIRAVIA.DAL.EntityType.NhaEntity, 0, null, null, null, null, "Nha", RelationType.OneToMany); } 
 		}
 		
 		/// <summary> Creates a new PrefetchPath element.</summary>
@@ -99,7 +99,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 				intermediateRelation.SetAliases(string.Empty, "Nha_");
 				relations.Add(LoaiKetCauEntity.Relations.NhaEntityUsingLoaiKetCauId, "LoaiKetCauEntity__", "Nha_", JoinHint.None);
 				relations.Add(NhaEntity.Relations.ChungCuEntityUsingChungCuId, "Nha_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), intermediateRelation, 124, 15, 0, null, null, relations, null, "ChungCuCollectionViaNha", RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaNha", RelationType.ManyToMany); 
 			} 
 		}
 		
@@ -113,7 +113,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 				intermediateRelation.SetAliases(string.Empty, "Nha_");
 				relations.Add(LoaiKetCauEntity.Relations.NhaEntityUsingLoaiKetCauId, "LoaiKetCauEntity__", "Nha_", JoinHint.None);
 				relations.Add(NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, "Nha_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCapNhaEntityFactory()), intermediateRelation, 124, 106, 0, null, null, relations, null, "LoaiCapNhaCollectionViaNha", RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCapNhaEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, relations, null, "LoaiCapNhaCollectionViaNha", RelationType.ManyToMany); 
 			} 
 		}
 		
@@ -127,7 +127,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 				intermediateRelation.SetAliases(string.Empty, "ChungCu_");
 				relations.Add(LoaiKetCauEntity.Relations.ChungCuEntityUsingLoaiKetCauId, "LoaiKetCauEntity__", "ChungCu_", JoinHint.None);
 				relations.Add(ChungCuEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, "ChungCu_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCapNhaEntityFactory()), intermediateRelation, 124, 106, 0, null, null, relations, null, "LoaiCapNhaCollectionViaChungCu", RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCapNhaEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, relations, null, "LoaiCapNhaCollectionViaChungCu", RelationType.ManyToMany); 
 			} 
 		}
 		
@@ -141,7 +141,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 				intermediateRelation.SetAliases(string.Empty, "Nha_");
 				relations.Add(LoaiKetCauEntity.Relations.NhaEntityUsingLoaiKetCauId, "LoaiKetCauEntity__", "Nha_", JoinHint.None);
 				relations.Add(NhaEntity.Relations.LoaiCongNangNhaCongTrinhEntityUsingLoaiCongNangNhaCongTrinhId, "Nha_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCongNangNhaCongTrinhEntityFactory()), intermediateRelation, 124, 110, 0, null, null, relations, null, "LoaiCongNangNhaCongTrinhCollectionViaNha", RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCongNangNhaCongTrinhEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCongNangNhaCongTrinhEntity, 0, null, null, relations, null, "LoaiCongNangNhaCongTrinhCollectionViaNha", RelationType.ManyToMany); 
 			} 
 		}
 		
@@ -155,7 +155,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 				intermediateRelation.SetAliases(string.Empty, "ChungCu_");
 				relations.Add(LoaiKetCauEntity.Relations.ChungCuEntityUsingLoaiKetCauId, "LoaiKetCauEntity__", "ChungCu_", JoinHint.None);
 				relations.Add(ChungCuEntity.Relations.NguoiEntityUsingChuDauTuId, "ChungCu_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), intermediateRelation, 124, 151, 0, null, null, relations, null, "NguoiCollectionViaChungCu", RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaChungCu", RelationType.ManyToMany); 
 			} 
 		}
 

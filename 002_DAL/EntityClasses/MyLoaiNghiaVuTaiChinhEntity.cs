@@ -91,7 +91,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Gets the prefetch path for the NghiaVuTaiChinh</summary>
 		public static IPrefetchPathElement2 PrefetchPathNghiaVuTaiChinh
 		{ 
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNghiaVuTaiChinhEntityFactory()), (IEntityRelation)LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, 128, 150, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNghiaVuTaiChinhEntityFactory()), (IEntityRelation)LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, (int)PRIRAVIA.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, (int)PRIRAVIA.DAL.EntityType.NghiaVuTaiChinhEntity, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets the prefetch path for the GiayChungNhanCollectionViaNghiaVuTaiChinh</summary>
@@ -104,7 +104,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NghiaVuTaiChinh_");
 				relations.Add(LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, "LoaiNghiaVuTaiChinhEntity__", "NghiaVuTaiChinh_", JoinHint.None);
 				relations.Add(NghiaVuTaiChinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, 128, 73, 0, null, null, relations, null, "GiayChungNhanCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
@@ -118,7 +118,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NghiaVuTaiChinh_");
 				relations.Add(LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, "LoaiNghiaVuTaiChinhEntity__", "NghiaVuTaiChinh_", JoinHint.None);
 				relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiCheDoMienGiamEntityUsingLoaiCheDoMienGiamd, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCheDoMienGiamEntityFactory()), intermediateRelation, 128, 107, 0, null, null, relations, null, "LoaiCheDoMienGiamCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCheDoMienGiamEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCheDoMienGiamEntity, 0, null, null, relations, null, "LoaiCheDoMienGiamCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
@@ -132,7 +132,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NghiaVuTaiChinh_");
 				relations.Add(LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, "LoaiNghiaVuTaiChinhEntity__", "NghiaVuTaiChinh_", JoinHint.None);
 				relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiCheDoNoEntityUsingLoaiCheDoNoId, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCheDoNoEntityFactory()), intermediateRelation, 128, 108, 0, null, null, relations, null, "LoaiCheDoNoCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCheDoNoEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCheDoNoEntity, 0, null, null, relations, null, "LoaiCheDoNoCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		

@@ -79,7 +79,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), LoaiTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingLoaiTaiSanKhacId, 135, 237, 0, null, null, null, null, "TaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), LoaiTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingLoaiTaiSanKhacId, (int)PRIRAVIA.DAL.EntityType.LoaiTaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, 0, null, null, null, null, "TaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 

@@ -82,7 +82,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MySoDiaChinhEntityFactory()), MucLucSoDiaChinhEntity.Relations.SoDiaChinhEntityUsingSoDiaChinhId, 147, 228, 0, null, null, null, null, "SoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MySoDiaChinhEntityFactory()), MucLucSoDiaChinhEntity.Relations.SoDiaChinhEntityUsingSoDiaChinhId, (int)PRIRAVIA.DAL.EntityType.MucLucSoDiaChinhEntity, (int)PRIRAVIA.DAL.EntityType.SoDiaChinhEntity, 0, null, null, null, null, "SoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -79,7 +79,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Prefetch Path Element for the related HoSoPrirevexDich entity, returning MyHoSoPrirevexDichEntity instances</summary>
 		public static new IPrefetchPathElement2 PrefetchPathHoSoPrirevexDich
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyHoSoPrirevexDichEntityFactory()), NgayHenTraEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, 148, 85, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyHoSoPrirevexDichEntityFactory()), NgayHenTraEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.NgayHenTraEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets / sets the related HoSoPrirevexDich entity as a MyHoSoPrirevexDichEntity</summary>

@@ -78,7 +78,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDangKyNhomEntityFactory())), NhomNguoiDungEntity.Relations.DangKyNhomEntityUsingNhomNguoiDungId, 165, 40, 0, null, null, null, null, "DangKyNhom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDangKyNhomEntityFactory())), NhomNguoiDungEntity.Relations.DangKyNhomEntityUsingNhomNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NhomNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.DangKyNhomEntity, 0, null, null, null, null, "DangKyNhom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		/// <summary>Returns a new PrefetchPathElement2 object, which contains all the information to prefetch the related entities of type 'PhanQuyenNhomNguoiDungEntity' using the related entity mapping: 'NhomNguoiDungEntity.PhanQuyenNhomNguoiDungEntityUsingNhomNguoiDungId', colname: 'NhomNguoiDungId'.</summary>
@@ -86,7 +86,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyPhanQuyenNhomNguoiDungEntityFactory())), NhomNguoiDungEntity.Relations.PhanQuyenNhomNguoiDungEntityUsingNhomNguoiDungId, 165, 171, 0, null, null, null, null, "PhanQuyenNhomNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyPhanQuyenNhomNguoiDungEntityFactory())), NhomNguoiDungEntity.Relations.PhanQuyenNhomNguoiDungEntityUsingNhomNguoiDungId, (int)PRIRAVIA.DAL.EntityType.NhomNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.PhanQuyenNhomNguoiDungEntity, 0, null, null, null, null, "PhanQuyenNhomNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		/// <summary>Returns a new PrefetchPathElement2 object, which contains all the information to prefetch the related entities of type 'ChucNangEntity' using the relations specified in this Entity, walking via the relation(s) installed for one or more target entity types.</summary>
@@ -99,7 +99,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation3.SetAliases(string.Empty, @"PhanQuyenNhomNguoiDung_");
 				relationsForPath.Add(NhomNguoiDungEntity.Relations.PhanQuyenNhomNguoiDungEntityUsingNhomNguoiDungId, "NhomNguoiDungEntity__", "PhanQuyenNhomNguoiDung_", JoinHint.None);
 				relationsForPath.Add(PhanQuyenNhomNguoiDungEntity.Relations.ChucNangEntityUsingChucNangId, "PhanQuyenNhomNguoiDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyChucNangEntityFactory())), relation3, 165, 13, 0, null, null, relationsForPath, null, "ChucNangCollectionViaPhanQuyenNhomNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyChucNangEntityFactory())), relation3, (int)PRIRAVIA.DAL.EntityType.NhomNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.ChucNangEntity, 0, null, null, relationsForPath, null, "ChucNangCollectionViaPhanQuyenNhomNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation3.SetAliases(string.Empty, @"DangKyNhom_");
 				relationsForPath.Add(NhomNguoiDungEntity.Relations.DangKyNhomEntityUsingNhomNguoiDungId, "NhomNguoiDungEntity__", "DangKyNhom_", JoinHint.None);
 				relationsForPath.Add(DangKyNhomEntity.Relations.NguoiDungEntityUsingNguoiDungId, "DangKyNhom_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiDungEntityFactory())), relation3, 165, 153, 0, null, null, relationsForPath, null, "NguoiDungCollectionViaDangKyNhom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiDungEntityFactory())), relation3, (int)PRIRAVIA.DAL.EntityType.NhomNguoiDungEntity, (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity, 0, null, null, relationsForPath, null, "NguoiDungCollectionViaDangKyNhom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary>The DangKyNhom property of the Entity MyNhomNguoiDung<br/><br/></summary>

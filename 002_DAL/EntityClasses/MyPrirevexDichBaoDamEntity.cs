@@ -67,7 +67,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
         /// <returns>IPrefetchPathElement2 ready to use for prefetching a related entity collection or entity from this entity.</returns>
         public static IPrefetchPathElement2 PrefetchPathDangKyPrirevexDichBaoDamGiayChungNhan
         {
-            get { return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDangKyPrirevexDichBaoDamGiayChungNhanEntityFactory()), (IEntityRelation)PrirevexDichBaoDamEntity.Relations.DangKyPrirevexDichBaoDamGiayChungNhanEntityUsingPrirevexDichBaoDamId, 72, 35, 0, null, null, null, null, "DangKyPrirevexDichBaoDamGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+            get { return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDangKyPrirevexDichBaoDamGiayChungNhanEntityFactory()), (IEntityRelation)PrirevexDichBaoDamEntity.Relations.DangKyPrirevexDichBaoDamGiayChungNhanEntityUsingPrirevexDichBaoDamId, (int)PRIRAVIA.DAL.EntityType.PrirevexDichBaoDamEntity, (int)PRIRAVIA.DAL.EntityType.DangKyPrirevexDichBaoDamGiayChungNhanEntity, 0, null, null, null, null, "DangKyPrirevexDichBaoDamGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
         }
 
         /// <summary>Returns a new IPrefetchPathElement2 object which contains all information to prefetch the related entities or entity collections for this entity, using the member name as reference to the relation to navigate to fetch the related object(s). </summary>
@@ -82,7 +82,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
                 relations.Add(PrirevexDichBaoDamEntity.Relations.DangKyPrirevexDichBaoDamGiayChungNhanEntityUsingPrirevexDichBaoDamId, "PrirevexDichBaoDamEntity__", "DangKyPrirevexDichBaoDamGiayChungNhan_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
                 relations.Add(DangKyPrirevexDichBaoDamGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyPrirevexDichBaoDamGiayChungNhan_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-                return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, 72, 73, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyPrirevexDichBaoDamGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.PrirevexDichBaoDamEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyPrirevexDichBaoDamGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -90,14 +90,14 @@ namespace PRIRAVIA.DAL.EntityClasses {
         /// <returns>IPrefetchPathElement2 ready to use for prefetching a related entity collection or entity from this entity.</returns>
         public static IPrefetchPathElement2 PrefetchPathBienDong
         {
-            get { return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), (IEntityRelation)PrirevexDichBaoDamEntity.Relations.BienDongEntityUsingBienDongId, 72, 2, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+            get { return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), (IEntityRelation)PrirevexDichBaoDamEntity.Relations.BienDongEntityUsingBienDongId, (int)PRIRAVIA.DAL.EntityType.PrirevexDichBaoDamEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
         }
 
         /// <summary>Returns a new IPrefetchPathElement2 object which contains all information to prefetch the related entities or entity collections for this entity, using the member name as reference to the relation to navigate to fetch the related object(s). </summary>
         /// <returns>IPrefetchPathElement2 ready to use for prefetching a related entity collection or entity from this entity.</returns>
         public static IPrefetchPathElement2 PrefetchPathHoSoPrirevexDich
         {
-            get { return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyHoSoPrirevexDichEntityFactory()), (IEntityRelation)PrirevexDichBaoDamEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, 72, 85, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+            get { return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyHoSoPrirevexDichEntityFactory()), (IEntityRelation)PrirevexDichBaoDamEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.PrirevexDichBaoDamEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
         }
 
         [global::SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(MyDangKyPrirevexDichBaoDamGiayChungNhanEntity))]

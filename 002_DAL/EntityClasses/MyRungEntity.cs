@@ -64,32 +64,32 @@ namespace PRIRAVIA.DAL.EntityClasses
 		#region Custom Resultset Relation Readers
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDangKyRung
 		{
-			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyDangKyRungEntityFactory())), (IEntityRelation)RungEntity.Relations.DangKyRungEntityUsingRungId, 186, 41, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyDangKyRungEntityFactory())), (IEntityRelation)RungEntity.Relations.DangKyRungEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathLienKetDiaChi
 		{
-			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLienKetDiaChiEntityFactory())), (IEntityRelation)RungEntity.Relations.LienKetDiaChiEntityUsingRungId, 186, 92, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLienKetDiaChiEntityFactory())), (IEntityRelation)RungEntity.Relations.LienKetDiaChiEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathLienKetRungThua
 		{
-			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLienKetRungThuaEntityFactory())), (IEntityRelation)RungEntity.Relations.LienKetRungThuaEntityUsingRungId, 186, 97, 0, null, null, null, null, "LienKetRungThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLienKetRungThuaEntityFactory())), (IEntityRelation)RungEntity.Relations.LienKetRungThuaEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.LienKetRungThuaEntity, 0, null, null, null, null, "LienKetRungThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathRungPhapLy
 		{
-			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyRungPhapLyEntityFactory())), (IEntityRelation)RungEntity.Relations.RungPhapLyEntityUsingRungId, 186, 187, 0, null, null, null, null, "RungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyRungPhapLyEntityFactory())), (IEntityRelation)RungEntity.Relations.RungPhapLyEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.RungPhapLyEntity, 0, null, null, null, null, "RungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathRungSauBienDong
 		{
-			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyRungSauBienDongEntityFactory())), (IEntityRelation)RungEntity.Relations.RungSauBienDongEntityUsingRungId, 186, 188, 0, null, null, null, null, "RungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyRungSauBienDongEntityFactory())), (IEntityRelation)RungEntity.Relations.RungSauBienDongEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.RungSauBienDongEntity, 0, null, null, null, null, "RungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathRungTruocBienDong
 		{
-			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyRungTruocBienDongEntityFactory())), (IEntityRelation)RungEntity.Relations.RungTruocBienDongEntityUsingRungId, 186, 189, 0, null, null, null, null, "RungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyRungTruocBienDongEntityFactory())), (IEntityRelation)RungEntity.Relations.RungTruocBienDongEntityUsingRungId, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.RungTruocBienDongEntity, 0, null, null, null, null, "RungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathBienDongCollectionViaRungSauBienDong
@@ -102,7 +102,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.RungSauBienDongEntityUsingRungId, "RungEntity__", "RungSauBienDong_", JoinHint.None);
 				relations.Add(RungSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, "RungSauBienDong_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyBienDongEntityFactory())), intermediateRelation, 186, 2, 0, null, null, relations, null, "BienDongCollectionViaRungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyBienDongEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaRungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathBienDongCollectionViaRungTruocBienDong
@@ -115,7 +115,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.RungTruocBienDongEntityUsingRungId, "RungEntity__", "RungTruocBienDong_", JoinHint.None);
 				relations.Add(RungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, "RungTruocBienDong_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyBienDongEntityFactory())), intermediateRelation, 186, 2, 0, null, null, relations, null, "BienDongCollectionViaRungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyBienDongEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaRungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathChungCuCollectionViaLienKetDiaChi
@@ -128,7 +128,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.LienKetDiaChiEntityUsingRungId, "RungEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyChungCuEntityFactory())), intermediateRelation, 186, 15, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyChungCuEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathCongTrinhXayDungCollectionViaLienKetDiaChi
@@ -141,7 +141,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.LienKetDiaChiEntityUsingRungId, "RungEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyCongTrinhXayDungEntityFactory())), intermediateRelation, 186, 16, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyCongTrinhXayDungEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDiaChiCollectionViaLienKetDiaChi
@@ -154,7 +154,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.LienKetDiaChiEntityUsingRungId, "RungEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyDiaChiEntityFactory())), intermediateRelation, 186, 57, 0, null, null, relations, null, "DiaChiCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyDiaChiEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.DiaChiEntity, 0, null, null, relations, null, "DiaChiCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDonDangKyCollectionViaDangKyRung
@@ -167,7 +167,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.DangKyRungEntityUsingRungId, "RungEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyRung_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyDonDangKyEntityFactory())), intermediateRelation, 186, 59, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyDonDangKyEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathGiayChungNhanCollectionViaRungPhapLy
@@ -180,7 +180,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.RungPhapLyEntityUsingRungId, "RungEntity__", "RungPhapLy_", JoinHint.None);
 				relations.Add(RungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "RungPhapLy_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation, 186, 73, 0, null, null, relations, null, "GiayChungNhanCollectionViaRungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaRungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathGiayChungNhanCollectionViaDangKyRung
@@ -193,7 +193,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.DangKyRungEntityUsingRungId, "RungEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyRung_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation, 186, 73, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathNguoiCollectionViaDangKyRung
@@ -206,7 +206,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.DangKyRungEntityUsingRungId, "RungEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.NguoiEntityUsingNguoiId, "DangKyRung_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyNguoiEntityFactory())), intermediateRelation, 186, 151, 0, null, null, relations, null, "NguoiCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyNguoiEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathNhaCollectionViaLienKetDiaChi
@@ -219,7 +219,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.LienKetDiaChiEntityUsingRungId, "RungEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyNhaEntityFactory())), intermediateRelation, 186, 160, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyNhaEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathTaiSanKhacCollectionViaLienKetDiaChi
@@ -232,7 +232,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.LienKetDiaChiEntityUsingRungId, "RungEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyTaiSanKhacEntityFactory())), intermediateRelation, 186, 237, 0, null, null, relations, null, "TaiSanKhacCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyTaiSanKhacEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathThuaDatCollectionViaLienKetRungThua
@@ -245,7 +245,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.LienKetRungThuaEntityUsingRungId, "RungEntity__", "LienKetRungThua_", JoinHint.None);
 				relations.Add(LienKetRungThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, "LienKetRungThua_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyThuaDatEntityFactory())), intermediateRelation, 186, 250, 0, null, null, relations, null, "ThuaDatCollectionViaLienKetRungThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyThuaDatEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, null, "ThuaDatCollectionViaLienKetRungThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathThuaDatCollectionViaLienKetDiaChi
@@ -258,22 +258,22 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(RungEntity.Relations.LienKetDiaChiEntityUsingRungId, "RungEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyThuaDatEntityFactory())), intermediateRelation, 186, 250, 0, null, null, relations, null, "ThuaDatCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyThuaDatEntityFactory())), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, null, "ThuaDatCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathLoaiMucDichSuDungRung
 		{
-			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLoaiMucDichSuDungRungEntityFactory())), (IEntityRelation)RungEntity.Relations.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId, 186, 127, 0, null, null, null, null, "LoaiMucDichSuDungRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLoaiMucDichSuDungRungEntityFactory())), (IEntityRelation)RungEntity.Relations.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungRungEntity, 0, null, null, null, null, "LoaiMucDichSuDungRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathLoaiNguonGocRung
 		{
-			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLoaiNguonGocRungEntityFactory())), (IEntityRelation)RungEntity.Relations.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId, 186, 129, 0, null, null, null, null, "LoaiNguonGocRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLoaiNguonGocRungEntityFactory())), (IEntityRelation)RungEntity.Relations.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocRungEntity, 0, null, null, null, null, "LoaiNguonGocRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathLoaiRung
 		{
-			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLoaiRungEntityFactory())), (IEntityRelation)RungEntity.Relations.LoaiRungEntityUsingLoaiRungId, 186, 133, 0, null, null, null, null, "LoaiRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get	{ return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2) (new EntityCollection(new MyLoaiRungEntityFactory())), (IEntityRelation)RungEntity.Relations.LoaiRungEntityUsingLoaiRungId, (int)PRIRAVIA.DAL.EntityType.RungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiRungEntity, 0, null, null, null, null, "LoaiRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 		#endregion
 

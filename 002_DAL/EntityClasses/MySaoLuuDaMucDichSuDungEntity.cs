@@ -86,7 +86,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(
-						new PRIRAVIA.DAL.FactoryClasses.MySaoLuuEntityFactory()), (IEntityRelation)SaoLuuDaMucDichSuDungEntity.Relations.SaoLuuEntityUsingSaoLuuId, 193, 190, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+						new PRIRAVIA.DAL.FactoryClasses.MySaoLuuEntityFactory()), (IEntityRelation)SaoLuuDaMucDichSuDungEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)PRIRAVIA.DAL.EntityType.SaoLuuDaMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.SaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

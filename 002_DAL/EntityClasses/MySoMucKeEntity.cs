@@ -78,7 +78,7 @@ public MySoMucKeEntity() : base()
 		/// <summary>Gets a PrefetchPathElement2 to be used for eager loading 'ChiTietSoMucKe' to this MySoMucKeEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathChiTietSoMucKe
 		{
-			get	{ return new PrefetchPathElement2(new EntityCollection(new MyChiTietSoMucKeEntityFactory()), (IEntityRelation)SoMucKeEntity.Relations.ChiTietSoMucKeEntityUsingSoMucKeId, 232, 12, 0, null, null, null, null, "ChiTietSoMucKe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyChiTietSoMucKeEntityFactory()), (IEntityRelation)SoMucKeEntity.Relations.ChiTietSoMucKeEntityUsingSoMucKeId, (int)PRIRAVIA.DAL.EntityType.SoMucKeEntity, (int)PRIRAVIA.DAL.EntityType.ChiTietSoMucKeEntity, 0, null, null, null, null, "ChiTietSoMucKe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		/// <summary>Gets a PrefetchPathElement2 to be used for eager loading 'ThuaDatCollectionViaChiTietSoMucKe' to this MySoMucKeEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathThuaDatCollectionViaChiTietSoMucKe
@@ -88,7 +88,7 @@ public MySoMucKeEntity() : base()
 				intermediateRelation.SetAliases(string.Empty, "ChiTietSoMucKe_");
 				relations.Add((IEntityRelation)SoMucKeEntity.Relations.ChiTietSoMucKeEntityUsingSoMucKeId, "SoMucKeEntity__", "ChiTietSoMucKe_", JoinHint.None);
 				relations.Add((IEntityRelation)ChiTietSoMucKeEntity.Relations.ThuaDatEntityUsingThuaDatId, "ChiTietSoMucKe_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyThuaDatEntityFactory()), intermediateRelation, 232, 250, 0, null, null, relations, null, "ThuaDatCollectionViaChiTietSoMucKe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyThuaDatEntityFactory()), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.SoMucKeEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, null, "ThuaDatCollectionViaChiTietSoMucKe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 

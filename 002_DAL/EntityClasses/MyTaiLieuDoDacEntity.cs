@@ -84,7 +84,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDanhMucToBanDo
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDanhMucToBanDoEntityFactory()), TaiLieuDoDacEntity.Relations.DanhMucToBanDoEntityUsingTaiLieuDoDacId, 236, 52, 0, null, null, null, null, "DanhMucToBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDanhMucToBanDoEntityFactory()), TaiLieuDoDacEntity.Relations.DanhMucToBanDoEntityUsingTaiLieuDoDacId, (int)PRIRAVIA.DAL.EntityType.TaiLieuDoDacEntity, (int)PRIRAVIA.DAL.EntityType.DanhMucToBanDoEntity, 0, null, null, null, null, "DanhMucToBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>
@@ -92,7 +92,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathThuaDat
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyThuaDatEntityFactory()), TaiLieuDoDacEntity.Relations.ThuaDatEntityUsingTaiLieuDoDacId, 236, 250, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyThuaDatEntityFactory()), TaiLieuDoDacEntity.Relations.ThuaDatEntityUsingTaiLieuDoDacId, (int)PRIRAVIA.DAL.EntityType.TaiLieuDoDacEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>
@@ -109,7 +109,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 				relations.Add(TaiLieuDoDacEntity.Relations.ThuaDatEntityUsingTaiLieuDoDacId, "TaiLieuDoDacEntity__", "ThuaDat_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(ThuaDatEntity.Relations.XaEntityUsingXaId, "ThuaDat_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyXaEntityFactory()), wantedRelation, 236, 270, 0, null, null, relations, null, "XaCollectionViaThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyXaEntityFactory()), wantedRelation, (int)PRIRAVIA.DAL.EntityType.TaiLieuDoDacEntity, (int)PRIRAVIA.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				}
 		}
 
@@ -127,7 +127,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 				relations.Add(TaiLieuDoDacEntity.Relations.DanhMucToBanDoEntityUsingTaiLieuDoDacId, "TaiLieuDoDacEntity__", "DanhMucToBanDo_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(DanhMucToBanDoEntity.Relations.XaEntityUsingXaId, "DanhMucToBanDo_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyXaEntityFactory()), wantedRelation, 236, 270, 0, null, null, relations, null, "XaCollectionViaDanhMucToBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyXaEntityFactory()), wantedRelation, (int)PRIRAVIA.DAL.EntityType.TaiLieuDoDacEntity, (int)PRIRAVIA.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaDanhMucToBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				}
 		}
 
@@ -136,7 +136,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathLoaiTaiLieuDoDac
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyLoaiTaiLieuDoDacEntityFactory()), TaiLieuDoDacEntity.Relations.LoaiTaiLieuDoDacEntityUsingLoaiTaiLieuDoDacId, 236, 134, 0, null, null, null, null, "LoaiTaiLieuDoDac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyLoaiTaiLieuDoDacEntityFactory()), TaiLieuDoDacEntity.Relations.LoaiTaiLieuDoDacEntityUsingLoaiTaiLieuDoDacId, (int)PRIRAVIA.DAL.EntityType.TaiLieuDoDacEntity, (int)PRIRAVIA.DAL.EntityType.LoaiTaiLieuDoDacEntity, 0, null, null, null, null, "LoaiTaiLieuDoDac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 

@@ -86,7 +86,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(
-						new PRIRAVIA.DAL.FactoryClasses.MyNguoiEntityFactory()), (IEntityRelation)ThongTinBoSungEntity.Relations.NguoiEntityUsingNguoiId, 244, 151, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+						new PRIRAVIA.DAL.FactoryClasses.MyNguoiEntityFactory()), (IEntityRelation)ThongTinBoSungEntity.Relations.NguoiEntityUsingNguoiId, (int)PRIRAVIA.DAL.EntityType.ThongTinBoSungEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -101,7 +101,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{ 
-				return new PrefetchPathElement2(new EntityCollection(new MyDuongEntityFactory()), TimDuongBoEntity.Relations.DuongEntityUsingDuongId, 255, 67, 0, null, null, null, null, "Duong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyDuongEntityFactory()), TimDuongBoEntity.Relations.DuongEntityUsingDuongId, (int)PRIRAVIA.DAL.EntityType.TimDuongBoEntity, (int)PRIRAVIA.DAL.EntityType.DuongEntity, 0, null, null, null, null, "Duong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

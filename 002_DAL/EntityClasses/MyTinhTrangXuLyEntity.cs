@@ -50,12 +50,12 @@ namespace PRIRAVIA.DAL.EntityClasses
 
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathYkienXacNhan
 		{
-			get	{ return new global::SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyYkienXacNhanEntityFactory()), (IEntityRelation)TinhTrangXuLyEntity.Relations.YkienXacNhanEntityUsingTinhTrangXuLyId, 258, 273, 0, null, null, null, null, "YkienXacNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new global::SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyYkienXacNhanEntityFactory()), (IEntityRelation)TinhTrangXuLyEntity.Relations.YkienXacNhanEntityUsingTinhTrangXuLyId, (int)PRIRAVIA.DAL.EntityType.TinhTrangXuLyEntity, (int)PRIRAVIA.DAL.EntityType.YkienXacNhanEntity, 0, null, null, null, null, "YkienXacNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathHoSoPrirevexDich
 		{
-			get	{ return new global::SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyHoSoPrirevexDichEntityFactory()), (IEntityRelation)TinhTrangXuLyEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, 258, 85, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new global::SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyHoSoPrirevexDichEntityFactory()), (IEntityRelation)TinhTrangXuLyEntity.Relations.HoSoPrirevexDichEntityUsingHoSoPrirevexDichId, (int)PRIRAVIA.DAL.EntityType.TinhTrangXuLyEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets / sets related entity of type 'YkienXacNhanEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned by the getter.<br/><br/>

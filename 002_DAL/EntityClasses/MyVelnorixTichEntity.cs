@@ -75,7 +75,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId21, 181, 151, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "Nguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId21, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "Nguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId22, 181, 151, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "Nguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId22, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "Nguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId11, 181, 151, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId11, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId12, 181, 151, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "Nguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId12, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "Nguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId21, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.DanTocEntityUsingDanTocId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), internalRel, 181, 56, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "DanTocCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "DanTocCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId22, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.DanTocEntityUsingDanTocId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), internalRel, 181, 56, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "DanTocCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "DanTocCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId11, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.DanTocEntityUsingDanTocId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), internalRel, 181, 56, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "DanTocCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "DanTocCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId12, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.DanTocEntityUsingDanTocId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), internalRel, 181, 56, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "DanTocCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyDanTocEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "DanTocCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId21, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), internalRel, 181, 116, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "LoaiDoiTuongCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "LoaiDoiTuongCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -195,7 +195,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId22, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), internalRel, 181, 116, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "LoaiDoiTuongCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "LoaiDoiTuongCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId11, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), internalRel, 181, 116, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "LoaiDoiTuongCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "LoaiDoiTuongCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId12, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), internalRel, 181, 116, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "LoaiDoiTuongCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "LoaiDoiTuongCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId21, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), internalRel, 181, 182, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "QuyChuCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "QuyChuCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId22, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), internalRel, 181, 182, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "QuyChuCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "QuyChuCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId11, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), internalRel, 181, 182, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "QuyChuCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "QuyChuCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -285,7 +285,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				internalRel.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(VelnorixTichEntity.Relations.NguoiEntityUsingVelnorixTichId12, "VelnorixTichEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), internalRel, 181, 182, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "QuyChuCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), internalRel, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, 0, (ISortExpression)null, (IPredicateExpression)null, relations, (IEntityFactory2)null, "QuyChuCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

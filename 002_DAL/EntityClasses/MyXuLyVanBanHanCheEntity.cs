@@ -78,7 +78,7 @@ public MyXuLyVanBanHanCheEntity() : base()
 		/// <summary>Gets a PrefetchPathElement2 to be used for eager loading 'VanBanHanChe' to this MyXuLyVanBanHanCheEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathVanBanHanChe
 		{
-			get	{ return new PrefetchPathElement2(new EntityCollection(new MyVanBanHanCheEntityFactory()), (IEntityRelation)XuLyVanBanHanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, 272, 267, 0, null, null, null, null, "VanBanHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyVanBanHanCheEntityFactory()), (IEntityRelation)XuLyVanBanHanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, (int)PRIRAVIA.DAL.EntityType.XuLyVanBanHanCheEntity, (int)PRIRAVIA.DAL.EntityType.VanBanHanCheEntity, 0, null, null, null, null, "VanBanHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 

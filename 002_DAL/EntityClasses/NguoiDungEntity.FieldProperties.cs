@@ -288,7 +288,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 153; }
+			get { return (int)PRIRAVIA.DAL.EntityType.NguoiDungEntity; }
 		}
 
 		#region Custom Entity code

@@ -688,7 +688,7 @@ public partial class NguoiEntity : CommonEntityBase
 	/// <summary>Returns the value of the EntityType property, which identifies the type of this entity class, for example during deserialization, or in .ToString() calls.</summary>
 	[System.Xml.Serialization.XmlIgnore]
 	[System.ComponentModel.Browsable(false)]
-	public override int LLBLGenProEntityTypeValue { get { return 151; } }
+	public override int LLBLGenProEntityTypeValue { get { return (int)PRIRAVIA.DAL.EntityType.NguoiEntity; } }
 	#endregion
 }
 }

@@ -679,7 +679,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityRelation intermediateRelation = QuyChuEntity.Relations.NguoiEntityUsingQuyChuId;
-				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.NguoiEntityFactory))), intermediateRelation, 182, 151, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.NguoiEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 				return prefetchPathElement2;
 			}
 		}
@@ -691,7 +691,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = QuyChuEntity.Relations.NguoiEntityUsingQuyChuId;
 				intermediateRelation.SetAliases(string.Empty, "Nguoi_");
-				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<DanTocEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.DanTocEntityFactory))), intermediateRelation, 182, 56, 0, null, null, GetRelationsForField("DanTocCollectionViaNguoi"), null, "DanTocCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<DanTocEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.DanTocEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, (int)PRIRAVIA.DAL.EntityType.DanTocEntity, 0, null, null, GetRelationsForField("DanTocCollectionViaNguoi"), null, "DanTocCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				return prefetchPathElement2;
 			}
 		}
@@ -703,7 +703,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = QuyChuEntity.Relations.NguoiEntityUsingQuyChuId;
 				intermediateRelation.SetAliases(string.Empty, "Nguoi_");
-				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<LoaiDoiTuongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.LoaiDoiTuongEntityFactory))), intermediateRelation, 182, 116, 0, null, null, GetRelationsForField("LoaiDoiTuongCollectionViaNguoi"), null, "LoaiDoiTuongCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<LoaiDoiTuongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.LoaiDoiTuongEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, (int)PRIRAVIA.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, GetRelationsForField("LoaiDoiTuongCollectionViaNguoi"), null, "LoaiDoiTuongCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				return prefetchPathElement2;
 			}
 		}
@@ -715,7 +715,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = QuyChuEntity.Relations.NguoiEntityUsingQuyChuId;
 				intermediateRelation.SetAliases(string.Empty, "Nguoi_");
-				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.VelnorixTichEntityFactory))), intermediateRelation, 182, 181, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi__"), null, "VelnorixTichCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.VelnorixTichEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi__"), null, "VelnorixTichCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				return prefetchPathElement2;
 			}
 		}
@@ -727,7 +727,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = QuyChuEntity.Relations.NguoiEntityUsingQuyChuId;
 				intermediateRelation.SetAliases(string.Empty, "Nguoi_");
-				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.VelnorixTichEntityFactory))), intermediateRelation, 182, 181, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi___"), null, "VelnorixTichCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.VelnorixTichEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi___"), null, "VelnorixTichCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				return prefetchPathElement2;
 			}
 		}
@@ -739,7 +739,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = QuyChuEntity.Relations.NguoiEntityUsingQuyChuId;
 				intermediateRelation.SetAliases(string.Empty, "Nguoi_");
-				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.VelnorixTichEntityFactory))), intermediateRelation, 182, 181, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi"), null, "VelnorixTichCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.VelnorixTichEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi"), null, "VelnorixTichCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				return prefetchPathElement2;
 			}
 		}
@@ -751,7 +751,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = QuyChuEntity.Relations.NguoiEntityUsingQuyChuId;
 				intermediateRelation.SetAliases(string.Empty, "Nguoi_");
-				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.VelnorixTichEntityFactory))), intermediateRelation, 182, 181, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi_"), null, "VelnorixTichCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				IPrefetchPathElement2 prefetchPathElement2 = new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<VelnorixTichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.VelnorixTichEntityFactory))), intermediateRelation, (int)PRIRAVIA.DAL.EntityType.QuyChuEntity, (int)PRIRAVIA.DAL.EntityType.VelnorixTichEntity, 0, null, null, GetRelationsForField("VelnorixTichCollectionViaNguoi_"), null, "VelnorixTichCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				return prefetchPathElement2;
 			}
 		}

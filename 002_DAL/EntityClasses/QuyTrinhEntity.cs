@@ -877,7 +877,7 @@ public override Dictionary<string, object> GetRelatedData()
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<HoSoPrirevexDichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(HoSoPrirevexDichEntityFactory))),
-					(IEntityRelation)GetRelationsForField("HoSoPrirevexDich")[0], 185, 85, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("HoSoPrirevexDich")[0], (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, 0, null, null, null, null, "HoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -887,7 +887,7 @@ public override Dictionary<string, object> GetRelatedData()
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<LienKetQuyTrinhLoaiPrirevexDichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LienKetQuyTrinhLoaiPrirevexDichEntityFactory))),
-					(IEntityRelation)GetRelationsForField("LienKetQuyTrinhLoaiPrirevexDich")[0], 185, 95, 0, null, null, null, null, "LienKetQuyTrinhLoaiPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("LienKetQuyTrinhLoaiPrirevexDich")[0], (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, (int)PRIRAVIA.DAL.EntityType.LienKetQuyTrinhLoaiPrirevexDichEntity, 0, null, null, null, null, "LienKetQuyTrinhLoaiPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -897,7 +897,7 @@ public override Dictionary<string, object> GetRelatedData()
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<LienKetQuyTrinhLoaiHoSoPrirevexDichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LienKetQuyTrinhLoaiHoSoPrirevexDichEntityFactory))),
-					(IEntityRelation)GetRelationsForField("LienKetQuyTrinhLoaiHoSoPrirevexDich")[0], 185, 96, 0, null, null, null, null, "LienKetQuyTrinhLoaiHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("LienKetQuyTrinhLoaiHoSoPrirevexDich")[0], (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, (int)PRIRAVIA.DAL.EntityType.LienKetQuyTrinhLoaiHoSoPrirevexDichEntity, 0, null, null, null, null, "LienKetQuyTrinhLoaiHoSoPrirevexDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -907,7 +907,7 @@ public override Dictionary<string, object> GetRelatedData()
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection<TrangThaiMauEntity>(EntityFactoryCache2.GetEntityFactory(typeof(TrangThaiMauEntityFactory))),
-					(IEntityRelation)GetRelationsForField("TrangThaiMau")[0], 185, 263, 0, null, null, null, null, "TrangThaiMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("TrangThaiMau")[0], (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, (int)PRIRAVIA.DAL.EntityType.TrangThaiMauEntity, 0, null, null, null, null, "TrangThaiMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -989,7 +989,7 @@ public override Dictionary<string, object> GetRelatedData()
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(HuyenEntityFactory))),
-					(IEntityRelation)GetRelationsForField("Huyen")[0], 185, 88, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					(IEntityRelation)GetRelationsForField("Huyen")[0], (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, (int)PRIRAVIA.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -999,7 +999,7 @@ public override Dictionary<string, object> GetRelatedData()
 			get
 			{
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(LoaiQuyTrinhEntityFactory))),
-					(IEntityRelation)GetRelationsForField("LoaiQuyTrinh")[0], 185, 132, 0, null, null, null, null, "LoaiQuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					(IEntityRelation)GetRelationsForField("LoaiQuyTrinh")[0], (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity, (int)PRIRAVIA.DAL.EntityType.LoaiQuyTrinhEntity, 0, null, null, null, null, "LoaiQuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -1329,7 +1329,7 @@ public override Dictionary<string, object> GetRelatedData()
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 185; }
+			get { return (int)PRIRAVIA.DAL.EntityType.QuyTrinhEntity; }
 		}
 		#endregion
 

@@ -104,7 +104,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		protected override bool LLBLGenProIsSubType { get { return false;}}
 		/// <summary> The EntityType this entity represents</summary>
 		[System.Xml.Serialization.XmlIgnore][System.ComponentModel.Browsable(false)]
-		public override int LLBLGenProEntityTypeValue { get { return 190; } }
+		public override int LLBLGenProEntityTypeValue { get { return (int)PRIRAVIA.DAL.EntityType.SaoLuuEntity; } }
 
 
 

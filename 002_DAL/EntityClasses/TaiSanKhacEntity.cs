@@ -1009,7 +1009,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection<DangKyTaiSanKhacEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DangKyTaiSanKhacEntityFactory))),
-					(IEntityRelation)GetRelationsForField("DangKyTaiSanKhac")[0], 237, 43, 0, null, null, null, null, "DangKyTaiSanKhac", RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("DangKyTaiSanKhac")[0], (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.DangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", RelationType.OneToMany);
 			}
 		}
 
@@ -1018,7 +1018,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection<LienKetDiaChiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LienKetDiaChiEntityFactory))),
-					(IEntityRelation)GetRelationsForField("LienKetDiaChi")[0], 237, 92, 0, null, null, null, null, "LienKetDiaChi", RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("LienKetDiaChi")[0], (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", RelationType.OneToMany);
 			}
 		}
 
@@ -1027,7 +1027,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection<LienKetTaiSanKhacThuaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LienKetTaiSanKhacThuaEntityFactory))),
-					(IEntityRelation)GetRelationsForField("LienKetTaiSanKhacThua")[0], 237, 98, 0, null, null, null, null, "LienKetTaiSanKhacThua", RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("LienKetTaiSanKhacThua")[0], (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.LienKetTaiSanKhacThuaEntity, 0, null, null, null, null, "LienKetTaiSanKhacThua", RelationType.OneToMany);
 			}
 		}
 
@@ -1036,7 +1036,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection<TaiSanKhacPhapLyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(TaiSanKhacPhapLyEntityFactory))),
-					(IEntityRelation)GetRelationsForField("TaiSanKhacPhapLy")[0], 237, 238, 0, null, null, null, null, "TaiSanKhacPhapLy", RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("TaiSanKhacPhapLy")[0], (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacPhapLyEntity, 0, null, null, null, null, "TaiSanKhacPhapLy", RelationType.OneToMany);
 			}
 		}
 
@@ -1045,7 +1045,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection<TaiSanKhacSauBienDongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(TaiSanKhacSauBienDongEntityFactory))),
-					(IEntityRelation)GetRelationsForField("TaiSanKhacSauBienDong")[0], 237, 239, 0, null, null, null, null, "TaiSanKhacSauBienDong", RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("TaiSanKhacSauBienDong")[0], (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacSauBienDongEntity, 0, null, null, null, null, "TaiSanKhacSauBienDong", RelationType.OneToMany);
 			}
 		}
 
@@ -1054,7 +1054,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection<TaiSanKhacTruocBienDongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(TaiSanKhacTruocBienDongEntityFactory))),
-					(IEntityRelation)GetRelationsForField("TaiSanKhacTruocBienDong")[0], 237, 240, 0, null, null, null, null, "TaiSanKhacTruocBienDong", RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("TaiSanKhacTruocBienDong")[0], (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacTruocBienDongEntity, 0, null, null, null, null, "TaiSanKhacTruocBienDong", RelationType.OneToMany);
 			}
 		}
 
@@ -1206,7 +1206,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(LoaiTaiSanKhacEntityFactory))),
-					(IEntityRelation)GetRelationsForField("LoaiTaiSanKhac")[0], 237, 135, 0, null, null, null, null, "LoaiTaiSanKhac", RelationType.ManyToOne);
+					(IEntityRelation)GetRelationsForField("LoaiTaiSanKhac")[0], (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.LoaiTaiSanKhacEntity, 0, null, null, null, null, "LoaiTaiSanKhac", RelationType.ManyToOne);
 			}
 		}
 
@@ -1659,7 +1659,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 237; }
+			get { return (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity; }
 		}
 		#endregion
 

@@ -146,7 +146,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 
 		/// <summary>Returns the integer value of the entity type of this instance.</summary>
 		[System.ComponentModel.Browsable(false), XmlIgnore]
-		public override int LLBLGenProEntityTypeValue { get {return 250;}}
+		public override int LLBLGenProEntityTypeValue { get {return (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity;}}
 
 		/// <summary>Names of the members of this entity.</summary>
 		public static class MemberNames

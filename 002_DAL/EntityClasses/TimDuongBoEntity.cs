@@ -464,7 +464,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DuongEntityFactory))), (IEntityRelation)GetRelationsForField("Duong")[0], 255, 67, 0, null, null, null, null, "Duong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DuongEntityFactory))), (IEntityRelation)GetRelationsForField("Duong")[0], (int)PRIRAVIA.DAL.EntityType.TimDuongBoEntity, (int)PRIRAVIA.DAL.EntityType.DuongEntity, 0, null, null, null, null, "Duong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -604,7 +604,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[Browsable(false)]
 		public override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 255; }
+			get { return (int)PRIRAVIA.DAL.EntityType.TimDuongBoEntity; }
 		}
 		#endregion
 	}

@@ -446,7 +446,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection<LienKetTrangThaiNghiepVuEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.LienKetTrangThaiNghiepVuEntityFactory))),
-					(IEntityRelation)GetRelationsForField("LienKetTrangThaiNghiepVu")[0], 264, 102, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "LienKetTrangThaiNghiepVu", RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("LienKetTrangThaiNghiepVu")[0], (int)PRIRAVIA.DAL.EntityType.TrangThaiNghiepVuEntity, (int)PRIRAVIA.DAL.EntityType.LienKetTrangThaiNghiepVuEntity, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)null, (IEntityFactory2)null, "LienKetTrangThaiNghiepVu", RelationType.OneToMany);
 			}
 		}
 
@@ -459,7 +459,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				IEntityRelation intermediateRelation = Relations.LienKetTrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId;
 				intermediateRelation.SetAliases(string.Empty, "LienKetTrangThaiNghiepVu_");
 				return new PrefetchPathElement2(new EntityCollection<TrangThaiMauEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.TrangThaiMauEntityFactory))),
-					intermediateRelation, 264, 263, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)GetRelationsForField("TrangThaiMauCollectionViaLienKetTrangThaiNghiepVu"), (IEntityFactory2)null, "TrangThaiMauCollectionViaLienKetTrangThaiNghiepVu", RelationType.ManyToMany);
+					intermediateRelation, (int)PRIRAVIA.DAL.EntityType.TrangThaiNghiepVuEntity, (int)PRIRAVIA.DAL.EntityType.TrangThaiMauEntity, 0, (ISortExpression)null, (IPredicateExpression)null, (IRelationCollection)GetRelationsForField("TrangThaiMauCollectionViaLienKetTrangThaiNghiepVu"), (IEntityFactory2)null, "TrangThaiMauCollectionViaLienKetTrangThaiNghiepVu", RelationType.ManyToMany);
 			}
 		}
 		#endregion
@@ -508,7 +508,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Represents the enum value for the entity type this entity object represents. The value is one of the values defined in the Enum EntityType.</summary>
 		[Browsable(false)]
 		[System.Xml.Serialization.XmlIgnore]
-		public override int LLBLGenProEntityTypeValue { get { return 264; } }
+		public override int LLBLGenProEntityTypeValue { get { return (int)PRIRAVIA.DAL.EntityType.TrangThaiNghiepVuEntity; } }
 
 		#region Class Property Declarations
 		/// <summary>Gets / sets the value of the TrangThaiNghiepVuId field.</summary>

@@ -326,7 +326,7 @@ namespace PRIRAVIA.DAL.EntityClasses {
 		[ System.Xml.Serialization.XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 270; }
+			get { return (int)PRIRAVIA.DAL.EntityType.XaEntity; }
 		}
 	}
 }

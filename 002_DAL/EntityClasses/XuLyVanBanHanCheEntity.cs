@@ -483,7 +483,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VanBanHanCheEntityFactory))), (IEntityRelation)GetRelationsForField("VanBanHanChe")[0], 272, 267, 0, null, null, null, null, "VanBanHanChe", RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VanBanHanCheEntityFactory))), (IEntityRelation)GetRelationsForField("VanBanHanChe")[0], (int)PRIRAVIA.DAL.EntityType.XuLyVanBanHanCheEntity, (int)PRIRAVIA.DAL.EntityType.VanBanHanCheEntity, 0, null, null, null, null, "VanBanHanChe", RelationType.ManyToOne);
 			}
 		}
 
@@ -643,7 +643,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 272; }
+			get { return (int)PRIRAVIA.DAL.EntityType.XuLyVanBanHanCheEntity; }
 		}
 		#endregion
 	}
