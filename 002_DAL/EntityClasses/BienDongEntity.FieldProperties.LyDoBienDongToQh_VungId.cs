@@ -18,344 +18,344 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <remarks>Mapped on  table field: "BienDong"."LyDoBienDong".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String LyDoBienDong
 		{
-			get { return (System.String)GetValue(19, true); }
-			set	{ SetValue(19, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.LyDoBienDong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.LyDoBienDong, value); }
 		}
 
 		/// <summary> Gets or sets the ThongTinBienDong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."ThongTinBienDong".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String ThongTinBienDong
 		{
-			get { return (System.String)GetValue(20, true); }
-			set	{ SetValue(20, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.ThongTinBienDong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.ThongTinBienDong, value); }
 		}
 
 		/// <summary> Gets or sets the SoHopDong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."SoHopDong".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String SoHopDong
 		{
-			get { return (System.String)GetValue(21, true); }
-			set	{ SetValue(21, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.SoHopDong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.SoHopDong, value); }
 		}
 
 		/// <summary> Gets or sets the NgayHopDong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayHopDong".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayHopDong
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(22, false); }
-			set	{ SetValue(22, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayHopDong, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayHopDong, value); }
 		}
 
 		/// <summary> Gets or sets the NoiDungHopDong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NoiDungHopDong".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String NoiDungHopDong
 		{
-			get { return (System.String)GetValue(23, true); }
-			set	{ SetValue(23, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.NoiDungHopDong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.NoiDungHopDong, value); }
 		}
 
 		/// <summary> Gets or sets the FileScan field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."FileScan".<br/>Table field type characteristics (type, precision, scale, length): Image, 0, 0, 2147483647.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Byte[] FileScan
 		{
-			get { return (System.Byte[])GetValue(24, true); }
-			set	{ SetValue(24, value); }
+			get { return (System.Byte[])GetValue((int)BienDongFieldIndex.FileScan, true); }
+			set	{ SetValue((int)BienDongFieldIndex.FileScan, value); }
 		}
 
 		/// <summary> Gets or sets the SoCongChung field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."SoCongChung".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String SoCongChung
 		{
-			get { return (System.String)GetValue(25, true); }
-			set	{ SetValue(25, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.SoCongChung, true); }
+			set	{ SetValue((int)BienDongFieldIndex.SoCongChung, value); }
 		}
 
 		/// <summary> Gets or sets the QuyenCongChung field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."QuyenCongChung".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String QuyenCongChung
 		{
-			get { return (System.String)GetValue(26, true); }
-			set	{ SetValue(26, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.QuyenCongChung, true); }
+			set	{ SetValue((int)BienDongFieldIndex.QuyenCongChung, value); }
 		}
 
 		/// <summary> Gets or sets the NgayCongChung field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayCongChung".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayCongChung
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(27, false); }
-			set	{ SetValue(27, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayCongChung, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayCongChung, value); }
 		}
 
 		/// <summary> Gets or sets the NoiCongChung field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NoiCongChung".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String NoiCongChung
 		{
-			get { return (System.String)GetValue(28, true); }
-			set	{ SetValue(28, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.NoiCongChung, true); }
+			set	{ SetValue((int)BienDongFieldIndex.NoiCongChung, value); }
 		}
 
 		/// <summary> Gets or sets the NgayTruocBa field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayTruocBa".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayTruocBa
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(29, false); }
-			set	{ SetValue(29, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayTruocBa, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayTruocBa, value); }
 		}
 
 		/// <summary> Gets or sets the NoiDungBienDong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NoiDungBienDong".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String NoiDungBienDong
 		{
-			get { return (System.String)GetValue(30, true); }
-			set	{ SetValue(30, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.NoiDungBienDong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.NoiDungBienDong, value); }
 		}
 
 		/// <summary> Gets or sets the TinhTrang field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."TinhTrang".<br/>Table field type characteristics (type, precision, scale, length): Bit, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Boolean TinhTrang
 		{
-			get { return (System.Boolean)GetValue(31, true); }
-			set	{ SetValue(31, value); }
+			get { return (System.Boolean)GetValue((int)BienDongFieldIndex.TinhTrang, true); }
+			set	{ SetValue((int)BienDongFieldIndex.TinhTrang, value); }
 		}
 
 		/// <summary> Gets or sets the Uid field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."Uid".<br/>Table field type characteristics (type, precision, scale, length): UniqueIdentifier, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Guid> Uid
 		{
-			get { return (System.Nullable<System.Guid>)GetValue(32, false); }
-			set	{ SetValue(32, value); }
+			get { return (System.Nullable<System.Guid>)GetValue((int)BienDongFieldIndex.Uid, false); }
+			set	{ SetValue((int)BienDongFieldIndex.Uid, value); }
 		}
 
 		/// <summary> Gets or sets the Oid field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."Oid".<br/>Table field type characteristics (type, precision, scale, length): Int, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Int32> Oid
 		{
-			get { return (System.Nullable<System.Int32>)GetValue(33, false); }
-			set	{ SetValue(33, value); }
+			get { return (System.Nullable<System.Int32>)GetValue((int)BienDongFieldIndex.Oid, false); }
+			set	{ SetValue((int)BienDongFieldIndex.Oid, value); }
 		}
 
 		/// <summary> Gets or sets the NguoiSuaId field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NguoiSuaId".<br/>Table field type characteristics (type, precision, scale, length): Int, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Int32> NguoiSuaId
 		{
-			get { return (System.Nullable<System.Int32>)GetValue(34, false); }
-			set	{ SetValue(34, value); }
+			get { return (System.Nullable<System.Int32>)GetValue((int)BienDongFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NguoiSuaId, value); }
 		}
 
 		/// <summary> Gets or sets the NgayChinhSua field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayChinhSua".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayChinhSua
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(35, false); }
-			set	{ SetValue(35, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayChinhSua, value); }
 		}
 
 		/// <summary> Gets or sets the TrangThai field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."TrangThai".<br/>Table field type characteristics (type, precision, scale, length): Bit, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Boolean TrangThai
 		{
-			get { return (System.Boolean)GetValue(36, true); }
-			set	{ SetValue(36, value); }
+			get { return (System.Boolean)GetValue((int)BienDongFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)BienDongFieldIndex.TrangThai, value); }
 		}
 
 		/// <summary> Gets or sets the SaoLuuId field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."SaoLuuId".<br/>Table field type characteristics (type, precision, scale, length): Int, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Int32> SaoLuuId
 		{
-			get { return (System.Nullable<System.Int32>)GetValue(37, false); }
-			set	{ SetValue(37, value); }
+			get { return (System.Nullable<System.Int32>)GetValue((int)BienDongFieldIndex.SaoLuuId, false); }
+			set	{ SetValue((int)BienDongFieldIndex.SaoLuuId, value); }
 		}
 
 		/// <summary> Gets or sets the GiaTriHopDong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."GiaTriHopDong".<br/>Table field type characteristics (type, precision, scale, length): Float, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Double> GiaTriHopDong
 		{
-			get { return (System.Nullable<System.Double>)GetValue(38, false); }
-			set	{ SetValue(38, value); }
+			get { return (System.Nullable<System.Double>)GetValue((int)BienDongFieldIndex.GiaTriHopDong, false); }
+			set	{ SetValue((int)BienDongFieldIndex.GiaTriHopDong, value); }
 		}
 
 		/// <summary> Gets or sets the NgayBienDong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayBienDong".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayBienDong
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(39, false); }
-			set	{ SetValue(39, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayBienDong, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayBienDong, value); }
 		}
 
 		/// <summary> Gets or sets the SoThuTuMax field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."SoThuTuMax".<br/>Table field type characteristics (type, precision, scale, length): Int, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Int32> SoThuTuMax
 		{
-			get { return (System.Nullable<System.Int32>)GetValue(40, false); }
-			set	{ SetValue(40, value); }
+			get { return (System.Nullable<System.Int32>)GetValue((int)BienDongFieldIndex.SoThuTuMax, false); }
+			set	{ SetValue((int)BienDongFieldIndex.SoThuTuMax, value); }
 		}
 
 		/// <summary> Gets or sets the SoGpxd field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."SoGpxd".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String SoGpxd
 		{
-			get { return (System.String)GetValue(41, true); }
-			set	{ SetValue(41, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.SoGpxd, true); }
+			set	{ SetValue((int)BienDongFieldIndex.SoGpxd, value); }
 		}
 
 		/// <summary> Gets or sets the NgayGpxd field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayGpxd".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayGpxd
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(42, false); }
-			set	{ SetValue(42, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayGpxd, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayGpxd, value); }
 		}
 
 		/// <summary> Gets or sets the NoiCapGpxd field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NoiCapGpxd".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String NoiCapGpxd
 		{
-			get { return (System.String)GetValue(43, true); }
-			set	{ SetValue(43, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.NoiCapGpxd, true); }
+			set	{ SetValue((int)BienDongFieldIndex.NoiCapGpxd, value); }
 		}
 
 		/// <summary> Gets or sets the SoBienBanHoanCong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."SoBienBanHoanCong".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String SoBienBanHoanCong
 		{
-			get { return (System.String)GetValue(44, true); }
-			set	{ SetValue(44, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.SoBienBanHoanCong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.SoBienBanHoanCong, value); }
 		}
 
 		/// <summary> Gets or sets the NgayBienBanHoanCong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayBienBanHoanCong".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayBienBanHoanCong
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(45, false); }
-			set	{ SetValue(45, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayBienBanHoanCong, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayBienBanHoanCong, value); }
 		}
 
 		/// <summary> Gets or sets the SoQdviPham field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."SoQdviPham".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String SoQdviPham
 		{
-			get { return (System.String)GetValue(46, true); }
-			set	{ SetValue(46, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.SoQdviPham, true); }
+			set	{ SetValue((int)BienDongFieldIndex.SoQdviPham, value); }
 		}
 
 		/// <summary> Gets or sets the NgayQdviPham field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayQdviPham".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayQdviPham
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(47, false); }
-			set	{ SetValue(47, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayQdviPham, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayQdviPham, value); }
 		}
 
 		/// <summary> Gets or sets the NoiQdviPham field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NoiQdviPham".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String NoiQdviPham
 		{
-			get { return (System.String)GetValue(48, true); }
-			set	{ SetValue(48, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.NoiQdviPham, true); }
+			set	{ SetValue((int)BienDongFieldIndex.NoiQdviPham, value); }
 		}
 
 		/// <summary> Gets or sets the HanCheQshts field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."HanCheQshts".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String HanCheQshts
 		{
-			get { return (System.String)GetValue(49, true); }
-			set	{ SetValue(49, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.HanCheQshts, true); }
+			set	{ SetValue((int)BienDongFieldIndex.HanCheQshts, value); }
 		}
 
 		/// <summary> Gets or sets the HoSoPrirevexDichId field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."HoSoPrirevexDichId".<br/>Table field type characteristics (type, precision, scale, length): Int, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Int32> HoSoPrirevexDichId
 		{
-			get { return (System.Nullable<System.Int32>)GetValue(50, false); }
-			set	{ SetValue(50, value); }
+			get { return (System.Nullable<System.Int32>)GetValue((int)BienDongFieldIndex.HoSoPrirevexDichId, false); }
+			set	{ SetValue((int)BienDongFieldIndex.HoSoPrirevexDichId, value); }
 		}
 
 		/// <summary> Gets or sets the SoBanVeXinCapGpxd field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."SoBanVeXinCapGpxd".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String SoBanVeXinCapGpxd
 		{
-			get { return (System.String)GetValue(51, true); }
-			set	{ SetValue(51, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.SoBanVeXinCapGpxd, true); }
+			set	{ SetValue((int)BienDongFieldIndex.SoBanVeXinCapGpxd, value); }
 		}
 
 		/// <summary> Gets or sets the NgayBanVeXinCapGpxd field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayBanVeXinCapGpxd".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayBanVeXinCapGpxd
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(52, false); }
-			set	{ SetValue(52, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayBanVeXinCapGpxd, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayBanVeXinCapGpxd, value); }
 		}
 
 		/// <summary> Gets or sets the NoiLapBanVeXinCapGpxd field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NoiLapBanVeXinCapGpxd".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String NoiLapBanVeXinCapGpxd
 		{
-			get { return (System.String)GetValue(53, true); }
-			set	{ SetValue(53, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.NoiLapBanVeXinCapGpxd, true); }
+			set	{ SetValue((int)BienDongFieldIndex.NoiLapBanVeXinCapGpxd, value); }
 		}
 
 		/// <summary> Gets or sets the SoBanVeHoanCong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."SoBanVeHoanCong".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String SoBanVeHoanCong
 		{
-			get { return (System.String)GetValue(54, true); }
-			set	{ SetValue(54, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.SoBanVeHoanCong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.SoBanVeHoanCong, value); }
 		}
 
 		/// <summary> Gets or sets the NgayBanVeHoanCong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NgayBanVeHoanCong".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.DateTime> NgayBanVeHoanCong
 		{
-			get { return (System.Nullable<System.DateTime>)GetValue(55, false); }
-			set	{ SetValue(55, value); }
+			get { return (System.Nullable<System.DateTime>)GetValue((int)BienDongFieldIndex.NgayBanVeHoanCong, false); }
+			set	{ SetValue((int)BienDongFieldIndex.NgayBanVeHoanCong, value); }
 		}
 
 		/// <summary> Gets or sets the NoiLapBanVeHoanCong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NoiLapBanVeHoanCong".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String NoiLapBanVeHoanCong
 		{
-			get { return (System.String)GetValue(56, true); }
-			set	{ SetValue(56, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.NoiLapBanVeHoanCong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.NoiLapBanVeHoanCong, value); }
 		}
 
 		/// <summary> Gets or sets the TongDienTichSuDung field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."TongDienTichSuDung".<br/>Table field type characteristics (type, precision, scale, length): Float, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Double> TongDienTichSuDung
 		{
-			get { return (System.Nullable<System.Double>)GetValue(57, false); }
-			set	{ SetValue(57, value); }
+			get { return (System.Nullable<System.Double>)GetValue((int)BienDongFieldIndex.TongDienTichSuDung, false); }
+			set	{ SetValue((int)BienDongFieldIndex.TongDienTichSuDung, value); }
 		}
 
 		/// <summary> Gets or sets the NoiLapBienBanHoanCong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."NoiLapBienBanHoanCong".<br/>Table field type characteristics (type, precision, scale, length): NText, 0, 0, 1073741823.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.String NoiLapBienBanHoanCong
 		{
-			get { return (System.String)GetValue(58, true); }
-			set	{ SetValue(58, value); }
+			get { return (System.String)GetValue((int)BienDongFieldIndex.NoiLapBienBanHoanCong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.NoiLapBienBanHoanCong, value); }
 		}
 
 		/// <summary> Gets or sets the CoThanhCong field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."CoThanhCong".<br/>Table field type characteristics (type, precision, scale, length): Bit, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Boolean CoThanhCong
 		{
-			get { return (System.Boolean)GetValue(59, true); }
-			set	{ SetValue(59, value); }
+			get { return (System.Boolean)GetValue((int)BienDongFieldIndex.CoThanhCong, true); }
+			set	{ SetValue((int)BienDongFieldIndex.CoThanhCong, value); }
 		}
 
 		/// <summary> Gets or sets the DonViChinhSua field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."DonViChinhSua".<br/>Table field type characteristics (type, precision, scale, length): Int, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Int32> DonViChinhSua
 		{
-			get { return (System.Nullable<System.Int32>)GetValue(60, false); }
-			set	{ SetValue(60, value); }
+			get { return (System.Nullable<System.Int32>)GetValue((int)BienDongFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)BienDongFieldIndex.DonViChinhSua, value); }
 		}
 
 		/// <summary> Gets or sets the Qh_VungId field. </summary>
 		/// <remarks>Mapped on  table field: "BienDong"."Qh_VungId".<br/>Table field type characteristics (type, precision, scale, length): Int, 0, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
 		public virtual System.Nullable<System.Int32> Qh_VungId
 		{
-			get { return (System.Nullable<System.Int32>)GetValue(61, false); }
-			set	{ SetValue(61, value); }
+			get { return (System.Nullable<System.Int32>)GetValue((int)BienDongFieldIndex.Qh_VungId, false); }
+			set	{ SetValue((int)BienDongFieldIndex.Qh_VungId, value); }
 		}
 
 		/// <summary> Gets the collection os <see cref="PRIRAVIA.DAL.EntityClasses.CauHinhBienDongEntity"/>, using a relation of type 1:n</summary>

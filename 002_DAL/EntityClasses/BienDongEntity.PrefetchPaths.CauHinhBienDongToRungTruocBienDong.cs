@@ -49,7 +49,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			var currentRelatedEntity = _loaiPrirevexDich;
 			var changeEventHandler = new PropertyChangedEventHandler( OnLoaiPrirevexDichPropertyChanged );
 			var relation = BienDongEntity.Relations.LoaiPrirevexDichEntityUsingLoaiPrirevexDichId;
-			var valuesArrayToUse = new int[] { 9 };
+			var valuesArrayToUse = new int[] { (int)BienDongFieldIndex.LoaiPrirevexDichId };
 			base.PerformDesetupSyncRelatedEntity( currentRelatedEntity, changeEventHandler, "LoaiPrirevexDich", relation, true, signalRelatedEntity, "BienDong", resetFKFields, valuesArrayToUse);
 			_loaiPrirevexDich = null;
 		}
@@ -82,7 +82,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			var currentRelatedEntity = _qh_Vung;
 			var changeEventHandler = new PropertyChangedEventHandler( OnQh_VungPropertyChanged );
 			var relation = BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId;
-			var valuesArrayToUse = new int[] { 61 };
+			var valuesArrayToUse = new int[] { (int)BienDongFieldIndex.Qh_VungId };
 			base.PerformDesetupSyncRelatedEntity( currentRelatedEntity, changeEventHandler, "Qh_Vung", relation, true, signalRelatedEntity, "BienDong", resetFKFields, valuesArrayToUse);
 			_qh_Vung = null;
 		}
@@ -115,7 +115,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			var currentRelatedEntity = _quyetDinh;
 			var changeEventHandler = new PropertyChangedEventHandler( OnQuyetDinhPropertyChanged );
 			var relation = BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId;
-			var valuesArrayToUse = new int[] { 1 };
+			var valuesArrayToUse = new int[] { (int)BienDongFieldIndex.QuyetDinhId };
 			base.PerformDesetupSyncRelatedEntity( currentRelatedEntity, changeEventHandler, "QuyetDinh", relation, true, signalRelatedEntity, "BienDong", resetFKFields, valuesArrayToUse);
 			_quyetDinh = null;
 		}

@@ -656,134 +656,134 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>The Cpxd_BanVeHienTrangId property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual System.Int32 Cpxd_BanVeHienTrangId
 		{
-			get { return (System.Int32)GetValue(0, true); }
-			set	{ SetValue(0, value); }
+			get { return (System.Int32)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.Cpxd_BanVeHienTrangId, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.Cpxd_BanVeHienTrangId, value); }
 		}
 
 		/// <summary>The HoSoPrirevexDichId property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.Int32> HoSoPrirevexDichId
 		{
-			get { return (Nullable<System.Int32>)GetValue(1, false); }
-			set	{ SetValue(1, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.HoSoPrirevexDichId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.HoSoPrirevexDichId, value); }
 		}
 
 		/// <summary>The CongTyDoDacId property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.Int32> CongTyDoDacId
 		{
-			get { return (Nullable<System.Int32>)GetValue(2, false); }
-			set	{ SetValue(2, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongTyDoDacId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongTyDoDacId, value); }
 		}
 
 		/// <summary>The Cpxd_QuyHoachSuDungDatId property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.Int32> Cpxd_QuyHoachSuDungDatId
 		{
-			get { return (Nullable<System.Int32>)GetValue(3, false); }
-			set	{ SetValue(3, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.Cpxd_QuyHoachSuDungDatId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.Cpxd_QuyHoachSuDungDatId, value); }
 		}
 
 		/// <summary>The CongVanQuyHoachId property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.Int32> CongVanQuyHoachId
 		{
-			get { return (Nullable<System.Int32>)GetValue(4, false); }
-			set	{ SetValue(4, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoachId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoachId, value); }
 		}
 
 		/// <summary>The CongVanQuyHoach_Gtid property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.Int32> CongVanQuyHoach_Gtid
 		{
-			get { return (Nullable<System.Int32>)GetValue(5, false); }
-			set	{ SetValue(5, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoach_Gtid, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoach_Gtid, value); }
 		}
 
 		/// <summary>The SoBanVe property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual System.String SoBanVe
 		{
-			get { return (System.String)GetValue(6, true); }
-			set	{ SetValue(6, value); }
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.SoBanVe, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.SoBanVe, value); }
 		}
 
 		/// <summary>The NgayBanVe property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.DateTime> NgayBanVe
 		{
-			get { return (Nullable<System.DateTime>)GetValue(7, false); }
-			set	{ SetValue(7, value); }
+			get { return (Nullable<System.DateTime>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.NgayBanVe, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.NgayBanVe, value); }
 		}
 
 		/// <summary>The DuongDayDien property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual System.String DuongDayDien
 		{
-			get { return (System.String)GetValue(8, true); }
-			set	{ SetValue(8, value); }
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.DuongDayDien, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.DuongDayDien, value); }
 		}
 
 		/// <summary>The KcCongTrinhNgam property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual System.String KcCongTrinhNgam
 		{
-			get { return (System.String)GetValue(9, true); }
-			set	{ SetValue(9, value); }
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.KcCongTrinhNgam, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.KcCongTrinhNgam, value); }
 		}
 
 		/// <summary>The KcTimHienHuu property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual System.String KcTimHienHuu
 		{
-			get { return (System.String)GetValue(10, true); }
-			set	{ SetValue(10, value); }
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.KcTimHienHuu, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.KcTimHienHuu, value); }
 		}
 
 		/// <summary>The QuyHoachPrirevexThong property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual System.String QuyHoachPrirevexThong
 		{
-			get { return (System.String)GetValue(11, true); }
-			set	{ SetValue(11, value); }
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.QuyHoachPrirevexThong, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.QuyHoachPrirevexThong, value); }
 		}
 
 		/// <summary>The GhiChuToTrinh property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual System.String GhiChuToTrinh
 		{
-			get { return (System.String)GetValue(12, true); }
-			set	{ SetValue(12, value); }
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.GhiChuToTrinh, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.GhiChuToTrinh, value); }
 		}
 
 		/// <summary>The Uid property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.Guid> Uid
 		{
-			get { return (Nullable<System.Guid>)GetValue(13, false); }
-			set	{ SetValue(13, value); }
+			get { return (Nullable<System.Guid>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.Uid, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.Uid, value); }
 		}
 
 		/// <summary>The Oid property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.Int32> Oid
 		{
-			get { return (Nullable<System.Int32>)GetValue(14, false); }
-			set	{ SetValue(14, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.Oid, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.Oid, value); }
 		}
 
 		/// <summary>The NguoiSuaId property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.Int32> NguoiSuaId
 		{
-			get { return (Nullable<System.Int32>)GetValue(15, false); }
-			set	{ SetValue(15, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.NguoiSuaId, value); }
 		}
 
 		/// <summary>The NgayChinhSua property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.DateTime> NgayChinhSua
 		{
-			get { return (Nullable<System.DateTime>)GetValue(16, false); }
-			set	{ SetValue(16, value); }
+			get { return (Nullable<System.DateTime>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.NgayChinhSua, value); }
 		}
 
 		/// <summary>The TrangThai property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual System.Boolean TrangThai
 		{
-			get { return (System.Boolean)GetValue(17, true); }
-			set	{ SetValue(17, value); }
+			get { return (System.Boolean)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.TrangThai, value); }
 		}
 
 		/// <summary>The DonViChinhSua property of the Entity Cpxd_BanVeHienTrang</summary>
 		public virtual Nullable<System.Int32> DonViChinhSua
 		{
-			get { return (Nullable<System.Int32>)GetValue(18, false); }
-			set	{ SetValue(18, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.DonViChinhSua, value); }
 		}
 
 		/// <summary>Gets the EntityCollection with the related entities of type 'Cpxd_DangKyCapPhepXayDungEntity' which are related to this entity via a relation of type '1:n'.</summary>

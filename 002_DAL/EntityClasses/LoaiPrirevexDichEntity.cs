@@ -1143,85 +1143,85 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary> The LoaiPrirevexDichId property of the Entity LoaiPrirevexDich</summary>
 		public virtual System.Int32 LoaiPrirevexDichId
 		{
-			get { return (System.Int32)GetValue(0, true); }
-			set { SetValue(0, value); }
+			get { return (System.Int32)GetValue((int)LoaiPrirevexDichFieldIndex.LoaiPrirevexDichId, true); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.LoaiPrirevexDichId, value); }
 		}
 
 		/// <summary> The MaPrirevexDich property of the Entity LoaiPrirevexDich</summary>
 		public virtual System.String MaPrirevexDich
 		{
-			get { return (System.String)GetValue(1, true); }
-			set { SetValue(1, value); }
+			get { return (System.String)GetValue((int)LoaiPrirevexDichFieldIndex.MaPrirevexDich, true); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.MaPrirevexDich, value); }
 		}
 
 		/// <summary> The TenPrirevexDich property of the Entity LoaiPrirevexDich</summary>
 		public virtual System.String TenPrirevexDich
 		{
-			get { return (System.String)GetValue(2, true); }
-			set { SetValue(2, value); }
+			get { return (System.String)GetValue((int)LoaiPrirevexDichFieldIndex.TenPrirevexDich, true); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.TenPrirevexDich, value); }
 		}
 
 		/// <summary> The NhomPrirevexDich property of the Entity LoaiPrirevexDich</summary>
 		public virtual System.String NhomPrirevexDich
 		{
-			get { return (System.String)GetValue(3, true); }
-			set { SetValue(3, value); }
+			get { return (System.String)GetValue((int)LoaiPrirevexDichFieldIndex.NhomPrirevexDich, true); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.NhomPrirevexDich, value); }
 		}
 
 		/// <summary> The SapXep property of the Entity LoaiPrirevexDich</summary>
 		public virtual Nullable<System.Int32> SapXep
 		{
-			get { return (Nullable<System.Int32>)GetValue(4, false); }
-			set { SetValue(4, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)LoaiPrirevexDichFieldIndex.SapXep, false); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.SapXep, value); }
 		}
 
 		/// <summary> The MoTa property of the Entity LoaiPrirevexDich</summary>
 		public virtual System.String MoTa
 		{
-			get { return (System.String)GetValue(5, true); }
-			set { SetValue(5, value); }
+			get { return (System.String)GetValue((int)LoaiPrirevexDichFieldIndex.MoTa, true); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.MoTa, value); }
 		}
 
 		/// <summary> The Uid property of the Entity LoaiPrirevexDich</summary>
 		public virtual Nullable<System.Guid> Uid
 		{
-			get { return (Nullable<System.Guid>)GetValue(6, false); }
-			set { SetValue(6, value); }
+			get { return (Nullable<System.Guid>)GetValue((int)LoaiPrirevexDichFieldIndex.Uid, false); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.Uid, value); }
 		}
 
 		/// <summary> The Oid property of the Entity LoaiPrirevexDich</summary>
 		public virtual Nullable<System.Int32> Oid
 		{
-			get { return (Nullable<System.Int32>)GetValue(7, false); }
-			set { SetValue(7, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)LoaiPrirevexDichFieldIndex.Oid, false); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.Oid, value); }
 		}
 
 		/// <summary> The NguoiSuaId property of the Entity LoaiPrirevexDich</summary>
 		public virtual Nullable<System.Int32> NguoiSuaId
 		{
-			get { return (Nullable<System.Int32>)GetValue(8, false); }
-			set { SetValue(8, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)LoaiPrirevexDichFieldIndex.NguoiSuaId, false); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.NguoiSuaId, value); }
 		}
 
 		/// <summary> The NgayChinhSua property of the Entity LoaiPrirevexDich</summary>
 		public virtual Nullable<System.DateTime> NgayChinhSua
 		{
-			get { return (Nullable<System.DateTime>)GetValue(9, false); }
-			set { SetValue(9, value); }
+			get { return (Nullable<System.DateTime>)GetValue((int)LoaiPrirevexDichFieldIndex.NgayChinhSua, false); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.NgayChinhSua, value); }
 		}
 
 		/// <summary> The TrangThai property of the Entity LoaiPrirevexDich</summary>
 		public virtual System.Boolean TrangThai
 		{
-			get { return (System.Boolean)GetValue(10, true); }
-			set { SetValue(10, value); }
+			get { return (System.Boolean)GetValue((int)LoaiPrirevexDichFieldIndex.TrangThai, true); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.TrangThai, value); }
 		}
 
 		/// <summary> The DonViChinhSua property of the Entity LoaiPrirevexDich</summary>
 		public virtual Nullable<System.Int32> DonViChinhSua
 		{
-			get { return (Nullable<System.Int32>)GetValue(11, false); }
-			set { SetValue(11, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)LoaiPrirevexDichFieldIndex.DonViChinhSua, false); }
+			set { SetValue((int)LoaiPrirevexDichFieldIndex.DonViChinhSua, value); }
 		}
 
 		/// <summary> Gets the EntityCollection with the related entities of type 'BienDongEntity' which are related to this entity via a relation of type '1:n'.</summary>
