@@ -482,12 +482,12 @@ namespace PRIRAVIA.DAL.EntityClasses
 		protected override void AddToMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue)
 		{
 			base.AddToMemberEntityCollectionsQueue(collectionsQueue);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(this._thanhPhanHoSo);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(this._giayChungNhanCollectionViaThanhPhanHoSo);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(this._giayPhepDaoDuongCollectionViaThanhPhanHoSo);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(this._giayPhepXayDungCollectionViaThanhPhanHoSo);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(this._hoSoPrirevexDichCollectionViaThanhPhanHoSo);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(this._nguoiCollectionViaThanhPhanHoSo);
+			collectionsQueue.Enqueue(this._thanhPhanHoSo);
+			collectionsQueue.Enqueue(this._giayChungNhanCollectionViaThanhPhanHoSo);
+			collectionsQueue.Enqueue(this._giayPhepDaoDuongCollectionViaThanhPhanHoSo);
+			collectionsQueue.Enqueue(this._giayPhepXayDungCollectionViaThanhPhanHoSo);
+			collectionsQueue.Enqueue(this._hoSoPrirevexDichCollectionViaThanhPhanHoSo);
+			collectionsQueue.Enqueue(this._nguoiCollectionViaThanhPhanHoSo);
 		}
 
 
@@ -495,12 +495,12 @@ namespace PRIRAVIA.DAL.EntityClasses
 		protected override void GetFromMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue)
 		{
 			base.GetFromMemberEntityCollectionsQueue(collectionsQueue);
-			this._thanhPhanHoSo = (EntityCollection<ThanhPhanHoSoEntity>)((Queue<IEntityCollection2>)collectionsQueue).Dequeue();
-			this._giayChungNhanCollectionViaThanhPhanHoSo = (EntityCollection<GiayChungNhanEntity>)((Queue<IEntityCollection2>)collectionsQueue).Dequeue();
-			this._giayPhepDaoDuongCollectionViaThanhPhanHoSo = (EntityCollection<GiayPhepDaoDuongEntity>)((Queue<IEntityCollection2>)collectionsQueue).Dequeue();
-			this._giayPhepXayDungCollectionViaThanhPhanHoSo = (EntityCollection<GiayPhepXayDungEntity>)((Queue<IEntityCollection2>)collectionsQueue).Dequeue();
-			this._hoSoPrirevexDichCollectionViaThanhPhanHoSo = (EntityCollection<HoSoPrirevexDichEntity>)((Queue<IEntityCollection2>)collectionsQueue).Dequeue();
-			this._nguoiCollectionViaThanhPhanHoSo = (EntityCollection<NguoiEntity>)((Queue<IEntityCollection2>)collectionsQueue).Dequeue();
+			this._thanhPhanHoSo = (EntityCollection<ThanhPhanHoSoEntity>)collectionsQueue.Dequeue();
+			this._giayChungNhanCollectionViaThanhPhanHoSo = (EntityCollection<GiayChungNhanEntity>)collectionsQueue.Dequeue();
+			this._giayPhepDaoDuongCollectionViaThanhPhanHoSo = (EntityCollection<GiayPhepDaoDuongEntity>)collectionsQueue.Dequeue();
+			this._giayPhepXayDungCollectionViaThanhPhanHoSo = (EntityCollection<GiayPhepXayDungEntity>)collectionsQueue.Dequeue();
+			this._hoSoPrirevexDichCollectionViaThanhPhanHoSo = (EntityCollection<HoSoPrirevexDichEntity>)collectionsQueue.Dequeue();
+			this._nguoiCollectionViaThanhPhanHoSo = (EntityCollection<NguoiEntity>)collectionsQueue.Dequeue();
 		}
 	
 		/// <summary>Determines whether the entity has any other EntityCollections populated other than the ones defined by the EntityType</summary>
@@ -559,12 +559,12 @@ namespace PRIRAVIA.DAL.EntityClasses
 		protected override void CreateMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue, Queue<bool> requiredQueue)
 		{
 			base.CreateMemberEntityCollectionsQueue(collectionsQueue, requiredQueue);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(((Queue<bool>)requiredQueue).Dequeue() ? new EntityCollection<ThanhPhanHoSoEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory))) : null);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(((Queue<bool>)requiredQueue).Dequeue() ? new EntityCollection<GiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.GiayChungNhanEntityFactory))) : null);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(((Queue<bool>)requiredQueue).Dequeue() ? new EntityCollection<GiayPhepDaoDuongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.GiayPhepDaoDuongEntityFactory))) : null);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(((Queue<bool>)requiredQueue).Dequeue() ? new EntityCollection<GiayPhepXayDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.GiayPhepXayDungEntityFactory))) : null);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(((Queue<bool>)requiredQueue).Dequeue() ? new EntityCollection<HoSoPrirevexDichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory))) : null);
-			((Queue<IEntityCollection2>)collectionsQueue).Enqueue(((Queue<bool>)requiredQueue).Dequeue() ? new EntityCollection<NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.NguoiEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<ThanhPhanHoSoEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<GiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.GiayChungNhanEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<GiayPhepDaoDuongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.GiayPhepDaoDuongEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<GiayPhepXayDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.GiayPhepXayDungEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<HoSoPrirevexDichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.NguoiEntityFactory))) : null);
 		}
 
 

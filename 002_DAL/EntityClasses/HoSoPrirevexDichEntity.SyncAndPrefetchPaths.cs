@@ -378,7 +378,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<BienDongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.BienDongEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("BienDong")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -390,7 +390,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<Cpxd_DangKyCapPhepXayDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.Cpxd_DangKyCapPhepXayDungEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("Cpxd_DangKyCapPhepXayDung")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -402,7 +402,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<DanhSachHoSoLuanChuyenEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.DanhSachHoSoLuanChuyenEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("DanhSachHoSoLuanChuyen")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.DanhSachHoSoLuanChuyenEntity, 0, null, null, null, null, "DanhSachHoSoLuanChuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -414,7 +414,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<PrirevexDichBaoDamEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.PrirevexDichBaoDamEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("PrirevexDichBaoDam")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.PrirevexDichBaoDamEntity, 0, null, null, null, null, "PrirevexDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -426,7 +426,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<HoSoPrirevexDichLuuEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.HoSoPrirevexDichLuuEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("HoSoPrirevexDichLuu")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichLuuEntity, 0, null, null, null, null, "HoSoPrirevexDichLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -438,7 +438,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<NgayHenTraEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.NgayHenTraEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("NgayHenTra")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.NgayHenTraEntity, 0, null, null, null, null, "NgayHenTra", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -450,7 +450,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<NhanVanBanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.NhanVanBanEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("NhanVanBan")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.NhanVanBanEntity, 0, null, null, null, null, "NhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -462,7 +462,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<ThanhPhanHoSoEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.ThanhPhanHoSoEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("ThanhPhanHoSo")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -474,7 +474,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<ThongTinTiepNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.ThongTinTiepNhanEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("ThongTinTiepNhan")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.ThongTinTiepNhanEntity, 0, null, null, null, null, "ThongTinTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -486,7 +486,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 			get
 			{
 				IEntityCollection2 collection = new PRIRAVIA.DAL.HelperClasses.EntityCollection<TinhTrangXuLyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(PRIRAVIA.DAL.FactoryClasses.TinhTrangXuLyEntityFactory)));
-				return new PrefetchPathElement2((IEntityCollection2)collection,
+				return new PrefetchPathElement2(collection,
 					(IEntityRelation)GetRelationsForField("TinhTrangXuLy")[0], (int)PRIRAVIA.DAL.EntityType.HoSoPrirevexDichEntity, (int)PRIRAVIA.DAL.EntityType.TinhTrangXuLyEntity, 0, null, null, null, null, "TinhTrangXuLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}

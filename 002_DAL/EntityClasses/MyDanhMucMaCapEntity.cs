@@ -114,7 +114,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, "DanhMucMaCapEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId,"DangKyThua_", string.Empty, JoinHint.None);				
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDaMucDichSuDungEntityFactory())
-					, (IEntityRelation)relationTemp, (int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, (int)PRIRAVIA.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					, relationTemp, (int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, (int)PRIRAVIA.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}			
 		}
 
@@ -134,7 +134,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, "DanhMucMaCapEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId,"DangKyThua_", string.Empty, JoinHint.None);				
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDonDangKyEntityFactory())
-					, (IEntityRelation)relationTemp, (int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					, relationTemp, (int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}			
 		}
 
@@ -154,7 +154,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, "DanhMucMaCapEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId,"DangKyThua_", string.Empty, JoinHint.None);				
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyGiayChungNhanEntityFactory())
-					, (IEntityRelation)relationTemp, (int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					, relationTemp, (int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}			
 		}
 
@@ -174,7 +174,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, "DanhMucMaCapEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId,"DangKyThua_", string.Empty, JoinHint.None);				
 				return new PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyNguoiEntityFactory())
-					, (IEntityRelation)relationTemp, (int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					, relationTemp, (int)PRIRAVIA.DAL.EntityType.DanhMucMaCapEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}			
 		}
 

@@ -100,7 +100,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiCongNangNhaCongTrinhEntity.Relations.NhaEntityUsingLoaiCongNangNhaCongTrinhId, "LoaiCongNangNhaCongTrinhEntity__", "Nha_", JoinHint.None);
 				relations.Add(NhaEntity.Relations.ChungCuEntityUsingChungCuId, "Nha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyChungCuEntityFactory()), (IEntityRelation)relation0, (int)PRIRAVIA.DAL.EntityType.LoaiCongNangNhaCongTrinhEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyChungCuEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.LoaiCongNangNhaCongTrinhEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiCongNangNhaCongTrinhEntity.Relations.NhaEntityUsingLoaiCongNangNhaCongTrinhId, "LoaiCongNangNhaCongTrinhEntity__", "Nha_", JoinHint.None);
 				relations.Add(NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, "Nha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyLoaiCapNhaEntityFactory()), (IEntityRelation)relation0, (int)PRIRAVIA.DAL.EntityType.LoaiCongNangNhaCongTrinhEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, relations, null, "LoaiCapNhaCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyLoaiCapNhaEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.LoaiCongNangNhaCongTrinhEntity, (int)PRIRAVIA.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, relations, null, "LoaiCapNhaCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiCongNangNhaCongTrinhEntity.Relations.NhaEntityUsingLoaiCongNangNhaCongTrinhId, "LoaiCongNangNhaCongTrinhEntity__", "Nha_", JoinHint.None);
 				relations.Add(NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, "Nha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyLoaiKetCauEntityFactory()), (IEntityRelation)relation0, (int)PRIRAVIA.DAL.EntityType.LoaiCongNangNhaCongTrinhEntity, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, 0, null, null, relations, null, "LoaiKetCauCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)new global::PRIRAVIA.DAL.HelperClasses.EntityCollection(new global::PRIRAVIA.DAL.FactoryClasses.MyLoaiKetCauEntityFactory()), relation0, (int)PRIRAVIA.DAL.EntityType.LoaiCongNangNhaCongTrinhEntity, (int)PRIRAVIA.DAL.EntityType.LoaiKetCauEntity, 0, null, null, relations, null, "LoaiKetCauCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 

@@ -139,7 +139,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "CauHinhBienDong_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId, "LoaiMucDichSuDungEntity__", "CauHinhBienDong_", JoinHint.None);
 				relations.Add(CauHinhBienDongEntity.Relations.BienDongEntityUsingBienDongId, "CauHinhBienDong_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), (IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "ChiTietDanhSachCongKhai_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId, "LoaiMucDichSuDungEntity__", "ChiTietDanhSachCongKhai_", JoinHint.None);
 				relations.Add(ChiTietDanhSachCongKhaiEntity.Relations.DanhSachCongKhaiEntityUsingDanhSachCongKhaiId, "ChiTietDanhSachCongKhai_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDanhSachCongKhaiEntityFactory())), (IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.DanhSachCongKhaiEntity, 0, null, null, relations, null, "DanhSachCongKhaiCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDanhSachCongKhaiEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.DanhSachCongKhaiEntity, 0, null, null, relations, null, "DanhSachCongKhaiCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DaMucDichSuDung_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.DaMucDichSuDungEntityUsingLoaiMucDichSuDungId, "LoaiMucDichSuDungEntity__", "DaMucDichSuDung_", JoinHint.None);
 				relations.Add(DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId, "DaMucDichSuDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiaDatEntityFactory())), (IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.GiaDatEntity, 0, null, null, relations, null, "GiaDatCollectionViaDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiaDatEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.GiaDatEntity, 0, null, null, relations, null, "GiaDatCollectionViaDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "ChiTietDanhSachCongKhai_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId, "LoaiMucDichSuDungEntity__", "ChiTietDanhSachCongKhai_", JoinHint.None);
 				relations.Add(ChiTietDanhSachCongKhaiEntity.Relations.LoaiNguonGocSuDungDatEntityUsingNguonGocSuDungId, "ChiTietDanhSachCongKhai_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory())), (IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -199,7 +199,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "DaMucDichSuDung_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.DaMucDichSuDungEntityUsingLoaiMucDichSuDungId, "LoaiMucDichSuDungEntity__", "DaMucDichSuDung_", JoinHint.None);
 				relations.Add(DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId, "DaMucDichSuDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyThuaDatEntityFactory())), (IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, null, "ThuaDatCollectionViaDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyThuaDatEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, null, "ThuaDatCollectionViaDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "QuyHoachSuDungDat_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId, "LoaiMucDichSuDungEntity__", "QuyHoachSuDungDat_", JoinHint.None);
 				relations.Add(QuyHoachSuDungDatEntity.Relations.XaEntityUsingXaId, "QuyHoachSuDungDat_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyXaEntityFactory())), (IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaQuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyXaEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaQuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "CauHinhBienDong_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId, "LoaiMucDichSuDungEntity__", "CauHinhBienDong_", JoinHint.None);
 				relations.Add(CauHinhBienDongEntity.Relations.XaEntityUsingXaId, "CauHinhBienDong_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyXaEntityFactory())), (IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyXaEntityFactory())), relation, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, (int)PRIRAVIA.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 

@@ -87,7 +87,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiNguonGocSuDungDatEntity.Relations.NguonGocPrirevexDatEntityUsingLoaiNguonGocSuDungDatId, "LoaiNguonGocSuDungDatEntity__", "NguonGocPrirevexDat_", JoinHint.None);
 				relations.Add(NguonGocPrirevexDatEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, "NguonGocPrirevexDat_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDaMucDichSuDungEntityFactory())						, (IEntityRelation)intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, (int)PRIRAVIA.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, (IEntityFactory2)null, "DaMucDichSuDungCollectionViaNguonGocPrirevexDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDaMucDichSuDungEntityFactory())						, intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, (int)PRIRAVIA.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, (IEntityFactory2)null, "DaMucDichSuDungCollectionViaNguonGocPrirevexDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiNguonGocSuDungDatEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingNguonGocSuDungId, "LoaiNguonGocSuDungDatEntity__", "ChiTietDanhSachCongKhai_", JoinHint.None);
 				relations.Add(ChiTietDanhSachCongKhaiEntity.Relations.DanhSachCongKhaiEntityUsingDanhSachCongKhaiId, "ChiTietDanhSachCongKhai_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDanhSachCongKhaiEntityFactory())						, (IEntityRelation)intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, (int)PRIRAVIA.DAL.EntityType.DanhSachCongKhaiEntity, 0, null, null, relations, (IEntityFactory2)null, "DanhSachCongKhaiCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDanhSachCongKhaiEntityFactory())						, intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, (int)PRIRAVIA.DAL.EntityType.DanhSachCongKhaiEntity, 0, null, null, relations, (IEntityFactory2)null, "DanhSachCongKhaiCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiNguonGocSuDungDatEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingNguonGocSuDungId, "LoaiNguonGocSuDungDatEntity__", "ChiTietDanhSachCongKhai_", JoinHint.None);
 				relations.Add(ChiTietDanhSachCongKhaiEntity.Relations.LoaiMucDichSuDungEntityUsingMucDichSuDungId, "ChiTietDanhSachCongKhai_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyLoaiMucDichSuDungEntityFactory())						, (IEntityRelation)intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, relations, (IEntityFactory2)null, "LoaiMucDichSuDungCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyLoaiMucDichSuDungEntityFactory())						, intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, (int)PRIRAVIA.DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, relations, (IEntityFactory2)null, "LoaiMucDichSuDungCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -132,7 +132,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 				relations.Add(LoaiNguonGocSuDungDatEntity.Relations.NguonGocPrirevexDatEntityUsingLoaiNguonGocSuDungDatId, "LoaiNguonGocSuDungDatEntity__", "NguonGocPrirevexDat_", JoinHint.None);
 				relations.Add(NguonGocPrirevexDatEntity.Relations.ThuaDatEntityUsingThuaDatId, "NguonGocPrirevexDat_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyThuaDatEntityFactory())						, (IEntityRelation)intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, (IEntityFactory2)null, "ThuaDatCollectionViaNguonGocPrirevexDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyThuaDatEntityFactory())						, intermediateRelation, (int)PRIRAVIA.DAL.EntityType.LoaiNguonGocSuDungDatEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, (IEntityFactory2)null, "ThuaDatCollectionViaNguonGocPrirevexDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		

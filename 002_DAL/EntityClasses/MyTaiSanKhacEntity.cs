@@ -112,10 +112,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.TaiSanKhacSauBienDongEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "TaiSanKhacSauBienDong_");
+				relation.SetAliases(string.Empty, "TaiSanKhacSauBienDong_");
 				relations.Add(TaiSanKhacEntity.Relations.TaiSanKhacSauBienDongEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "TaiSanKhacSauBienDong_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(TaiSanKhacSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, "TaiSanKhacSauBienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaTaiSanKhacSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaTaiSanKhacSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -127,10 +127,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.TaiSanKhacTruocBienDongEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "TaiSanKhacTruocBienDong_");
+				relation.SetAliases(string.Empty, "TaiSanKhacTruocBienDong_");
 				relations.Add(TaiSanKhacEntity.Relations.TaiSanKhacTruocBienDongEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "TaiSanKhacTruocBienDong_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(TaiSanKhacTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, "TaiSanKhacTruocBienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaTaiSanKhacTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyBienDongEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaTaiSanKhacTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -142,10 +142,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "LienKetDiaChi_");
+				relation.SetAliases(string.Empty, "LienKetDiaChi_");
 				relations.Add(TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "LienKetDiaChi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, "LienKetDiaChi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyChungCuEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyChungCuEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -157,10 +157,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "LienKetDiaChi_");
+				relation.SetAliases(string.Empty, "LienKetDiaChi_");
 				relations.Add(TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "LienKetDiaChi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, "LienKetDiaChi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyCongTrinhXayDungEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyCongTrinhXayDungEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -172,10 +172,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "LienKetDiaChi_");
+				relation.SetAliases(string.Empty, "LienKetDiaChi_");
 				relations.Add(TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "LienKetDiaChi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, "LienKetDiaChi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDiaChiEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.DiaChiEntity, 0, null, null, relations, null, "DiaChiCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDiaChiEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.DiaChiEntity, 0, null, null, relations, null, "DiaChiCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -187,10 +187,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.DangKyTaiSanKhacEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "DangKyTaiSanKhac_");
+				relation.SetAliases(string.Empty, "DangKyTaiSanKhac_");
 				relations.Add(TaiSanKhacEntity.Relations.DangKyTaiSanKhacEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "DangKyTaiSanKhac_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyTaiSanKhac_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDonDangKyEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyDonDangKyEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -202,10 +202,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.TaiSanKhacPhapLyEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "TaiSanKhacPhapLy_");
+				relation.SetAliases(string.Empty, "TaiSanKhacPhapLy_");
 				relations.Add(TaiSanKhacEntity.Relations.TaiSanKhacPhapLyEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "TaiSanKhacPhapLy_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(TaiSanKhacPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "TaiSanKhacPhapLy_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaTaiSanKhacPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaTaiSanKhacPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -217,10 +217,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.DangKyTaiSanKhacEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "DangKyTaiSanKhac_");
+				relation.SetAliases(string.Empty, "DangKyTaiSanKhac_");
 				relations.Add(TaiSanKhacEntity.Relations.DangKyTaiSanKhacEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "DangKyTaiSanKhac_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyTaiSanKhac_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -232,10 +232,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.DangKyTaiSanKhacEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "DangKyTaiSanKhac_");
+				relation.SetAliases(string.Empty, "DangKyTaiSanKhac_");
 				relations.Add(TaiSanKhacEntity.Relations.DangKyTaiSanKhacEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "DangKyTaiSanKhac_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.NguoiEntityUsingNguoiId, "DangKyTaiSanKhac_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyNguoiEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyNguoiEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -247,10 +247,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "LienKetDiaChi_");
+				relation.SetAliases(string.Empty, "LienKetDiaChi_");
 				relations.Add(TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "LienKetDiaChi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, "LienKetDiaChi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyNhaEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyNhaEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -262,10 +262,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "LienKetDiaChi_");
+				relation.SetAliases(string.Empty, "LienKetDiaChi_");
 				relations.Add(TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "LienKetDiaChi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.RungEntityUsingRungId, "LienKetDiaChi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyRungEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyRungEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -277,10 +277,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.LienKetTaiSanKhacThuaEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "LienKetTaiSanKhacThua_");
+				relation.SetAliases(string.Empty, "LienKetTaiSanKhacThua_");
 				relations.Add(TaiSanKhacEntity.Relations.LienKetTaiSanKhacThuaEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "LienKetTaiSanKhacThua_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(LienKetTaiSanKhacThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, "LienKetTaiSanKhacThua_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyThuaDatEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, null, "ThuaDatCollectionViaLienKetTaiSanKhacThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyThuaDatEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, null, "ThuaDatCollectionViaLienKetTaiSanKhacThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -292,10 +292,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = (new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection());
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId;
-				((SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation).SetAliases(string.Empty, "LienKetDiaChi_");
+				relation.SetAliases(string.Empty, "LienKetDiaChi_");
 				relations.Add(TaiSanKhacEntity.Relations.LienKetDiaChiEntityUsingTaiSanKhacId, "TaiSanKhacEntity__", "LienKetDiaChi_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, "LienKetDiaChi_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyThuaDatEntityFactory()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, null, "ThuaDatCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new PRIRAVIA.DAL.HelperClasses.EntityCollection(new PRIRAVIA.DAL.FactoryClasses.MyThuaDatEntityFactory()), relation, (int)PRIRAVIA.DAL.EntityType.TaiSanKhacEntity, (int)PRIRAVIA.DAL.EntityType.ThuaDatEntity, 0, null, null, relations, null, "ThuaDatCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
