@@ -46,11 +46,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		
 		private void DesetupSyncLoaiPrirevexDich(bool signalRelatedEntity, bool resetFKFields)
 		{
-			var currentRelatedEntity = _loaiPrirevexDich;
-			var changeEventHandler = new PropertyChangedEventHandler( OnLoaiPrirevexDichPropertyChanged );
-			var relation = BienDongEntity.Relations.LoaiPrirevexDichEntityUsingLoaiPrirevexDichId;
-			var valuesArrayToUse = new int[] { (int)BienDongFieldIndex.LoaiPrirevexDichId };
-			base.PerformDesetupSyncRelatedEntity( currentRelatedEntity, changeEventHandler, "LoaiPrirevexDich", relation, true, signalRelatedEntity, "BienDong", resetFKFields, valuesArrayToUse);
+			base.PerformDesetupSyncRelatedEntity( _loaiPrirevexDich, new PropertyChangedEventHandler( OnLoaiPrirevexDichPropertyChanged ), "LoaiPrirevexDich", BienDongEntity.Relations.LoaiPrirevexDichEntityUsingLoaiPrirevexDichId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.LoaiPrirevexDichId } );
 			_loaiPrirevexDich = null;
 		}
 
@@ -79,11 +75,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		
 		private void DesetupSyncQh_Vung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			var currentRelatedEntity = _qh_Vung;
-			var changeEventHandler = new PropertyChangedEventHandler( OnQh_VungPropertyChanged );
-			var relation = BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId;
-			var valuesArrayToUse = new int[] { (int)BienDongFieldIndex.Qh_VungId };
-			base.PerformDesetupSyncRelatedEntity( currentRelatedEntity, changeEventHandler, "Qh_Vung", relation, true, signalRelatedEntity, "BienDong", resetFKFields, valuesArrayToUse);
+			base.PerformDesetupSyncRelatedEntity( _qh_Vung, new PropertyChangedEventHandler( OnQh_VungPropertyChanged ), "Qh_Vung", BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.Qh_VungId } );
 			_qh_Vung = null;
 		}
 
@@ -112,11 +104,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		
 		private void DesetupSyncQuyetDinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			var currentRelatedEntity = _quyetDinh;
-			var changeEventHandler = new PropertyChangedEventHandler( OnQuyetDinhPropertyChanged );
-			var relation = BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId;
-			var valuesArrayToUse = new int[] { (int)BienDongFieldIndex.QuyetDinhId };
-			base.PerformDesetupSyncRelatedEntity( currentRelatedEntity, changeEventHandler, "QuyetDinh", relation, true, signalRelatedEntity, "BienDong", resetFKFields, valuesArrayToUse);
+			base.PerformDesetupSyncRelatedEntity( _quyetDinh, new PropertyChangedEventHandler( OnQuyetDinhPropertyChanged ), "QuyetDinh", BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.QuyetDinhId } );
 			_quyetDinh = null;
 		}
 
