@@ -315,8 +315,7 @@ namespace PRIRAVIA.DAL.EntityClasses
         /// <summary> Determines if the entity has any sub-entity collections which are populated</summary>
         protected override bool HasPopulatedMemberEntityCollections()
         {
-            bool fetchResult = base.HasPopulatedMemberEntityCollections();
-            return fetchResult;
+            return base.HasPopulatedMemberEntityCollections();
         }
 
         /// <summary>Creates the collections queue for member collections and the 'required' queue which contains bools to signal whether the particular collection is required</summary>

@@ -368,8 +368,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <returns>true if one of the member collections of this entity was changed in some way and should be resaved, otherwise false</returns>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool toReturn = base.HasPopulatedMemberEntityCollections();
-			return toReturn;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 
 		/// <summary>Creates the member entity collections queue.</summary>

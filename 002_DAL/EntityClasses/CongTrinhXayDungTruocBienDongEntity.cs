@@ -355,8 +355,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// </returns>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool toReturn = base.HasPopulatedMemberEntityCollections();
-			return toReturn;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 		
 		/// <summary>Creates the member entity collections queue.</summary>

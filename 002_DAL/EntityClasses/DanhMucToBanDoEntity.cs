@@ -349,8 +349,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// Only to be used while debugging.</summary>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool toReturn = base.HasPopulatedMemberEntityCollections();
-			return toReturn;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 		
 		/// <summary>Creates the member entity collection queue</summary>

@@ -275,8 +275,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <inheritdoc />
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-            bool hasPopulatedMemberEntityCollections = base.HasPopulatedMemberEntityCollections();
-			return hasPopulatedMemberEntityCollections;
+            return base.HasPopulatedMemberEntityCollections();
 		}
 		
 		

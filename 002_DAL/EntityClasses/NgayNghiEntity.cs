@@ -281,8 +281,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary> Determines whether this entity has populated member entity collections</summary>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool toReturn = base.HasPopulatedMemberEntityCollections();
-			return toReturn;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 		/// <summary> Creates the member entity collections queue</summary>
 		protected override void CreateMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue, Queue<bool> requiredQueue)

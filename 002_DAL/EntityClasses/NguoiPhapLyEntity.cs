@@ -443,8 +443,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Returns true if this entity has any populated member entity collections, otherwise false</summary>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool toReturn = base.HasPopulatedMemberEntityCollections();
-			return toReturn;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 
 		/// <summary>Creates the member entity collections queues for Fetches.</summary>

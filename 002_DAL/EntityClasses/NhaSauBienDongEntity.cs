@@ -343,8 +343,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <returns>true if population of member entities has taken place, false otherwise.</returns>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool hasPopulatedCollection = base.HasPopulatedMemberEntityCollections();
-			return hasPopulatedCollection;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 		/// <summary> Creates the member collections queues (for deep saving)</summary>
 		protected override void CreateMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue, Queue<bool> requiredQueue)

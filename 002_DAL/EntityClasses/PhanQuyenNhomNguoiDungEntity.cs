@@ -336,8 +336,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <returns>true if it has; false otherwise.</returns>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool toReturnInHierarchy = base.HasPopulatedMemberEntityCollections();
-			return toReturnInHierarchy;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 
 		/// <summary>Creates the member entity collections queue, which will contain all member entity collections this entity has. Used by DataAccessAdapters for recursive saves.</summary>

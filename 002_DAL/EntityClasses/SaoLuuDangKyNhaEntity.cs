@@ -330,8 +330,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <returns>true if this entity has any populated member collections</returns>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{			
-			bool toReturn = base.HasPopulatedMemberEntityCollections();
-			return toReturn;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 
 		/// <summary>

@@ -335,8 +335,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <summary>Determines whether this entity instance has populated member whose data might not be saved.</summary>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool hasAnyDirtyFields = base.HasPopulatedMemberEntityCollections();
-			return hasAnyDirtyFields;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 		
 		/// <summary>Creates the member entity collections queue.</summary>

@@ -397,8 +397,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <returns>true if this instance already has populated member collections, false otherwise</returns>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool toReturn = base.HasPopulatedMemberEntityCollections();
-			return toReturn;
+			return base.HasPopulatedMemberEntityCollections();
 		}
 
 		/// <summary>
