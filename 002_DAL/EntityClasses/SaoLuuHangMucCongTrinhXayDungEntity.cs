@@ -110,8 +110,8 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <param name="fieldIndex">Index of the field which was modified.</param>
 		protected override void PerformDesyncSetupFKFieldChange(int fieldIndex)
 		{
-			SaoLuuHangMucCongTrinhXayDungFieldIndex fieldInfo = (SaoLuuHangMucCongTrinhXayDungFieldIndex)fieldIndex;
-			switch(fieldInfo)
+			SaoLuuHangMucCongTrinhXayDungFieldIndex fieldIndexEnum = (SaoLuuHangMucCongTrinhXayDungFieldIndex)fieldIndex;
+			switch(fieldIndexEnum)
 			{
 				case SaoLuuHangMucCongTrinhXayDungFieldIndex.SaoLuuId:
 					DesetupSyncSaoLuu(true, false);

@@ -101,8 +101,8 @@ namespace PRIRAVIA.DAL.EntityClasses
 		/// <param name="fieldIndex">Index of the field for which the desync was performed (and which was changed).</param>
 		protected override void PerformDesyncSetupFKFieldChange(Int32 fieldIndex)
 		{
-			SaoLuuLienKetCongTrinhXayDungThuaFieldIndex relationToReset = (SaoLuuLienKetCongTrinhXayDungThuaFieldIndex)fieldIndex;
-			switch(relationToReset)
+			SaoLuuLienKetCongTrinhXayDungThuaFieldIndex fieldIndexEnum = (SaoLuuLienKetCongTrinhXayDungThuaFieldIndex)fieldIndex;
+			switch(fieldIndexEnum)
 			{
 				case SaoLuuLienKetCongTrinhXayDungThuaFieldIndex.SaoLuuId:
 					DesetupSyncSaoLuu(true, false);
