@@ -176,11 +176,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfNonOptionalRelationsWithoutValue = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					if(numberOfNonOptionalRelationsWithoutValue == 0)
+					if(numberOfOneWayRelations == 0)
 					{
 						return base.CheckOneWayRelations(propertyName);
 					}

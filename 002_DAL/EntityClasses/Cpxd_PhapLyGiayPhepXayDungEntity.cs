@@ -241,11 +241,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfRelationsToBeVerified = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					return ((numberOfRelationsToBeVerified > 0) || base.CheckOneWayRelations(propertyName));
+					return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(propertyName));
 			}
 		}
 		

@@ -211,7 +211,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfNotNullEntities = 0;
+			int numberOfOneWayRelations = 0;
 			
 			switch(propertyName)
 			{
@@ -219,7 +219,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 					break;
 			}
 			
-			return numberOfNotNullEntities > 0 || base.CheckOneWayRelations(propertyName);
+			return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(propertyName);
 		}
 
 		/// <summary> Sets the related entity property to the entity specified.</summary>

@@ -215,11 +215,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfRelationsInRelationsWhichAreRepresentedByEntityFields = 0; // none!
+			int numberOfOneWayRelations = 0; // none!
 			switch(propertyName)
 			{
 				default:
-					return numberOfRelationsInRelationsWhichAreRepresentedByEntityFields > 0 || base.CheckOneWayRelations(propertyName);
+					return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(propertyName);
 			}
 		}
 

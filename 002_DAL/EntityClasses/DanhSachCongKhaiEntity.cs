@@ -147,11 +147,11 @@ namespace PRIRAVIA.DAL.EntityClasses {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfOneWayRelationsTargetingThisEntity = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return ((numberOfOneWayRelationsTargetingThisEntity > 0) || base.CheckOneWayRelations(null));
+					return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null));
 				default:
 					break;
 			}

@@ -159,12 +159,12 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfEntitiesRemoved = 0;
+			int numberOfOneWayRelations = 0;
 
 			switch(propertyName)
 			{
 				case null:
-					return numberOfEntitiesRemoved > 0 || base.CheckOneWayRelations(null);
+					return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

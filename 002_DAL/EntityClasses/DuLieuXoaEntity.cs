@@ -129,11 +129,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfRelationsToBeChecked=0;
+			int numberOfOneWayRelations=0;
 			switch(propertyName)
 			{
 				case null:
-					return numberOfRelationsToBeChecked>0 ? true : base.CheckOneWayRelations(null);
+					return numberOfOneWayRelations>0 ? true : base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

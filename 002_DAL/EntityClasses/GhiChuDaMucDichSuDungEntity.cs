@@ -162,7 +162,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfFoundProperties = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
@@ -170,7 +170,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 					return base.CheckOneWayRelations(propertyName);
 			}
 			
-			return numberOfFoundProperties > 0 || base.CheckOneWayRelations(null);
+			return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(null);
 		}
 		
 		/// <summary>Sets the relationship which is present inside this entity towards the entity specified in parameter. This method

@@ -140,14 +140,14 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfRelationsInProperty = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					numberOfRelationsInProperty=1;
+					numberOfOneWayRelations=1;
 					break;
 			}
-			return ((base.CheckOneWayRelations(propertyName) ? 1 : 0) +  numberOfRelationsInProperty) > 1;
+			return ((base.CheckOneWayRelations(propertyName) ? 1 : 0) +  numberOfOneWayRelations) > 1;
 		}
 		/// <summary> Sets the related entity property to the passed entity.</summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]

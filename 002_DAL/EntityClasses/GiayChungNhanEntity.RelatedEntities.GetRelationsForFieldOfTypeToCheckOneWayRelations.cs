@@ -325,16 +325,16 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfOneWayRelationsFilledWithDependentRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case "Dummy":
-					numberOfOneWayRelationsFilledWithDependentRelations = 0;
+					numberOfOneWayRelations = 0;
 					break;
 				default:
 					break;
 			}
-			return ((numberOfOneWayRelationsFilledWithDependentRelations > 0) || base.CheckOneWayRelations(propertyName));
+			return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(propertyName));
 		}
 	}
 }

@@ -175,11 +175,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		// __LLBLGENPRO_USER_CODE_REGION_START CheckOneWayRelationsMethod
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int relationsFound = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return (relationsFound > 0) || base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

@@ -189,11 +189,11 @@ namespace PRIRAVIA.DAL.EntityClasses {
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfRelationsToReturn = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return ((numberOfRelationsToReturn>0) || base.CheckOneWayRelations(null));
+					return ((numberOfOneWayRelations>0) || base.CheckOneWayRelations(null));
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

@@ -162,12 +162,12 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName) 
 		{
-			int numberOfProblemsFound = 0;
+			int numberOfOneWayRelations = 0;
 
 			switch(propertyName)
 			{
 				case null:
-					return ((numberOfProblemsFound > 0) || base.CheckOneWayRelations(null));
+					return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null));
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

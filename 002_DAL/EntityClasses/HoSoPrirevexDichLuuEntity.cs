@@ -162,14 +162,14 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfNonPKNonFKMatches = 0;
+			int numberOfOneWayRelations = 0;
 			if(propertyName != null)
 			{
 				return base.CheckOneWayRelations(propertyName);
 			}
 
 			// now call base for the rest of the checks
-			return (numberOfNonPKNonFKMatches > 0) ||  base.CheckOneWayRelations(null);
+			return (numberOfOneWayRelations > 0) ||  base.CheckOneWayRelations(null);
 		}
 
 		/// <summary>Sets the related entity property to the entity specified.</summary>

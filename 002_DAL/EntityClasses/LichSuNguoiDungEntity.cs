@@ -169,11 +169,11 @@ SetupCustomPropertyHashtables();
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int retval = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return (retval > 0) || base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

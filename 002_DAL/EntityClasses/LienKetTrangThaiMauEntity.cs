@@ -165,13 +165,13 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfFKsInPK=0;
+			int numberOfOneWayRelations=0;
 			switch(propertyName)
 			{
 				default:
 					break;
 			}
-			return ((numberOfFKsInPK > 0) || base.CheckOneWayRelations(propertyName));
+			return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(propertyName));
 		}
 
 		/// <summary>Sets the fields of the related entity, related to the relation mapped by the fieldname specified, to reflect

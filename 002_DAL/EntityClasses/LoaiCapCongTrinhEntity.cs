@@ -144,10 +144,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfMatches = 0;
+			int numberOfOneWayRelations = 0;
 			if(propertyName == null)
 			{
-				return (numberOfMatches > 0) || base.CheckOneWayRelations(null);
+				return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 			}
 			return base.CheckOneWayRelations(propertyName);
 		}

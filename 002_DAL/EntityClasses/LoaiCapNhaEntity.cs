@@ -211,10 +211,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfCollectionsWithOneWayRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
-				default: if(numberOfCollectionsWithOneWayRelations==0) { return (base.CheckOneWayRelations(propertyName)); } break;
+				default: if(numberOfOneWayRelations==0) { return (base.CheckOneWayRelations(propertyName)); } break;
 			}
 			return false;
 		}

@@ -185,16 +185,16 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfRelationsWithThisField = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					numberOfRelationsWithThisField = 0;			// property doesn't exist, so it can't be part of a relation
+					numberOfOneWayRelations = 0;			// property doesn't exist, so it can't be part of a relation
 					break;
 			}
 			
 			// relation is not available or isn't supported (e.g. it's a m:n)
-			if(numberOfRelationsWithThisField<=0)
+			if(numberOfOneWayRelations<=0)
 			{
 				return base.CheckOneWayRelations(propertyName);
 			}

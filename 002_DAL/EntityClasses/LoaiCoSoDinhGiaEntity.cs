@@ -154,11 +154,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName) 
 		{
-			int propertiesWithOneway = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					return propertiesWithOneway > 0 || base.CheckOneWayRelations(propertyName);
+					return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(propertyName);
 			}
 		}
 			

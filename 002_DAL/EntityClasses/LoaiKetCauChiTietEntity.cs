@@ -124,7 +124,7 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int relationIndex = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:

@@ -157,13 +157,13 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int setRelations=0;
+			int numberOfOneWayRelations=0;
 			switch(propertyName)
 			{
 				default:
 					break;
 			}
-			return (setRelations > 0) || base.CheckOneWayRelations(propertyName);
+			return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(propertyName);
 		}
 
 		/// <summary>Sets the related entity property to the entity specified.</summary>

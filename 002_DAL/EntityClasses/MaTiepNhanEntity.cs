@@ -123,10 +123,10 @@ namespace PRIRAVIA.DAL.EntityClasses {
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         protected override bool CheckOneWayRelations(string propertyName) {
-            int num = 0;
+            int numberOfOneWayRelations = 0;
             switch (propertyName) {
                 case null:
-                    return (num > 0) || base.CheckOneWayRelations(null);
+                    return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
             }
             return base.CheckOneWayRelations(propertyName);
         }

@@ -244,11 +244,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfSatisfiedRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					if (numberOfSatisfiedRelations > 0)
+					if (numberOfOneWayRelations > 0)
 					{
 						// One or more relations are satisfied, call base to make any pending removals
 						return base.CheckOneWayRelations(null);

@@ -235,12 +235,12 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfNullRelations = 0;
+			int numberOfOneWayRelations = 0;
 
 			switch(propertyName)
 			{
 				default:
-					return ((numberOfNullRelations>0) || (base.CheckOneWayRelations(propertyName)));
+					return ((numberOfOneWayRelations>0) || (base.CheckOneWayRelations(propertyName)));
 			}
 		}
 

@@ -159,11 +159,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfFoundRelations = 0;
+			int numberOfOneWayRelations = 0;
 			if (string.IsNullOrEmpty(propertyName))
 			{
 			}
-			return (numberOfFoundRelations > 0) ? true : base.CheckOneWayRelations(propertyName);
+			return (numberOfOneWayRelations > 0) ? true : base.CheckOneWayRelations(propertyName);
 		}
 		
 		/// <summary>Sets the related entity property to the entity specified. </summary>

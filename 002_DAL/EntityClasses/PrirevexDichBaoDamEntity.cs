@@ -197,11 +197,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfRelationsNotSaved = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return numberOfRelationsNotSaved > 0 || base.CheckOneWayRelations(null);
+					return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

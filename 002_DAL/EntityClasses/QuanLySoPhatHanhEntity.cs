@@ -288,10 +288,10 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfOneToOneRelations = 0;
+			int numberOfOneWayRelations = 0;
 			if(propertyName == null)
 			{
-				return ((numberOfOneToOneRelations > 0) || base.CheckOneWayRelations(null));
+				return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null));
 			}
 			return base.CheckOneWayRelations(propertyName);
 		}

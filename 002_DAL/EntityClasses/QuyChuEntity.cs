@@ -226,14 +226,14 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfProblems = 0;
+			int numberOfOneWayRelations = 0;
 
 			switch(propertyName)
 			{
 				default:
 					break;
 			}
-			return (numberOfProblems>0) || base.CheckOneWayRelations(propertyName);
+			return (numberOfOneWayRelations>0) || base.CheckOneWayRelations(propertyName);
 		}
 
 		/// <summary> Sets the related entity property to the entity specified. For example, if the related entity is a 'ContactEntity' this method will perform

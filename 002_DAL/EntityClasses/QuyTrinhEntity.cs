@@ -308,11 +308,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfCorrectlySetRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return (numberOfCorrectlySetRelations > 0) || base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 			}
 			return base.CheckOneWayRelations(propertyName);
 		}

@@ -157,11 +157,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfManySideRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return (numberOfManySideRelations > 0) || base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

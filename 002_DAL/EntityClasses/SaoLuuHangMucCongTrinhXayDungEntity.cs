@@ -185,11 +185,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int relationIndex = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					return (relationIndex >= 0) ? base.CheckOneWayRelations(propertyName) : false;
+					return (numberOfOneWayRelations >= 0) ? base.CheckOneWayRelations(propertyName) : false;
 			}
 		}
 		

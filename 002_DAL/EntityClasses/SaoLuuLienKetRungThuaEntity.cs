@@ -168,11 +168,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfFoundRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					return (numberOfFoundRelations > 0) || base.CheckOneWayRelations(propertyName);
+					return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(propertyName);
 			}
 		}
 		

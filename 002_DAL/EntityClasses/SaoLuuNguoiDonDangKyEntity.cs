@@ -205,11 +205,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int toReturn = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return ((toReturn > 0) || base.CheckOneWayRelations(null));
+					return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null));
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

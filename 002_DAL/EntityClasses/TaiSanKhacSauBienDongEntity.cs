@@ -183,11 +183,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfOneWayRelationsToCheck = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{	
 				case null:
-					return (numberOfOneWayRelationsToCheck > 0) || base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

@@ -184,13 +184,13 @@ namespace PRIRAVIA.DAL.EntityClasses {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfRelationsFound=0;
+			int numberOfOneWayRelations=0;
 			switch(propertyName)
 			{
 				default:
 					break;
 			}
-			return (numberOfRelationsFound > 0) || base.CheckOneWayRelations(propertyName);
+			return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(propertyName);
 		}
 		/// <summary>Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.</summary>
 		/// <param name="fieldName">Name of the field which will be set. This parameter will be resolved to a property name.</param>

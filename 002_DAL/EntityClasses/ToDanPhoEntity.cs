@@ -185,11 +185,11 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfEntitiesUpdated = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					return numberOfEntitiesUpdated>0 || base.CheckOneWayRelations(propertyName);
+					return numberOfOneWayRelations>0 || base.CheckOneWayRelations(propertyName);
 			}
 		}
 			

@@ -228,13 +228,13 @@ namespace PRIRAVIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int toReturn = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
 					break;
 			}
-			return (toReturn > 0) || base.CheckOneWayRelations(propertyName);
+			return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(propertyName);
 		}
 
 
