@@ -274,7 +274,7 @@ namespace PRIRAVIA.BLL
 			DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
 			try
 			{
-				adapter.FetchTypedList((collection).EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
+				adapter.FetchTypedList(collection.EntityFactoryToUse.CreateFields(), dt, filter, iTop, sorter, false);
 			}
 			finally
 			{
